@@ -2680,7 +2680,8 @@ namespace Britevan.Center.Ingenico
             {
                 byte[] buffer = new byte[1024];
                 int bufferLen = 0;
-                bufferLen = GMPSmartDLL.prepare_VoidPayment(buffer, buffer.Length, 0);
+                ushort.TryParse(inputData, out paymentIndex);
+                bufferLen = GMPSmartDLL.prepare_VoidPayment(buffer, buffer.Length, paymentIndex > 0 ? paymentIndex - 1 : 0);
                 AddIntoCommandBatch("prepare_VoidPayment", 16747145, buffer, bufferLen);
             }
             else
@@ -2778,7 +2779,7 @@ namespace Britevan.Center.Ingenico
             HandleErrorCode(retcode);
             kasiyer.KasiyerId = activeCashier;
             // The name is filled in only when the active index is inside the cashier table.
-            if (activeCashier < numberOfTotalCashiers)
+            if (activeCashier >= 0 && activeCashier < stCashiers.Length)
                 kasiyer.KasiyerAdi = stCashiers[activeCashier].name;
             return kasiyer;
         }
@@ -3292,6 +3293,7 @@ namespace Britevan.Center.Ingenico
         {
             ST_TICKET ticket = new ST_TICKET();
             ST_INVIOCE_INFO invoiceInfo = new ST_INVIOCE_INFO();
+            invoiceInfo.amount = getAmount(invoceAmount);
             if (eFatura && mukellef)
                 invoiceInfo.source = 1;
             else if (eArsiv)
@@ -3675,10 +3677,11 @@ namespace Britevan.Center.Ingenico
             return _departmanOnbellek ?? DepartmanListesiKur();
         }
 
-        public void HataKoduBul(uint hataKodu)
+        public string HataKoduBul(uint hataKodu)
         {
             string Hata = ErrorClass.DisplayErrorMessage(hataKodu);
             richTextBox1.Text = Hata;
+            return Hata;
         }
 
         private void button2_Click(object sender, EventArgs e)
@@ -3747,6 +3750,17 @@ namespace Britevan.Center.Ingenico
         }
         private void DisplayTransaction(ST_TICKET pstTicket, bool itemDetail)
         {
+            m_listTransaction.Items.Clear();
+            m_listPayment.Items.Clear();
+            if (pstTicket == null)
+                return;
+            if (pstTicket.SaleInfo != null)
+                foreach (ST_SALE_INFO satis in pstTicket.SaleInfo)
+                    TransactionInfo(m_listTransaction, satis.name + "  " + formatCount((int)satis.count, satis.countPrecition, (EItemUnitTypes)satis.unitType) + " x " + formatAmount(satis.amount, ECurrency.CURRENCY_TL) + " = " + formatAmount(satis.totalAmount, ECurrency.CURRENCY_TL) + (satis.voided ? " İPTAL" : ""));
+            TransactionInfo(m_listTransaction, "TOPLAM  " + formatAmount(pstTicket.TotalReceiptAmount, ECurrency.CURRENCY_TL));
+            if (pstTicket.stPayment != null)
+                foreach (ST_PAYMENT odeme in pstTicket.stPayment)
+                    TransactionInfo(m_listPayment, OdemeTipAdi(odeme.typeOfPayment) + "  " + formatAmount(odeme.payAmount, ECurrency.CURRENCY_TL) + ((odeme.flags & ODEME_BAYRAGI_IPTAL) != 0 ? " İPTAL" : ""));
         }
         #endregion
 
