@@ -1,5 +1,7 @@
 using System;
 using System.ComponentModel;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
 
 namespace Britevan.Inpos.Service.Infrastructure
 {
@@ -31,7 +33,9 @@ namespace Britevan.Inpos.Service.Infrastructure
             if (fonk == null) throw new ArgumentNullException(nameof(fonk));
             if (!_hedef.InvokeRequired) return fonk();
             // The result comes back as object from Invoke and is cast to T.
-            return (T)_hedef.Invoke(fonk, null);
+            // Mono wraps an error from the target thread in TargetInvocationException: rethrow the error itself.
+            try { return (T)_hedef.Invoke(fonk, null); }
+            catch (TargetInvocationException ex) when (ex.InnerException != null) { ExceptionDispatchInfo.Capture(ex.InnerException).Throw(); throw; }
         }
     }
 }

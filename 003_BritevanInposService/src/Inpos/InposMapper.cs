@@ -16,8 +16,8 @@ namespace Britevan.Inpos.Service.Inpos
         {
             int v = (int)e;
             // Only values that exist in YazarkasaHata pass through; any other library code becomes
-            // BilinmeyenHatasi.
-            return Enum.IsDefined(typeof(YazarkasaHata), v) ? (YazarkasaHata)v : YazarkasaHata.BilinmeyenHatasi;
+            // Bilinmeyen.
+            return Enum.IsDefined(typeof(YazarkasaHata), v) ? (YazarkasaHata)v : YazarkasaHata.Bilinmeyen;
         }
 
         public static YazarkasaDurumu Cevir(global::Inpos.InposEcrState s)
@@ -35,9 +35,9 @@ namespace Britevan.Inpos.Service.Inpos
         public static SatisTipi Cevir(InposSaleType t)
         {
             int v = (int)t;
-            // An unknown sale type falls back to Perakende, not to an "unknown" value, because
+            // An unknown sale type falls back to FisliSatis, not to an "unknown" value, because
             // SatisTipi has none.
-            return Enum.IsDefined(typeof(SatisTipi), v) ? (SatisTipi)v : SatisTipi.Perakende;
+            return Enum.IsDefined(typeof(SatisTipi), v) ? (SatisTipi)v : SatisTipi.FisliSatis;
         }
 
         // ---- Ters eşlemeler (Domain -> InposExt) ----
