@@ -8,8 +8,8 @@ namespace Britevan.Pridetec
     {
         public static void SetDefaultIcon()
         {
-            typeof(Form)
-                .GetField("defaultIcon", BindingFlags.NonPublic | BindingFlags.Static)
+            (typeof(Form)
+                .GetField("defaultIcon", BindingFlags.NonPublic | BindingFlags.Static) ?? typeof(Form).GetField("default_icon", BindingFlags.NonPublic | BindingFlags.Static))
                 .SetValue(null, Resources.logo_black);
         }
     }

@@ -6,34 +6,26 @@ using System.Linq;
 using DevExpress.UserSkins;
 using DevExpress.Skins;
 using System.Security.Cryptography;
-using Britevan.Pridetec.Utilities.Helper;
-using DevExpress.Export.Xl;
-using Britevan.Pridetec.Utilities.Constant;
 using System.Data.SqlClient;
 using Britevan.Pridetec.Properties;
 using System.Data;
 using System.Collections;
-using Britevan.Pridetec.LicenseHandle;
 using System.Drawing.Imaging;
 using Britevan.Pridetec.Ayarlar;
 using System.Threading;
 using DevExpress.Data;
 using DevExpress.XtraGrid.Columns;
 using System.Management;
-using Britevan.Pridetec.AramaList;
 using Britevan.Pridetec.Yazarkasa;
-using Ionic.Zip;
 using System.Net;
 using DevExpress.XtraEditors;
 using System.Threading.Tasks;
 using Britevan.Pridetec.Utilities;
 using DevExpress.Utils;
-using HtmlAgilityPack;
 using System.Net.NetworkInformation;
 using System.Net.Http;
 using Newtonsoft.Json;
 using DevExpress.XtraGrid.Views.Grid;
-using Britevan.Pridetec.Logger;
 
 namespace Britevan.Pridetec
 {
@@ -107,6 +99,7 @@ namespace Britevan.Pridetec
                     {
                         return;
                     }
+                    sqlTip = Properties.Settings.Default.sqltip;
                 }
 
                 try

@@ -1,12 +1,8 @@
-using Ionic.Zip;
 using Britevan.Pridetec.Ayarlar;
-using Britevan.Pridetec.Logger;
 using System;
 using System.Net.NetworkInformation;
 using Britevan.Pridetec.Utilities;
-using Britevan.Pridetec.Utilities.Helper;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Helpers;
 
 namespace Britevan.Pridetec
 {

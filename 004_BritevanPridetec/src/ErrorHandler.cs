@@ -1,0 +1,17 @@
+using System;
+using System.Windows.Forms;
+
+namespace Britevan.Pridetec
+{
+    /// <summary>Yakalanmamış hataları günlüğe yazar; istenirse kullanıcıya gösterir.</summary>
+    public static class ErrorHandler
+    {
+        public static void Handle(Exception ex, string kaynak, bool goster)
+        {
+            if (ex == null) return;
+            Helper.LogKaydet("HATA|" + kaynak, ex);
+            if (goster)
+                Msg.Err("Beklenmeyen bir hata oluştu.", ex, kaynak);
+        }
+    }
+}
