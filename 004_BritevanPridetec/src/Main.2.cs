@@ -513,7 +513,7 @@ namespace Britevan.Pridetec
             // barButtonItem11
             // 
             this.barButtonItem11.Caption = "Markalar";
-            this.barButtonItem11.Id = 188;
+            this.barButtonItem11.Id = 197;
             this.barButtonItem11.ImageOptions.SvgImage = global::Britevan.Pridetec.Properties.Resources._9842428_tag_price_label_icon;
             this.barButtonItem11.Name = "barButtonItem11";
             

@@ -52,7 +52,7 @@ public partial class Main
         // barBtnSbtMarkalar
         // 
         barBtnSbtMarkalar.Caption = "Markalar";
-        barBtnSbtMarkalar.Id = 188;
+        barBtnSbtMarkalar.Id = 192;
         barBtnSbtMarkalar.ImageOptions.SvgImage = Properties.Resources._9842428_tag_price_label_icon;
         barBtnSbtMarkalar.Name = "barBtnSbtMarkalar";
         barBtnSbtMarkalar.ItemClick += barBtnSbtMarkalar_ItemClick;
@@ -107,7 +107,7 @@ public partial class Main
         // barBtnDigerDb
         // 
         barBtnDigerDb.Caption = "Dış Veritabanı Bağlantı";
-        barBtnDigerDb.Id = 195;
+        barBtnDigerDb.Id = 224;
         barBtnDigerDb.ImageOptions.SvgImage = Properties.Resources._8521486_database_backup_sync_icon;
         barBtnDigerDb.Name = "barBtnDigerDb";
         barBtnDigerDb.ItemClick += barBtnDigerDb_ItemClick;
@@ -123,7 +123,7 @@ public partial class Main
         // barBtnSiparisPaketleme
         // 
         barBtnSiparisPaketleme.Caption = "Paketleme";
-        barBtnSiparisPaketleme.Id = 196;
+        barBtnSiparisPaketleme.Id = 236;
         barBtnSiparisPaketleme.ImageOptions.SvgImage = Properties.Resources._9842710_gift_box_smile_present_icon;
         barBtnSiparisPaketleme.Name = "barBtnSiparisPaketleme";
         barBtnSiparisPaketleme.ItemClick += barBtnSiparisPaketleme_ItemClick;
