@@ -17,7 +17,7 @@ using System.Data;
 using System.Linq;
 using System.Net.Sockets;
 using System.Windows.Forms;
-using static Helper;
+using static Britevan.Pridetec.Helper;
 
 namespace Britevan.Pridetec.SabitKartIslemleri
 {

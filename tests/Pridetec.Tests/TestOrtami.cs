@@ -1,0 +1,109 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Britevan.Pridetec;
+using Britevan.Pridetec.Properties;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Pridetec.Tests
+{
+    /// <summary>
+    /// Ortak test hazırlığı: geçici klasörde yeni bir SQLite veritabanı kurar, ayarları ona yöneltir ve
+    /// Security'yi ilk kullanıcının girişindeki gibi doldurur (şirket 1, şube 1, bu yıl).
+    /// </summary>
+    public static class TestVeritabani
+    {
+        public static string Hazirla()
+        {
+            string klasor = Path.Combine(Path.GetTempPath(), "pridetec-test-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(klasor);
+            string dosya = Path.Combine(klasor, "Pridetec.db");
+            Settings.Default.sqltip = "SQLite";
+            Settings.Default.hizlisatisConnectionString = "Data Source=" + dosya;
+            Assert.True(SQLiteNewDatabase.DatabaseGuncelle(dosya));
+            OturumAc();
+            return dosya;
+        }
+
+        public static void OturumAc()
+        {
+            Security.KullaniciId = 1;
+            Security.KullaniciAdi = "admin";
+            Security.AdiSoyadi = "Yönetici";
+            Security.AdminMi = true;
+            Security.SirketKodu = 1;
+            Security.SirketMerkez = true;
+            Security.SubeKodu = 1;
+            Security.SubeMerkez = true;
+            Security.Donem = DateTime.Now.Year;
+        }
+
+        public static void OturumuKapat()
+        {
+            Security.KullaniciId = 0;
+            Security.KullaniciAdi = "";
+            Security.SirketKodu = 0;
+            Security.SubeKodu = 0;
+            Security.Donem = 0;
+        }
+    }
+
+    /// <summary>Pencere testleri için yardımcılar (Xvfb altında çalışır).</summary>
+    public static class Gui
+    {
+        /// <summary>Eylemi bir STA iş parçacığında çalıştırır; hatayı çağırana taşır.</summary>
+        public static void Sta(Action eylem)
+        {
+            Exception hata = null;
+            var t = new Thread(() =>
+            {
+                try { eylem(); }
+                catch (Exception ex) { hata = ex; }
+                finally { foreach (var f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose(); }
+            });
+            t.SetApartmentState(ApartmentState.STA);
+            t.Start();
+            t.Join();
+            if (hata != null) throw new Exception(hata.Message, hata);
+        }
+
+        public static T Alan<T>(object nesne, string ad)
+        {
+            return (T)nesne.GetType().GetField(ad, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(nesne);
+        }
+
+        public static Control Kontrol(Control ebeveyn, string ad) => ebeveyn.Controls.Find(ad, true).Single();
+
+        /// <summary>
+        /// tetik'i çalıştırır; bu sırada açılan kalıcı (modal) pencerenin metinlerini toplar ve pencereyi kapatır.
+        /// </summary>
+        public static string ModalYakala(Action tetik, params Form[] bilinen)
+        {
+            var metinler = new List<string>();
+            var timer = new System.Windows.Forms.Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (var f in Application.OpenForms.Cast<Form>().Where(f => !bilinen.Contains(f) && f.Visible).ToList())
+                {
+                    timer.Stop();
+                    metinler.Add(f.Text);
+                    for (var tip = f.GetType(); tip != null; tip = tip.BaseType)
+                        foreach (var alan in tip.GetFields(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly).Where(a => a.FieldType == typeof(string)))
+                            metinler.Add(alan.GetValue(f) as string);
+                    metinler.AddRange(f.Controls.Cast<Control>().Select(c => c.Text));
+                    f.Close();
+                }
+            };
+            timer.Start();
+            tetik();
+            timer.Stop();
+            return string.Join("\n", metinler.Where(m => !string.IsNullOrEmpty(m)));
+        }
+    }
+}
