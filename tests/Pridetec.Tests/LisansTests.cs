@@ -1,3 +1,6 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Britevan.Pridetec;
 using Britevan.Pridetec.Properties;
@@ -29,6 +32,36 @@ namespace Pridetec.Tests
                     Assert.Equal("", Settings.Default.Protection);
                 }
             });
+        }
+
+        /// <summary>Lisansı olmayan makinede program Lisans penceresini gösterir; kapatılınca başka pencere açmadan biter.</summary>
+        [Fact]
+        public void LisanssizBaslangicLisansPenceresindeBiter()
+        {
+            Settings.Default.Protection = "";
+            Settings.Default.UiScope = "";
+            Settings.Default.Save();
+            var gorulen = new List<string>();
+            Gui.Sta(() =>
+            {
+                var timer = new Timer { Interval = 200 };
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        gorulen.Add(f.GetType().Name);
+                        if (f is Lisans) ((Button)Gui.Kontrol(f, "btnCikis")).PerformClick();
+                        else f.Close();
+                    }
+                };
+                timer.Start();
+                typeof(Lisans).Assembly.GetType("Britevan.Pridetec.Program")
+                    .GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static)
+                    .Invoke(null, new object[] { new string[0] });
+                timer.Stop();
+            });
+            Assert.Contains("Lisans", gorulen);
+            Assert.All(gorulen, ad => Assert.Equal("Lisans", ad));
         }
     }
 }
