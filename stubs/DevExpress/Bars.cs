@@ -167,7 +167,7 @@ namespace DevExpress.XtraBars.Ribbon
     public class RibbonPageCollection : DxCollection<RibbonPage> { }
     public class RibbonPageGroupCollection : DxCollection<RibbonPageGroup> { }
 
-    public class RibbonExpandCollapseItem { public int Id { get; set; } }
+    public class RibbonExpandCollapseItem : BarItem { }
     public class RibbonCustomizationFormOptions { public bool AllowLinkCustomization { get; set; } public Icon FormIcon { get; set; } }
     public class RibbonQuickAccessToolbar { public bool ShowCustomizeItem { get; set; } }
 
