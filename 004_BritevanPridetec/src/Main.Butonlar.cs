@@ -58,8 +58,7 @@ namespace Britevan.Pridetec
 
         private void barBtnDat_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new DepolarArasiTransfer()
-            EkranYok(e);
+            var frm = new SatisIslemleri.DepolarArasiTransfer(); frm.MdiParent = this; frm.Show();
         }
 
         private void barBtnDatOnay_ItemClick(object sender, ItemClickEventArgs e)
@@ -641,8 +640,7 @@ namespace Britevan.Pridetec
 
         private void barBtnDepoDat_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new DepolarArasiTransfer()
-            EkranYok(e);
+            var frm = new SatisIslemleri.DepolarArasiTransfer(); frm.MdiParent = this; frm.Show();
         }
 
         private void barBtnDepoDatOnay_ItemClick(object sender, ItemClickEventArgs e)

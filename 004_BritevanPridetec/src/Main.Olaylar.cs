@@ -17,7 +17,7 @@ namespace Britevan.Pridetec
         {
             var par = new ParametreIslemleri();
             GenelParametreler gp = par.GenelParametreOku();
-            EFaturaParametreleri ef = par.EFaturaParametreOku();
+            EFaturaParametre ef = par.EFaturaParametreOku();
 
             Text = "Pridetec - " + Helper.GetSirketAdi(Security.SirketKodu.ToString());
             barLabelSirket.Caption = "Şirket: " + Security.SirketKodu + " - " + Helper.GetSirketAdi(Security.SirketKodu.ToString());

@@ -73,7 +73,7 @@ namespace Britevan.Pridetec.Ayarlar
     }
 
     /// <summary>Parametre ekranının E-Fatura sekmesi.</summary>
-    public partial class EFaturaParametreleri
+    public partial class EFaturaParametre
     {
         public bool EFatura { get; set; }
         public bool EArsiv { get; set; }

@@ -18,7 +18,7 @@ namespace Britevan.Pridetec.Ayarlar
         public BiletParametreleri BiletParametreOku() => Oku<BiletParametreleri>("Bilet");
         public RestoranParametreleri RestoranParametreOku() => Oku<RestoranParametreleri>("Restoran");
         public YazarkasaParametreleri YazarkasaParametreOku() => Oku<YazarkasaParametreleri>("Yazarkasa");
-        public EFaturaParametreleri EFaturaParametreOku() => Oku<EFaturaParametreleri>("EFatura");
+        public EFaturaParametre EFaturaParametreOku() => Oku<EFaturaParametre>("EFatura");
         public MagazacilikParametreleri MagazacilikParametreOku() => Oku<MagazacilikParametreleri>("Magazacilik");
 
         public T Oku<T>(string tip) where T : new()

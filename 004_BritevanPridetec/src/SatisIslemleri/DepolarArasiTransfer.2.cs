@@ -20,8 +20,6 @@ using Britevan.Pridetec.GenelMuhasebe;
 using Britevan.Pridetec.SatisIslemleri;
 using System.Data.SQLite;
 using DevExpress.XtraReports.UI;
-using Britevan.Pridetec.ProjectHelper.Util;
-using ZXing;
 
 namespace Britevan.Pridetec.SatisIslemleri
 {

@@ -7,9 +7,7 @@
  * toptanCari flag, set while the account loads, later picks which VAT rate column a stock line
  * uses.
  */
-using Britevan.Pridetec.BILGI;
 using Britevan.Pridetec.FinansIslemleri;
-using Britevan.Pridetec.MuhasebeFisi;
 using Britevan.Pridetec.Utilities;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -25,7 +23,6 @@ using System.Net.Http;
 using System.Web.Script.Serialization;
 using System.Windows.Forms;
 using Newtonsoft.Json;
-using RestSharp;
 using System.Diagnostics.Contracts;
 using System.Xml.Serialization;
 using DevExpress.XtraGrid;
@@ -42,7 +39,6 @@ using System.ComponentModel.Design;
 using DevExpress.XtraBars;
 using DevExpress.XtraSpreadsheet;
 using System.Security.Policy;
-using Ionic.Zlib;
 
 namespace Britevan.Pridetec.SatisIslemleri
 {

@@ -13,7 +13,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Britevan.Pridetec.ErpIslemleri;
 using Britevan.Pridetec.FinansIslemleri;
-using Britevan.Pridetec.Lib;
 using Britevan.Pridetec.Utilities;
 using System;
 using System.Collections.Generic;

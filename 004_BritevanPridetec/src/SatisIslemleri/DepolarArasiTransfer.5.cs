@@ -18,15 +18,10 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.UI;
 using Britevan.Pridetec.Ayarlar;
 using Britevan.Pridetec.Ayarlar.DizaynIslemleri;
-using Britevan.Pridetec.BaseForms;
-using Britevan.Pridetec.CekSenetIslemleri;
 using Britevan.Pridetec.EFaturaIslemleri;
 using Britevan.Pridetec.ErpIslemleri;
 using Britevan.Pridetec.FinansIslemleri;
-using Britevan.Pridetec.FrmLogin;
 using Britevan.Pridetec.GenelMuhasebe;
-using Britevan.Pridetec.Raporlar;
-using Britevan.Pridetec.UrunReceteCalisma;
 using Britevan.Pridetec.Utilities;
 using System;
 using System.Collections;
@@ -47,7 +42,6 @@ namespace Britevan.Pridetec.SatisIslemleri
         /// Editor for the target branch code. ceSubeTransfer_CheckedChanged shows or hides it, and
         /// beSubeKodu_Validated uses it only while that box is ticked.
         /// </summary>
-        private DevExpress.XtraEditors.ButtonEdit beSubeKodu;
         #endregion
 
         #region Fatura Ana Bölümü
@@ -210,7 +204,7 @@ namespace Britevan.Pridetec.SatisIslemleri
                     {
                         beBelgeNo.Text = inputDialog.txtInput.Text;
 
-                        faturaIslemler.FaturaOku(FaturaTips.AlisIrsaliyesi, beBelgeNo.Text, Security.SirketKodu, Security.SubeKodu, beCariKodu.Text);
+                        faturaIslemler.FaturaOku(FaturaTips.DepolarArasiTransfer, beBelgeNo.Text, Security.SirketKodu, Security.SubeKodu, beCariKodu.Text);
                     }
                 }
             }
@@ -758,7 +752,7 @@ namespace Britevan.Pridetec.SatisIslemleri
                 Boolean result = FinansIslemleri.CariIslemler.ProjeKoduKontrol(be.Text);
                 if (!result)
                 {
-                    gridViewFaturaKalem.SetColumnError(colPlasiyer, "'Proje Kodu' Bulunamadı!!!");
+                    gridViewFaturaKalem.SetColumnError(colProje, "'Proje Kodu' Bulunamadı!!!");
                     e.Cancel = true;
                 }
             }

@@ -19,7 +19,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using Britevan.Pridetec.Ayarlar;
 using Britevan.Pridetec.FinansIslemleri;
 using Britevan.Pridetec.GenelMuhasebe;
-using Britevan.Pridetec.IrsaliyeIslemleri;
 using System;
 using System.ComponentModel;
 using System.Data;

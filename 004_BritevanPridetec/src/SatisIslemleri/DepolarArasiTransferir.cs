@@ -8,7 +8,6 @@
  * codes before moving focus back to the new item row. Quantity edits on existing rows go through
  * riMiktar_Validating, which repeats the balance and serial checks.
  */
-using DatabaseIslemleri;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
