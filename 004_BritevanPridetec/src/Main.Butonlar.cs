@@ -40,20 +40,17 @@ namespace Britevan.Pridetec
 
         private void barButtonItem5_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new SatisFaturasi()
-            EkranYok(e);
+            var frm = new SatisIslemleri.SatisFaturasi(); frm.MdiParent = this; frm.Show();
         }
 
         private void barBtnSatisIrsaliyesi_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new SatisIrsaliyesi()
-            EkranYok(e);
+            var frm = new SatisIslemleri.SatisIrsaliyesi(); frm.MdiParent = this; frm.Show();
         }
 
         private void barBtnMusteriSiparisi_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new MusteriSiparisi()
-            EkranYok(e);
+            var frm = new SatisIslemleri.MusteriSiparisi(); frm.MdiParent = this; frm.Show();
         }
 
         private void barBtnDat_ItemClick(object sender, ItemClickEventArgs e)
@@ -68,20 +65,17 @@ namespace Britevan.Pridetec
 
         private void batBtnAlisFaturasi_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new AlisFaturasi()
-            EkranYok(e);
+            var frm = new SatisIslemleri.AlisFaturasi(); frm.MdiParent = this; frm.Show();
         }
 
         private void barBtnAlisIrsaliyesi_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new AlisIrsaliyesi()
-            EkranYok(e);
+            var frm = new SatisIslemleri.AlisIrsaliyesi(); frm.MdiParent = this; frm.Show();
         }
 
         private void barBtnSaticiSiparisi_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new SaticiSiparisi()
-            EkranYok(e);
+            var frm = new SatisIslemleri.SaticiSiparisi(); frm.MdiParent = this; frm.Show();
         }
 
         private void barBtnCariKarti_ItemClick(object sender, ItemClickEventArgs e)
@@ -284,14 +278,12 @@ namespace Britevan.Pridetec
 
         private void barBtnTopluIrs_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new TopluIrsFatInputDialog(FaturaTips.SatisFaturasi, cariKodu)
-            EkranYok(e);
+            SatisIslemleri.BelgeEkrani.TopluFaturala(this, SatisIslemleri.FaturaTips.SatisFaturasi);
         }
 
         private void barBtnTopluAlisIrsFat_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new TopluIrsFatInputDialog(FaturaTips.AlisFaturasi, cariKodu)
-            EkranYok(e);
+            SatisIslemleri.BelgeEkrani.TopluFaturala(this, SatisIslemleri.FaturaTips.AlisFaturasi);
         }
 
         private void barBtnFiyatGoster_ItemClick(object sender, ItemClickEventArgs e)

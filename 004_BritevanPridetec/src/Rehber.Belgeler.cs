@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -10,23 +11,26 @@ namespace Britevan.Pridetec
     public partial class Rehber
     {
         /// <summary>Seçilen satırın kolon değeri; vazgeçilirse boş.</summary>
-        public static string GenelRehber(string baslik, string sql, string kolon)
+        public static string GenelRehber(string baslik, string sql, string kolon) => GenelRehber(baslik, sql, kolon, null);
+
+        /// <summary>Parametreli SQL ile (@Ad → değer).</summary>
+        public static string GenelRehber(string baslik, string sql, string kolon, Hashtable parametreler)
         {
-            DataRow r = Sec(baslik, sql);
+            DataRow r = Sec(baslik, sql, parametreler);
             return r == null ? "" : Convert.ToString(r[kolon]);
         }
 
         /// <summary>Seçilen satırın bütün değerleri ';' ile birleşik; vazgeçilirse boş.</summary>
         public static string GenelRehber(string baslik, string sql)
         {
-            DataRow r = Sec(baslik, sql);
+            DataRow r = Sec(baslik, sql, null);
             return r == null ? "" : string.Join(";", r.ItemArray.Select(Convert.ToString));
         }
 
-        private static DataRow Sec(string baslik, string sql)
+        private static DataRow Sec(string baslik, string sql, Hashtable parametreler)
         {
             var db = Helper.GetCenterDbType() == Helper.CenterDbDype.SQLite ? new SQLiteDatabase() : (Veritabani)new MsSQLDatabase();
-            DataTable dt = db.GetDataTable(sql);
+            DataTable dt = db.GetDataTable(sql, parametreler);
             var gorunum = new DataView(dt);
             using (var form = new Form { Text = baslik, StartPosition = FormStartPosition.CenterParent, Size = new Size(800, 480), MinimizeBox = false, ShowInTaskbar = false, KeyPreview = true })
             {

@@ -1,15 +1,23 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using Britevan.Pridetec;
 using Britevan.Pridetec.Ayarlar;
 using Britevan.Pridetec.FinansIslemleri;
 using Britevan.Pridetec.SatisIslemleri;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
 
 namespace Pridetec.Tests
 {
-    /// <summary>Belge testlerinin verisi: iki cari, iki stok kartı, iki depo; satış parametreleri.</summary>
+    /// <summary>Belge testlerinin verisi (iki cari, iki stok kartı, iki depo, satış parametreleri) ve ekran yardımcıları.</summary>
     public static class BelgeVerisi
     {
         public static void Hazirla(Action<SatisParametre> satis = null)
@@ -26,6 +34,59 @@ namespace Pridetec.Tests
             satis?.Invoke(sp);
             new ParametreIslemleri().Kaydet("Satis", sp);
         }
+
+        /// <summary>Ana ekranın şerit düğmesiyle açılan belge ekranı.</summary>
+        public static T Ac<T>(Main main, string dugme) where T : Form
+        {
+            Gui.Alan<BarButtonItem>(main, dugme).PerformClick();
+            Application.DoEvents();
+            return main.MdiChildren.OfType<T>().Last();
+        }
+
+        /// <summary>Pencere olaylarını verilen süre boyunca işler (önizleme gibi kendiliğinden açılan pencereler için).</summary>
+        public static void Bekle(int ms)
+        {
+            var bitis = DateTime.Now.AddMilliseconds(ms);
+            while (DateTime.Now < bitis) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+        }
+
+        public static BelgeEkrani Belge(Form f) => Gui.Alan<BelgeEkrani>(f, "_belge");
+
+        /// <summary>Ekranın olay yöntemini çağırır (kontrolün olayı tetiklenmiş gibi).</summary>
+        public static void Olay(Form f, string ad, EventArgs e = null)
+        {
+            MethodInfo m = f.GetType().GetMethod(ad, BindingFlags.NonPublic | BindingFlags.Instance);
+            m.Invoke(f, new object[] { f, e ?? EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// tetik'i çalıştırır; açılan her kalıcı pencerenin metinlerini toplar ve pencereyi sıradaki cevapla kapatır
+        /// (cevap kalmadıysa pencereyi kapatır).
+        /// </summary>
+        public static string Yanitla(Action tetik, params DialogResult[] cevaplar)
+        {
+            var metinler = new List<string>();
+            var sira = new Queue<DialogResult>(cevaplar);
+            var once = Application.OpenForms.Cast<Form>().ToList();
+            var timer = new Timer { Interval = 150 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !once.Contains(f) && f.Visible && f.Modal).ToList())
+                {
+                    metinler.Add(f.Text);
+                    for (var tip = f.GetType(); tip != null; tip = tip.BaseType)
+                        foreach (var alan in tip.GetFields(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly).Where(a => a.FieldType == typeof(string)))
+                            metinler.Add(alan.GetValue(f) as string);
+                    metinler.AddRange(f.Controls.Cast<Control>().Select(c => c.Text));
+                    if (sira.Count > 0) f.DialogResult = sira.Dequeue();
+                    else f.Close();
+                }
+            };
+            timer.Start();
+            tetik();
+            timer.Stop();
+            return string.Join("\n", metinler.Where(m => !string.IsNullOrEmpty(m)));
+        }
     }
 
     public class BelgeMotoruTests
@@ -41,14 +102,13 @@ namespace Pridetec.Tests
             return fi;
         }
 
-        private static void Kalem(FaturaIslemleri fi, string stok, decimal miktar, decimal fiyat, decimal isk = 0, int depo = 1, int gidenDepo = 0)
+        private static void Kalem(FaturaIslemleri fi, string stok, decimal miktar, decimal fiyat, decimal isk = 0)
         {
             FaturaKalem k = fi.YeniKalem(stok, false, true);
             k.Miktar = miktar;
             k.BrutFiyat = fiyat;
             k.Iskonto1 = isk;
-            k.DepoKodu = depo;
-            k.GidenDepo = gidenDepo;
+            k.DepoKodu = 1;
         }
 
         /// <summary>Kaydedilen satış faturası numarasıyla geri okunur, toplamları ve stok çıkışı yazılır, silinince ikisi de gider.</summary>
@@ -81,6 +141,66 @@ namespace Pridetec.Tests
             oku.FaturaOku(FaturaTips.SatisFaturasi, "A00000000000001", 1, 1, "");
             Assert.True(string.IsNullOrEmpty(oku.Ust().CariKodu));
             Assert.Equal(0m, StokIslemler.StokBakiye("STK1", 1, DateTime.Now, false));
+        }
+    }
+}
+
+namespace Pridetec.Tests
+{
+    public class BelgeEkranlariTests
+    {
+        /// <summary>
+        /// Her belge ekranı ana ekranın düğmesiyle açılır: carili, iki kalemli, genel iskontolu belge kaydedilir, numarasıyla
+        /// yeniden açılır, dizaynıyla önizlenir ve silinir.
+        /// </summary>
+        [Theory]
+        [InlineData("barBtnSatisFaturasi", typeof(SatisFaturasi), FaturaTips.SatisFaturasi, "M001")]
+        [InlineData("batBtnAlisFaturasi", typeof(AlisFaturasi), FaturaTips.AlisFaturasi, "S001")]
+        [InlineData("barBtnSatisIrsaliyesi", typeof(SatisIrsaliyesi), FaturaTips.SatisIrsaliyesi, "M001")]
+        [InlineData("barBtnAlisIrsaliyesi", typeof(AlisIrsaliyesi), FaturaTips.AlisIrsaliyesi, "S001")]
+        [InlineData("barBtnMusteriSiparisi", typeof(MusteriSiparisi), FaturaTips.MusteriSiparisi, "M001")]
+        [InlineData("barBtnSaticiSiparisi", typeof(SaticiSiparisi), FaturaTips.SaticiSiparisi, "S001")]
+        public void BelgeKaydedilirAcilirBasilirSilinir(string dugme, Type ekran, FaturaTips tip, string cari)
+        {
+            BelgeVerisi.Hazirla();
+            string layout = Path.GetTempFileName();
+            new SQLiteDatabase().Insert("Dizayn", new Hashtable { ["@DizaynAdi"] = "Standart", ["@DizaynTipi"] = Britevan.Pridetec.Ayarlar.DizaynIslemleri.DizaynHelper.DizaynTipiAdi((Britevan.Pridetec.Ayarlar.DizaynIslemleri.DizaynHelper.DizaynTipi)Enum.Parse(typeof(Britevan.Pridetec.Ayarlar.DizaynIslemleri.DizaynHelper.DizaynTipi), tip.ToString())), ["@DizaynYolu"] = layout, ["@BaskiOnizleme"] = true });
+            Gui.Sta(() =>
+            {
+                var main = new Main();
+                main.Show();
+                Gui.Alan<BarButtonItem>(main, dugme).PerformClick();
+                Form f = main.MdiChildren.Single(x => x.GetType() == ekran);
+                BelgeEkrani b = BelgeVerisi.Belge(f);
+                b.beCariKodu.Text = cari;
+                BelgeVerisi.Olay(f, "beCariKodu_Validated");
+                Assert.True(b.KalemEkle("STK1", 3, 0, -1, 1));
+                Assert.True(b.KalemEkle("STK2", 2, 0, -1, 1));
+                b.seGenelIskonto1Oran.Value = 10;
+                BelgeVerisi.Olay(f, "seGenelIskonto1Oran_Validated");
+                decimal toplam = b.seGenelToplam.Value;
+                Assert.True(toplam > 0);
+                string no = b.beBelgeNo.Text;
+                Assert.Contains("başarıyla kaydedilmiştir", BelgeVerisi.Yanitla(() => BelgeVerisi.Olay(f, "btnBelgeKaydet_Click"), DialogResult.No));
+
+                BelgeVerisi.Yanitla(() => BelgeVerisi.Olay(f, "btnYeniBelge_Click"), DialogResult.Yes);
+                Assert.Empty(b.faturaKalemList);
+                b.beBelgeNo.Text = no;
+                BelgeVerisi.Olay(f, "beBelgeNo_Validated");
+                Assert.Equal(cari, b.beCariKodu.Text);
+                Assert.Equal(new[] { "STK1", "STK2" }, b.faturaKalemList.Select(k => k.StokKodu));
+                Assert.Equal(toplam, b.seGenelToplam.Value);
+
+                BelgeVerisi.Yanitla(() => { BelgeVerisi.Olay(f, "btnBelgeYazdir_Click"); BelgeVerisi.Bekle(1000); });
+                Form onizleme = Application.OpenForms.Cast<Form>().Single(x => x.Text == "HizliSatisDizayn");
+                onizleme.Close();
+
+                string silMesaj = BelgeVerisi.Yanitla(() => BelgeVerisi.Olay(f, "btnBelgeSil_Click"), DialogResult.Yes, DialogResult.OK);
+                Assert.Contains("Belge Başarıyla Silinmiştir.", silMesaj);
+                var oku = new FaturaIslemleri();
+                oku.FaturaOku(tip, no, 1, 1, "");
+                Assert.Equal(0, oku.Ust().FaturaId);
+            });
         }
     }
 }

@@ -55,6 +55,20 @@ namespace Britevan.Pridetec.FinansIslemleri
             };
         }
 
+        /// <summary>
+        /// Vergi/TC kimlik numarası e-Fatura mükellefi mi: Parametre ekranının indirdiği mükellef listesinde (EFaturaMukellef)
+        /// aranır; bulunursa ünvanı, posta kutusu etiketi ve tipi döner.
+        /// </summary>
+        public static bool EFaturaMukellefKontrol(string vergiNo, out bool mukellefMi, out string unvan, out string alias, out string tip, bool sorgula)
+        {
+            DataTable dt = Db().GetDataTable("select Unvan, Alias, Tip from EFaturaMukellef with(nolock) where VergiNo = @VergiNo", new Hashtable { ["@VergiNo"] = vergiNo ?? "" });
+            mukellefMi = dt.Rows.Count > 0;
+            unvan = mukellefMi ? Convert.ToString(dt.Rows[0]["Unvan"]) : "";
+            alias = mukellefMi ? Convert.ToString(dt.Rows[0]["Alias"]) : "";
+            tip = mukellefMi ? Convert.ToString(dt.Rows[0]["Tip"]) : "";
+            return mukellefMi;
+        }
+
         /// <summary>Carinin belgelerden bakiyesi: satış faturaları borç, alış faturaları alacak (KDV dahil genel toplam).</summary>
         public static decimal CariBakiyeBul(string cariKodu)
         {

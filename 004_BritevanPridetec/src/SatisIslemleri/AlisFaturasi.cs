@@ -6,24 +6,17 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Britevan.Pridetec.Base;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Columns;
-using Britevan.Pridetec.Login;
 using System.Drawing;
 using Britevan.Pridetec.Utilities;
 using DevExpress.XtraGrid.Views.Grid;
-using Britevan.Pridetec.Repository;
-using PosnetDotNetModule;
-using Britevan.Pridetec.Logo;
 using ClosedXML.Excel;
 using DevExpress.Data.ExpressionEditor;
 using DevExpress.XtraGrid.Views.Layout;
-using sap;
 using Newtonsoft.Json;
-using x360PosAPI_SDK;
 
 namespace Britevan.Pridetec.SatisIslemleri
 {

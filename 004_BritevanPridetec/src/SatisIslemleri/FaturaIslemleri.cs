@@ -24,8 +24,8 @@ namespace Britevan.Pridetec.SatisIslemleri
         ServisBelgesi = 10
     }
 
-    /// <summary>Belgenin ödeme tipi (ekranlardaki cbTip: Kapalı, Açık, Muhtelif, İade).</summary>
-    public enum BelgeTipi { Kapali, Acik, Muhtelif, Iade }
+    /// <summary>Belgenin ödeme tipi (ekranlardaki cbTip: Kapalı, Açık, Muhtelif, İade, İptal).</summary>
+    public enum BelgeTipi { Kapali, Acik, Muhtelif, Iade, Iptal }
 
     public enum YazdirmaTip { Fis, Fatura }
 

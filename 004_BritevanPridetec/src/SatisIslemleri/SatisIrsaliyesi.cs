@@ -4,19 +4,10 @@
  */
 using System.Windows.Forms;
 
-using Britevan.Pridetec.Classes;
-using Britevan.Pridetec.DbClasses;
 
 using System.Data.SqlClient;
-using Britevan.Pridetec.Sifre_Sorgulari;
-using Britevan.Pridetec.Servisler;
 using System.Net.Http;
-using Britevan.Pridetec.SatisIslemleri.FaturaServices;
-using Britevan.Pridetec.SatisIslemleri.FaturaClasses;
-using Britevan.Pridetec.Classes.SmsAPI;
-using Britevan.Pridetec.Classes.SmsAPI.PostaKoduSmsApi;
 using System.Web;
-using Britevan.Pridetec.PersonelIslemleri.AnaEkranlar;
 using DevExpress.XtraCharts;
 using static System.Net.Mime.MediaTypeNames;
 using Application = System.Windows.Forms.Application;

@@ -303,6 +303,15 @@ CREATE TABLE Proje (
     Aktif bit NOT NULL DEFAULT 1
 );
 
+-- e-Fatura mükellef listesi (Parametre ekranının indirdiği liste; CariIslemler.EFaturaMukellefKontrol okur).
+CREATE TABLE EFaturaMukellef (
+    Id int IDENTITY(1,1) PRIMARY KEY,
+    VergiNo nvarchar(20) NOT NULL,
+    Unvan nvarchar(250) NULL,
+    Alias nvarchar(250) NULL,
+    Tip nvarchar(20) NULL
+);
+
 -- Ayarlar alanının yetki tablosu (belge ekranlarının okuduğu kolonlar).
 CREATE TABLE KullaniciYetki (
     Id int IDENTITY(1,1) PRIMARY KEY,

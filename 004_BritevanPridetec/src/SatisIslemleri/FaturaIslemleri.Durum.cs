@@ -1,0 +1,35 @@
+using System.Collections;
+
+namespace Britevan.Pridetec.SatisIslemleri
+{
+    public partial class FaturaIslemleri
+    {
+        private static Hashtable Anahtar(FaturaTips faturaTip, string faturaNo) =>
+            new Hashtable { ["@FaturaTip"] = (int)faturaTip, ["@FaturaNo"] = faturaNo ?? "", ["@SirketKodu"] = Security.SirketKodu, ["@SubeKodu"] = Security.SubeKodu };
+
+        /// <summary>Siparişi kapatır (kapalı sipariş düzeltilemez ve aktarım listelerinde çıkmaz) ya da yeniden açar.</summary>
+        public bool SiparisKapat(FaturaTips faturaTip, string faturaNo, bool kapali)
+        {
+            var prm = Anahtar(faturaTip, faturaNo);
+            prm["@Kapali"] = kapali;
+            return Db().ExecuteNonQuery("update Fatura set Kapali = @Kapali where FaturaTip = @FaturaTip and FaturaNo = @FaturaNo and SirketKodu = @SirketKodu and SubeKodu = @SubeKodu", prm) > 0;
+        }
+
+        /// <summary>Siparişin kalemlerini onaylar, reddeder ya da (ikisi de false) beklemeye alır.</summary>
+        public bool SiparisOnay(FaturaTips faturaTip, string faturaNo, bool onay, bool red)
+        {
+            var prm = Anahtar(faturaTip, faturaNo);
+            prm["@Onay"] = onay;
+            prm["@Red"] = red;
+            return Db().ExecuteNonQuery("update StokHareket set Onay = @Onay, Red = @Red where FaturaTip = @FaturaTip and FisNo = @FaturaNo and SirketKodu = @SirketKodu and SubeKodu = @SubeKodu and AnaHareketId is null", prm) > 0;
+        }
+
+        /// <summary>Belgeyi iptal edildi olarak işaretler; kalemleri onaysız olur ve stoğu etkilemez.</summary>
+        public bool BelgeIptal(FaturaTips faturaTip, string faturaNo)
+        {
+            var prm = Anahtar(faturaTip, faturaNo);
+            Db().ExecuteNonQuery("update StokHareket set Onay = 0 where FaturaTip = @FaturaTip and FisNo = @FaturaNo and SirketKodu = @SirketKodu and SubeKodu = @SubeKodu", prm);
+            return Db().ExecuteNonQuery("update Fatura set Iptal = 1 where FaturaTip = @FaturaTip and FaturaNo = @FaturaNo and SirketKodu = @SirketKodu and SubeKodu = @SubeKodu", prm) > 0;
+        }
+    }
+}
