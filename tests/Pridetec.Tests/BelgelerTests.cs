@@ -59,6 +59,25 @@ namespace Pridetec.Tests
             m.Invoke(f, new object[] { f, e ?? EventArgs.Empty });
         }
 
+        /// <summary>tetik'i çalıştırır; açılan her kalıcı pencereye sıradaki işlemi uygular (işlem kalmadıysa kapatır).</summary>
+        public static void Isle(Action tetik, params Action<Form>[] islemler)
+        {
+            var sira = new Queue<Action<Form>>(islemler);
+            var once = Application.OpenForms.Cast<Form>().ToList();
+            var timer = new Timer { Interval = 150 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !once.Contains(f) && f.Visible && f.Modal).ToList())
+                {
+                    once.Add(f);
+                    if (sira.Count > 0) sira.Dequeue()(f); else f.Close();
+                }
+            };
+            timer.Start();
+            tetik();
+            timer.Stop();
+        }
+
         /// <summary>
         /// tetik'i çalıştırır; açılan her kalıcı pencerenin metinlerini toplar ve pencereyi sıradaki cevapla kapatır
         /// (cevap kalmadıysa pencereyi kapatır).
@@ -109,6 +128,39 @@ namespace Pridetec.Tests
             k.BrutFiyat = fiyat;
             k.Iskonto1 = isk;
             k.DepoKodu = 1;
+        }
+
+        /// <summary>Numara serinin ilk karakteridir: yazılan rakamlarla tamamlanır, yoksa türün o serideki sıradaki numarası; aynı numara ikinci kez kaydedilmez.</summary>
+        [Fact]
+        public void NumaralarSeriyeVeTureGoreVerilir()
+        {
+            BelgeVerisi.Hazirla();
+            foreach (string no in new[] { "A00000000000001", "A00000000000002" })
+            {
+                var fi = Belge(FaturaTips.SatisFaturasi, no, "M001");
+                Kalem(fi, "STK1", 1, 10);
+                fi.Kaydet(0, "0", YazdirmaTip.Fis, true, null, false);
+            }
+            var f = new FaturaIslemleri();
+            Assert.Equal("A00000000000003", f.YeniNumara(FaturaTips.SatisFaturasi, "A"));
+            Assert.Equal("A00000000000007", f.YeniNumara(FaturaTips.SatisFaturasi, "A7"));
+            Assert.Equal("A00000000000001", f.YeniNumara(FaturaTips.SatisIrsaliyesi, "A"));
+            Assert.Equal("000000000000001", f.YeniNumara(FaturaTips.SatisFaturasi, ""));
+            var ayni = Belge(FaturaTips.SatisFaturasi, "A00000000000002", "M001");
+            Assert.Throws<InvalidOperationException>(() => ayni.Kaydet(0, "0", YazdirmaTip.Fis, true, null, false));
+        }
+
+        /// <summary>KDV dahil fiyatta KDV fiyattan ayrılır; tutarla girilen genel iskonto orana çevrilir ve KDV'yi aynı oranda düşürür.</summary>
+        [Fact]
+        public void KdvDahilFiyatVeTutarlaGenelIskonto()
+        {
+            var satir = new HesapSatiri { Miktar = 1, Fiyat = 120, Kdv = 20 };
+            FaturaHesap h = FaturaHesap.Hesapla(new[] { satir }, true, new decimal[3], new[] { 12m, 0, 0 }, 2, 2);
+            Assert.Equal(100m, satir.NetFiyat);
+            Assert.Equal(10m, h.GenelIskontoOran[0]);
+            Assert.Equal(18m, h.ToplamKdv);
+            Assert.Equal(108m, h.GenelToplam);
+            Assert.Equal(90m, h.AraToplam);
         }
 
         /// <summary>Kaydedilen satış faturası numarasıyla geri okunur, toplamları ve stok çıkışı yazılır, silinince ikisi de gider.</summary>
@@ -200,6 +252,216 @@ namespace Pridetec.Tests
                 var oku = new FaturaIslemleri();
                 oku.FaturaOku(tip, no, 1, 1, "");
                 Assert.Equal(0, oku.Ust().FaturaId);
+            });
+        }
+    }
+}
+
+namespace Pridetec.Tests
+{
+    public class BelgeKurallariTests
+    {
+        private static string KolonHatasi(GridView v, DevExpress.XtraGrid.Columns.GridColumn c) =>
+            ((Dictionary<DevExpress.XtraGrid.Columns.GridColumn, string>)typeof(GridView).GetField("columnErrors", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(v)).TryGetValue(c, out string h) ? h : null;
+
+        /// <summary>Kalemde yazılan stok kodu bulunamazsa satır açık kalır ve "Stok Kodu bulunamadı!!!" hatası verilir.</summary>
+        [Fact]
+        public void BulunmayanStokKoduReddedilir()
+        {
+            BelgeVerisi.Hazirla();
+            Gui.Sta(() =>
+            {
+                var main = new Main();
+                main.Show();
+                var f = BelgeVerisi.Ac<SatisFaturasi>(main, "barBtnSatisFaturasi");
+                BelgeEkrani b = BelgeVerisi.Belge(f);
+                GridView v = b.gridViewFaturaKalem;
+                v.AddNewRow();
+                v.FocusedColumn = b.colStokKodu;
+                v.ShowEditor();
+                v.ActiveEditor.Text = "YOK-123";
+                Assert.False(v.PostEditor());
+                Assert.Equal("Stok Kodu bulunamadı!!!", KolonHatasi(v, b.colStokKodu));
+                v.ActiveEditor.Text = "STK1";
+                Assert.True(v.PostEditor());
+                Assert.Equal("Kalem", v.GetFocusedRowCellValue("StokAdi"));
+                Assert.Equal(10m, v.GetFocusedRowCellValue("Fiyat"));
+            });
+        }
+
+        /// <summary>Parametre eksi bakiyede işlemi durdururken bakiyesiz stok satırı uyarıyla geri alınır.</summary>
+        [Fact]
+        public void EksiBakiyeParametreyleReddedilir()
+        {
+            BelgeVerisi.Hazirla(p => { p.MalCikisindaEksiBakiyeGosterilsin = true; p.EksiBakiyedeIslemDurdurulsun = true; });
+            Gui.Sta(() =>
+            {
+                var main = new Main();
+                main.Show();
+                var f = BelgeVerisi.Ac<SatisFaturasi>(main, "barBtnSatisFaturasi");
+                BelgeEkrani b = BelgeVerisi.Belge(f);
+                GridView v = b.gridViewFaturaKalem;
+                v.AddNewRow();
+                v.FocusedColumn = b.colStokKodu;
+                v.ShowEditor();
+                v.ActiveEditor.Text = "STK1";
+                Assert.True(v.PostEditor());
+                var satir = new DevExpress.XtraGrid.Views.Base.ValidateRowEventArgs(GridControl.NewItemRowHandle, null);
+                string mesaj = BelgeVerisi.Yanitla(() => BelgeVerisi.Olay(f, "gridViewFaturaKalem_ValidateRow", satir), DialogResult.OK);
+                Assert.Contains("Stok Kodu: STK1\n-1 Eksi bakiye", mesaj);
+                Assert.Empty(b.faturaKalemList);
+            });
+        }
+
+        /// <summary>Muhtelif olmayan belge carisiz kaydedilmez: "'Cari Kodu' boş geçilemez!..." denir, kayıt olmaz.</summary>
+        [Fact]
+        public void CarisizBelgeKaydedilmez()
+        {
+            BelgeVerisi.Hazirla();
+            Gui.Sta(() =>
+            {
+                var main = new Main();
+                main.Show();
+                var f = BelgeVerisi.Ac<SatisFaturasi>(main, "barBtnSatisFaturasi");
+                BelgeEkrani b = BelgeVerisi.Belge(f);
+                Assert.True(b.KalemEkle("STK1", 1, 0, -1, 1));
+                Assert.Contains("'Cari Kodu' boş geçilemez!...", BelgeVerisi.Yanitla(() => BelgeVerisi.Olay(f, "btnBelgeKaydet_Click"), DialogResult.OK));
+                Assert.Equal(0, new SQLiteDatabase().GetDataTable("select * from Fatura").Rows.Count);
+            });
+        }
+
+        /// <summary>
+        /// Alış irsaliyesinin kalemleri "Depolar Arası Transfer'e Aktar" ile transfer ekranına gelir; giden depo seçilip
+        /// kaydedilen transfer malı depodan depoya taşır.
+        /// </summary>
+        [Fact]
+        public void DepolarArasiTransferStoguTasir()
+        {
+            BelgeVerisi.Hazirla();
+            Gui.Sta(() =>
+            {
+                var main = new Main();
+                main.Show();
+                var irs = BelgeVerisi.Ac<AlisIrsaliyesi>(main, "barBtnAlisIrsaliyesi");
+                BelgeEkrani b = BelgeVerisi.Belge(irs);
+                b.beCariKodu.Text = "S001";
+                BelgeVerisi.Olay(irs, "beCariKodu_Validated");
+                b.KalemEkle("STK1", 5, 0, -1, 1);
+                BelgeVerisi.Yanitla(() => BelgeVerisi.Olay(irs, "btnBelgeKaydet_Click"), DialogResult.No);
+                Assert.Equal(5m, StokIslemler.StokBakiye("STK1", 1, DateTime.Now, false));
+
+                BelgeVerisi.Olay(irs, "depolarArasıTransferAktarToolStripMenuItem_Click");
+                var dat = main.MdiChildren.OfType<DepolarArasiTransfer>().Single();
+                Assert.Equal(5m, dat.faturaKalemList.Single().Miktar);
+                dat.faturaKalemList[0].GidenDepo = 2;
+                Assert.Contains("başarıyla kaydedilmiştir", BelgeVerisi.Yanitla(() => BelgeVerisi.Olay(dat, "btnBelgeKaydet_Click"), DialogResult.No));
+                Assert.Equal(0m, StokIslemler.StokBakiye("STK1", 1, DateTime.Now, false));
+                Assert.Equal(5m, StokIslemler.StokBakiye("STK1", 2, DateTime.Now, false));
+            });
+        }
+    }
+}
+
+namespace Pridetec.Tests
+{
+    public class BelgeAktarimTests
+    {
+        private static T Kaydet<T>(Main main, string dugme, string cari, decimal miktar) where T : Form
+        {
+            var f = BelgeVerisi.Ac<T>(main, dugme);
+            BelgeEkrani b = BelgeVerisi.Belge(f);
+            b.beCariKodu.Text = cari;
+            BelgeVerisi.Olay(f, "beCariKodu_Validated");
+            b.KalemEkle("STK1", miktar, 0, -1, 1);
+            BelgeVerisi.Yanitla(() => BelgeVerisi.Olay(f, "btnBelgeKaydet_Click"), DialogResult.No);
+            return f;
+        }
+
+        /// <summary>
+        /// İrsaliye "Faturalandır" ile toplu fatura penceresinden tarih ve numara alır; açılan fatura irsaliyenin kalemlerini
+        /// irsaliye numarasıyla taşır, kaydedilince stok ikinci kez düşmez ve irsaliye faturalanmış sayılır.
+        /// </summary>
+        [Fact]
+        public void IrsaliyeFaturalandirilir()
+        {
+            BelgeVerisi.Hazirla();
+            Gui.Sta(() =>
+            {
+                var main = new Main();
+                main.Show();
+                var irs = Kaydet<SatisIrsaliyesi>(main, "barBtnSatisIrsaliyesi", "M001", 2);
+                string irsNo = BelgeVerisi.Belge(irs).beBelgeNo.Text;
+                Assert.Equal(-2m, StokIslemler.StokBakiye("STK1", 1, DateTime.Now, false));
+                BelgeVerisi.Isle(() => BelgeVerisi.Olay(irs, "faturalandırToolStripMenuItem_Click"), d =>
+                {
+                    Gui.Kontrol(d, "txtFaturaNo").Text = "F00000000000010";
+                    d.DialogResult = DialogResult.OK;
+                });
+                var fat = main.MdiChildren.OfType<SatisFaturasi>().Single();
+                BelgeEkrani b = BelgeVerisi.Belge(fat);
+                Assert.Equal("M001", b.beCariKodu.Text);
+                Assert.Equal("F00000000000010", b.beBelgeNo.Text);
+                Assert.Equal(irsNo, b.faturaKalemList.Single().IrsaliyeNo);
+                BelgeVerisi.Yanitla(() => BelgeVerisi.Olay(fat, "btnBelgeKaydet_Click"), DialogResult.No);
+                Assert.Equal(-2m, StokIslemler.StokBakiye("STK1", 1, DateTime.Now, false));
+                Assert.Empty(BelgeEkrani.AcikBelgeler(FaturaTips.SatisIrsaliyesi, FaturaTips.SatisFaturasi, "M001"));
+            });
+        }
+
+        /// <summary>Müşteri siparişi stoğu etkilemez; "Siparişi Faturalaştır" kalemleri sipariş satırına bağlı bir fatura açar; kapatılan sipariş açık listeden çıkar.</summary>
+        [Fact]
+        public void SiparisFaturalastirilirVeKapatilir()
+        {
+            BelgeVerisi.Hazirla();
+            Gui.Sta(() =>
+            {
+                var main = new Main();
+                main.Show();
+                var sip = Kaydet<MusteriSiparisi>(main, "barBtnMusteriSiparisi", "M001", 4);
+                BelgeEkrani s = BelgeVerisi.Belge(sip);
+                Assert.Equal(0m, StokIslemler.StokBakiye("STK1", 1, DateTime.Now, false));
+                BelgeVerisi.Olay(sip, "siparişiFaturalaştırToolStripMenuItem_Click");
+                BelgeEkrani fat = BelgeVerisi.Belge(main.MdiChildren.OfType<SatisFaturasi>().Single());
+                Assert.Equal(s.faturaKalemList.Single().Id, fat.faturaKalemList.Single().SiparisHareketId);
+                Assert.Equal(s.beBelgeNo.Text, fat.faturaKalemList.Single().MusteriSiparisNo);
+
+                BelgeVerisi.Olay(sip, "kapatToolStripMenuItem_Click");
+                Assert.Empty(BelgeEkrani.AcikBelgeler(FaturaTips.MusteriSiparisi, FaturaTips.SatisFaturasi, "M001"));
+                Assert.False(s.btnBelgeKaydet.Enabled);
+                BelgeVerisi.Olay(sip, "redToolStripMenuItem_Click");
+                Assert.Contains("Reddedildi", s.lblOnayDurumu.Text);
+            });
+        }
+
+        /// <summary>Fatura ERP'ye (Netsis yerine geçen depo) aktarılır ve aktarıldı işaretlenir; ERP'deki alış faturası alış faturası ekranına alınır.</summary>
+        [Fact]
+        public void ErpyeAktarilirErptenAlinir()
+        {
+            BelgeVerisi.Hazirla();
+            Gui.Sta(() =>
+            {
+                var main = new Main();
+                main.Show();
+                var fat = Kaydet<SatisFaturasi>(main, "barBtnSatisFaturasi", "M001", 1);
+                BelgeVerisi.Olay(fat, "erpProgramınaAktarToolStripMenuItem_Click");
+                Assert.True(BelgeVerisi.Belge(fat).aktarildi);
+                Assert.Single(Britevan.Pridetec.ErpIslemleri.ErpSync.Depo().Belgeler(1, "M001", ""));
+
+                var netsis = new NetsisErp.NetsisBelge { FTIRSIP = 2, FATIRS_NO = "TED2024000123", CARI_KODU = "S001", TARIH = DateTime.Today, ACIKLAMA = "ERP" };
+                netsis.Kalemler.Add(new NetsisErp.NetsisKalem { STOK_KODU = "STK2", STHAR_GCMIK = 6, STHAR_BF = 28, STHAR_KDV = 10, DEPO_KODU = 1 });
+                Britevan.Pridetec.ErpIslemleri.ErpSync.Depo().BelgeYaz(netsis);
+                var alis = BelgeVerisi.Ac<AlisFaturasi>(main, "batBtnAlisFaturasi");
+                BelgeVerisi.Isle(() => BelgeVerisi.Olay(alis, "erpProgramindanAlisFaturasiAktarToolStripMenuItem_Click"), d =>
+                {
+                    Gui.Kontrol(d, "txtCariKodu").Text = "S001";
+                    Gui.Kontrol(d, "txtFaturaNo").Text = "TED2024000123";
+                    d.DialogResult = DialogResult.OK;
+                });
+                BelgeEkrani a = BelgeVerisi.Belge(alis);
+                Assert.Equal("TED2024000123", a.beBelgeNo.Text);
+                Assert.Equal("S001", a.beCariKodu.Text);
+                Assert.Equal(6m, a.faturaKalemList.Single().Miktar);
+                Assert.Equal(28m, a.faturaKalemList.Single().Fiyat);
             });
         }
     }

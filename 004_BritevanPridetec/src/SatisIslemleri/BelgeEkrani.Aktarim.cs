@@ -296,8 +296,7 @@ namespace Britevan.Pridetec.SatisIslemleri
                 }
                 Vazgec();
                 beBelgeNo.Text = belge.FATIRS_NO;
-                beBelgeNo_Validated(sender, e);
-                if (_faturaId > 0) return;
+                if (BelgeGetir()) return;
                 beCariKodu.Text = belge.CARI_KODU;
                 beCariKodu_Validated(sender, e);
                 deTarih.DateTime = belge.TARIH;
