@@ -18,8 +18,7 @@ namespace Britevan.TokenBridge
     internal static class Program
     {
         /// <summary>
-        /// Default used when args[0] is missing; if args[0] is present but unparsable, TryParse
-        /// leaves _port at 0, not at this value.
+        /// Default used when args[0] is missing or unparsable.
         /// </summary>
         private const int VarsayilanPort = 41960;
 
@@ -79,9 +78,8 @@ namespace Britevan.TokenBridge
         {
             string err;
             BridgeLog.Init();
-            // TryParse writes 0 into _port on failure, so a bad port argument makes the listener
-            // bind to port 0.
-            if (args != null && args.Length > 0) int.TryParse(args[0], out _port);
+            // TryParse writes 0 into _port on failure, so a bad port argument falls back to the default.
+            if (args != null && args.Length > 0 && !int.TryParse(args[0], out _port)) _port = VarsayilanPort;
             int parentPid = 0;
             // With no valid PID, parentPid stays 0 and no parent watchdog is started.
             if (args != null && args.Length > 1) int.TryParse(args[1], out parentPid);
@@ -166,9 +164,10 @@ namespace Britevan.TokenBridge
             {
                 Thread wd = new Thread(delegate()
                 {
-                    // Blocks until the parent exits. If the PID is not found or cannot be opened,
-                    // the catch returns and the bridge keeps running.
-                    try { System.Diagnostics.Process.GetProcessById(parentPid).WaitForExit(); }
+                    // Blocks until the parent exits (polled: Mono's WaitForExit returns at once for a
+                    // process it did not start). If the PID is not found or cannot be opened, the
+                    // catch returns and the bridge keeps running.
+                    try { System.Diagnostics.Process p = System.Diagnostics.Process.GetProcessById(parentPid); while (!p.HasExited) Thread.Sleep(500); }
                     catch { return; }      // zaten ölmüş
                     BridgeLog.Yaz("main", "Pridetec (PID " + parentPid + ") kapandi -> kopru kapaniyor.");
                     try

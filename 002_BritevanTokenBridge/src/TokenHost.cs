@@ -190,8 +190,10 @@ namespace Britevan.TokenBridge
             public void Start()
             {
                 // Calling Start again does nothing, so a repeated Initialize reuses the same STA
-                // thread.
-                if (_thread != null) return;
+                // thread. Under Mono no STA thread is started and calls run on the caller's thread:
+                // a second message loop there takes the X events of the main thread's windows, and
+                // the status window then waits for them forever while it scrolls.
+                if (_thread != null || Type.GetType("Mono.Runtime") != null) return;
                 _thread = new Thread(Run);
                 _thread.IsBackground = true;
                 _thread.Name = "TokenBridgeSTA";
