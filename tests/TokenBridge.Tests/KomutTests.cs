@@ -1,10 +1,7 @@
 using System.Diagnostics;
-using System.IO;
 using System.Net.Sockets;
-using System.Text;
 using Britevan.TokenBridge;
 using IntegrationHub;
-using Newtonsoft.Json;
 using Xunit;
 
 namespace TokenBridge.Tests
