@@ -131,6 +131,7 @@ namespace DevExpress.XtraEditors
         {
             OnKeyDown(e);
             (EventItem as RepositoryItemButtonEdit)?.RaiseKeyDown(this, e);
+            if (!e.Handled && Parent is XtraGrid.Views.Grid.CellEditorHost host && host.AfterEditorKeyDown(e.KeyData)) { e.Handled = e.SuppressKeyPress = true; return; }
             if (!e.Handled && EnterMoveNextControl && e.KeyCode == Keys.Enter && !(inner is TextBox tb && tb.Multiline))
             {
                 e.Handled = e.SuppressKeyPress = true;
@@ -261,7 +262,8 @@ namespace DevExpress.XtraEditors
             foreach (EditorButton b in Properties.Buttons.Where(ShowsButton))
             {
                 EditorButton button = b;
-                var c = new Button { Text = Glyph(button), Width = 22, Margin = Padding.Empty, Enabled = button.Enabled, TabStop = false, Height = Height };
+                var c = new Button { Text = Glyph(button), Width = 22, Margin = Padding.Empty, Padding = Padding.Empty, Enabled = button.Enabled, TabStop = false, Height = Height,
+                    FlatStyle = FlatStyle.Flat, Font = new Font(FontFamily.GenericSansSerif, 7f), TextAlign = ContentAlignment.MiddleCenter };
                 c.Click += (s, e) => OnClickButton(new ButtonPressedEventArgs(button));
                 buttonPanel.Controls.Add(c);
             }
@@ -567,6 +569,8 @@ namespace DevExpress.XtraEditors
         }
 
         protected override object ParseText(string text) { return editValue; }
+
+        internal override void OnPropertiesChanged() { base.OnPropertiesChanged(); Show(editValue); }
 
         protected override void ShowValue(object value)
         {

@@ -141,15 +141,17 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridView : ColumnView
     {
         internal readonly Panel Host = new Panel();
-        internal readonly DataGridView Grid = new DataGridView();
+        internal readonly DataGridView Grid;
         readonly Panel footer = new Panel { Dock = DockStyle.Bottom, Height = 22 };
         readonly BindingSource binding = new BindingSource();
-        bool bound, rebuilding, validating, cancelRequested;
+        bool bound, rebuilding, validating, cancelRequested, pendingDirty;
         int pendingNew = -1, lastFocused = int.MinValue;
+        bool rowDirty;
         readonly Dictionary<GridColumn, string> columnErrors = new Dictionary<GridColumn, string>();
 
         public GridView()
         {
+            Grid = new ViewGrid(this);
             Grid.Dock = DockStyle.Fill;
             Grid.AutoGenerateColumns = false;
             Grid.AllowUserToAddRows = false;
@@ -279,8 +281,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         void ApplyOptions()
         {
-            bool canAdd = OptionsView.NewItemRowPosition != NewItemRowPosition.None && OptionsBehavior.Editable;
-            Grid.AllowUserToAddRows = bound && canAdd && binding.AllowNew;
             Grid.ReadOnly = !OptionsBehavior.Editable;
             Grid.MultiSelect = OptionsSelection.MultiSelect;
             Grid.SelectionMode = OptionsSelection.MultiSelect ? DataGridViewSelectionMode.FullRowSelect : DataGridViewSelectionMode.CellSelect;
@@ -303,17 +303,42 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         // ---- rows and handles ----
 
-        int Index(int rowHandle)
+        // The new-item row is an item started with AddNew at the end of the data, kept apart until it is validated;
+        // it is started when the grid is entered with no rows, by Down on the last row, by AddNewRow, or by focusing its handle.
+        bool CanAddNew { get { return bound && OptionsView.NewItemRowPosition != NewItemRowPosition.None && OptionsBehavior.Editable && binding.AllowNew; } }
+
+        int Index(int rowHandle) { return rowHandle == GridControl.NewItemRowHandle ? pendingNew : rowHandle; }
+        int Handle(int index) { return index >= 0 && index == pendingNew ? GridControl.NewItemRowHandle : index; }
+
+        /// <summary>Down on the last row starts the new-item row.</summary>
+        internal bool ProcessDown()
         {
-            if (rowHandle != GridControl.NewItemRowHandle) return rowHandle;
-            if (pendingNew >= 0) return pendingNew;
-            return Grid.AllowUserToAddRows ? Grid.NewRowIndex : -1;
+            if (Grid.CurrentCell == null || Grid.CurrentCell.RowIndex != Grid.Rows.Count - 1 || pendingNew >= 0 || !CanAddNew) return false;
+            if (Grid.IsCurrentCellInEditMode && !Grid.EndEdit()) return true;
+            StartNewRow();
+            return true;
         }
 
-        int Handle(int index)
+        void StartNewRow()
         {
-            if (index < 0) return index;
-            return index == pendingNew || (index < Grid.Rows.Count && Grid.Rows[index].IsNewRow) ? GridControl.NewItemRowHandle : index;
+            if (pendingNew >= 0 || !CanAddNew) return;
+            if (validating) { Host.BeginInvoke((Action)StartNewRow); return; }
+            binding.AddNew();
+            pendingNew = binding.Count - 1;
+            pendingDirty = false;
+            InitNewRow?.Invoke(this, new InitNewRowEventArgs(GridControl.NewItemRowHandle));
+            FocusedRowHandle = GridControl.NewItemRowHandle;
+        }
+
+        /// <summary>Takes the new row into the data, or drops it when nothing was entered in it.</summary>
+        void EndNewRow(bool keep)
+        {
+            if (pendingNew < 0) return;
+            object item = pendingNew < binding.Count ? binding[pendingNew] : null;
+            pendingNew = -1;
+            if (keep) binding.EndEdit();
+            else { binding.CancelEdit(); if (item != null && binding.IndexOf(item) >= 0) Later(() => DropItem(item)); }
+            footer.Invalidate();
         }
 
         DataGridViewRow RowAt(int rowHandle)
@@ -325,7 +350,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>The number of data rows (without the new-item row).</summary>
         public int RowCount
         {
-            get { return Grid.Rows.Count - (Grid.AllowUserToAddRows ? 1 : 0) - (pendingNew >= 0 ? 1 : 0); }
+            get { return Grid.Rows.Count - (pendingNew >= 0 ? 1 : 0); }
         }
 
         public bool IsNewItemRow(int rowHandle) { return rowHandle == GridControl.NewItemRowHandle; }
@@ -334,7 +359,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public object GetRow(int rowHandle)
         {
             DataGridViewRow row = RowAt(rowHandle);
-            return row == null || row.IsNewRow ? null : row.DataBoundItem;
+            return row?.DataBoundItem;
         }
 
         public DataRow GetDataRow(int rowHandle) { return (GetRow(rowHandle) as DataRowView)?.Row; }
@@ -378,8 +403,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             PropertyDescriptor p = item == null ? null : TypeDescriptor.GetProperties(item).Find(fieldName, true);
             if (p != null) p.SetValue(item, Convert(value, p.PropertyType));
             GridColumn col = Columns[fieldName];
-            if (col?.Column != null && col.Column.DataGridView == Grid && (p == null || row.IsNewRow))
-                row.Cells[col.Column.Index].Value = p == null ? value : Convert(value, p.PropertyType);
+            if (col?.Column != null && col.Column.DataGridView == Grid && p == null) row.Cells[col.Column.Index].Value = value;
+            if (row.Index == pendingNew) pendingDirty = true;
             Grid.InvalidateRow(row.Index);
             footer.Invalidate();
         }
@@ -406,6 +431,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             get { return Grid.CurrentCell == null ? -2147483648 : Handle(Grid.CurrentCell.RowIndex); }
             set
             {
+                if (value == GridControl.NewItemRowHandle && pendingNew < 0) { StartNewRow(); return; }
+                if (validating) { Host.BeginInvoke((Action)(() => FocusedRowHandle = value)); return; }
                 int i = Index(value);
                 if (i < 0 || i >= Grid.Rows.Count) return;
                 DataGridViewColumn c = Grid.CurrentCell?.OwningColumn ?? FirstVisibleColumn();
@@ -421,6 +448,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             set
             {
                 if (value?.Column == null || value.Column.DataGridView != Grid || !value.Column.Visible) return;
+                if (validating) { Host.BeginInvoke((Action)(() => FocusedColumn = value)); return; }
                 int row = Grid.CurrentCell?.RowIndex ?? (Grid.Rows.Count > 0 ? 0 : -1);
                 if (row >= 0) Grid.CurrentCell = Grid.Rows[row].Cells[value.Column.Index];
             }
@@ -437,25 +465,17 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             IEnumerable<int> rows = Grid.SelectedRows.Count > 0 ? Grid.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index)
                 : Grid.SelectedCells.Cast<DataGridViewCell>().Select(c => c.RowIndex);
-            return rows.Where(i => !Grid.Rows[i].IsNewRow).Distinct().OrderBy(i => i).Select(Handle).ToArray();
+            return rows.Where(i => i != pendingNew).Distinct().OrderBy(i => i).ToArray();
         }
 
         /// <summary>Starts a new row at the end of the data and focuses it.</summary>
-        public void AddNewRow()
-        {
-            if (!bound || !binding.AllowNew) return;
-            if (pendingNew >= 0) return;
-            binding.AddNew();
-            pendingNew = binding.Count - 1;
-            FocusedRowHandle = GridControl.NewItemRowHandle;
-            InitNewRow?.Invoke(this, new InitNewRowEventArgs(GridControl.NewItemRowHandle));
-        }
+        public void AddNewRow() { StartNewRow(); }
 
         public void DeleteRow(int rowHandle)
         {
             int i = Index(rowHandle);
             if (i < 0 || i >= binding.Count) return;
-            if (i == pendingNew) { binding.CancelEdit(); pendingNew = -1; }
+            if (i == pendingNew) EndNewRow(false);
             else binding.RemoveAt(i);
             footer.Invalidate();
         }
@@ -465,12 +485,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if (validating) { cancelRequested = true; return; }
             if (Grid.IsCurrentCellInEditMode) Grid.CancelEdit();
-            binding.CancelEdit();
-            pendingNew = -1;
+            if (pendingNew >= 0) EndNewRow(false); else binding.CancelEdit();
             RefreshData();
         }
 
         // ---- editing ----
+
+        internal void MarkDirty(int rowIndex) { rowDirty = true; if (rowIndex == pendingNew) pendingDirty = true; }
 
         /// <summary>The editor of the cell being edited, or null.</summary>
         public BaseEdit ActiveEditor { get { return Grid.IsCurrentCellInEditMode ? (Grid.EditingControl as CellEditorHost)?.Editor : null; } }
@@ -696,37 +717,32 @@ namespace DevExpress.XtraGrid.Views.Grid
             Grid.RowHeaderMouseDoubleClick += (s, e) => ShowDetail(Handle(e.RowIndex));
             Grid.CurrentCellChanged += (s, e) =>
             {
+                int index = Grid.CurrentCell?.RowIndex ?? -1;
+                if (index != currentRow)
+                {
+                    int left = currentRow;
+                    currentRow = index;
+                    if (left >= 0 && !ValidateRowAt(left)) Host.BeginInvoke((Action)(() => FocusRowIndex(left)));
+                }
                 int h = FocusedRowHandle;
                 if (h == lastFocused) return;
                 int prev = lastFocused;
                 lastFocused = h;
                 FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, h));
             };
-            Grid.UserAddedRow += (s, e) =>
+            Grid.Enter += (s, e) => { if (binding.Count == 0) StartNewRow(); };
+            Grid.Leave += (s, e) =>
             {
-                pendingNew = e.Row.Index - 1;
-                InitNewRow?.Invoke(this, new InitNewRowEventArgs(GridControl.NewItemRowHandle));
+                if (Grid.IsCurrentCellInEditMode) Grid.EndEdit();
+                if (currentRow >= 0 && !ValidateRowAt(currentRow)) Host.BeginInvoke((Action)(() => Grid.Focus()));
             };
+
             Grid.CellValidating += (s, e) =>
             {
                 if (!(Grid.EditingControl is CellEditorHost host) || host.Editor == null) return;
                 var ce = new CancelEventArgs();
                 host.Editor.EventItem.RaiseValidating(host.Editor, ce);
                 e.Cancel = ce.Cancel;
-            };
-            Grid.RowValidating += (s, e) =>
-            {
-                if (e.RowIndex < 0 || e.RowIndex >= Grid.Rows.Count || Grid.Rows[e.RowIndex].IsNewRow) return;
-                if (!Grid.IsCurrentRowDirty && e.RowIndex != pendingNew) return;
-                if (Grid.IsCurrentCellInEditMode && !Grid.EndEdit()) { e.Cancel = true; return; }
-                var args = new ValidateRowEventArgs(Handle(e.RowIndex), Grid.Rows[e.RowIndex].DataBoundItem);
-                validating = true; cancelRequested = false;
-                try { OnValidateRow(args); } finally { validating = false; }
-                Grid.Rows[e.RowIndex].ErrorText = args.Valid ? "" : args.ErrorText;
-                if (!args.Valid) { e.Cancel = true; return; }
-                object item = Grid.Rows[e.RowIndex].DataBoundItem;
-                if (cancelRequested) Host.BeginInvoke((Action)(() => DropItem(item)));
-                if (e.RowIndex == pendingNew) Host.BeginInvoke((Action)(() => pendingNew = -1));
             };
             Grid.RowValidated += (s, e) => footer.Invalidate();
             Grid.CellFormatting += FormatCell;
@@ -739,6 +755,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             Grid.CellValueChanged += (s, e) =>
             {
                 footer.Invalidate();
+                if (e.RowIndex >= 0 && e.RowIndex == pendingNew) pendingDirty = true;
+                if (e.RowIndex >= 0) rowDirty = true;
                 if (e.RowIndex >= 0 && Grid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn && ColumnAt(e.ColumnIndex)?.ColumnEdit is BaseRepositoryItemCheckEdit ce)
                     ce.RaiseCheckedChanged(this);
             };
@@ -746,6 +764,72 @@ namespace DevExpress.XtraGrid.Views.Grid
             Grid.Scroll += (s, e) => footer.Invalidate();
             Grid.ColumnWidthChanged += (s, e) => footer.Invalidate();
             binding.ListChanged += (s, e) => footer.Invalidate();
+        }
+
+        int currentRow = -1;
+
+        void FocusRowIndex(int index)
+        {
+            if (index < 0 || index >= Grid.Rows.Count) return;
+            DataGridViewColumn c = Grid.CurrentCell?.OwningColumn ?? FirstVisibleColumn();
+            if (c != null) Grid.CurrentCell = Grid.Rows[index].Cells[c.Index];
+        }
+
+        /// <summary>Raises ValidateRow for a row the focus has left, if it was changed or is the new-item row. An untouched
+        /// new-item row is dropped; a valid one becomes a data row. Returns false when the row is not valid.</summary>
+        bool ValidateRowAt(int index)
+        {
+            if (validating || index < 0 || index >= Grid.Rows.Count) return true;
+            bool isNew = index == pendingNew;
+            if (isNew && !pendingDirty) { EndNewRow(false); return true; }
+            if (!isNew && !rowDirty) return true;
+            rowDirty = false;
+            object item = Grid.Rows[index].DataBoundItem;
+            var args = new ValidateRowEventArgs(Handle(index), item);
+            validating = true; cancelRequested = false;
+            try { OnValidateRow(args); } finally { validating = false; }
+            if (index < Grid.Rows.Count) Grid.Rows[index].ErrorText = args.Valid ? "" : args.ErrorText;
+            if (!args.Valid) { rowDirty = true; return false; }
+            if (isNew) { pendingNew = -1; binding.EndEdit(); }
+            if (cancelRequested) Later(() => DropItem(item));
+            footer.Invalidate();
+            return true;
+        }
+
+        /// <summary>Runs after the grid has finished the focus change under way (rows are not removed in the middle of it).</summary>
+        void Later(Action action) { if (Host.IsHandleCreated) Host.BeginInvoke(action); else action(); }
+
+        /// <summary>Enter, Tab and Escape while a cell is edited: the editor's KeyDown first, then Escape cancels the
+        /// edit, Enter closes it (and moves on with EnterMoveNextColumn), Tab closes it and moves to the next cell.</summary>
+        internal bool ProcessEditorKey(Keys keyData, bool keyDownRaised = false)
+        {
+            Keys code = keyData & Keys.KeyCode;
+            if (code != Keys.Enter && code != Keys.Tab && code != Keys.Escape) return false;
+            BaseEdit editor = ActiveEditor;
+            if (editor == null && code != Keys.Tab) return false;
+            if (editor != null && !keyDownRaised)
+            {
+                var e = new KeyEventArgs(keyData);
+                editor.RaiseKeyDown(e);
+                if (e.Handled) return true;
+            }
+            if (code == Keys.Escape) { Grid.CancelEdit(); Grid.EndEdit(); return true; }
+            if (Grid.IsCurrentCellInEditMode && !Grid.EndEdit()) return true;
+            if (code == Keys.Enter && !OptionsNavigation.EnterMoveNextColumn) return true;
+            MoveNextCell((keyData & Keys.Shift) != 0);
+            return true;
+        }
+
+        void MoveNextCell(bool back)
+        {
+            DataGridViewCell cell = Grid.CurrentCell;
+            if (cell == null) return;
+            var cols = Grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).ToList();
+            int at = cols.IndexOf(cell.OwningColumn) + (back ? -1 : 1), row = cell.RowIndex;
+            if (at >= cols.Count) { at = 0; row++; }
+            if (at < 0) { at = cols.Count - 1; row--; }
+            if (row >= Grid.Rows.Count) { if (!ProcessDown()) return; return; }
+            if (row >= 0) Grid.CurrentCell = Grid.Rows[row].Cells[cols[at].Index];
         }
 
         /// <summary>Takes out a row whose update was cancelled while it was being validated.</summary>
@@ -760,7 +844,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         void FormatCell(object sender, DataGridViewCellFormattingEventArgs e)
         {
             GridColumn col = ColumnAt(e.ColumnIndex);
-            if (e.RowIndex < 0 || col == null || Grid.Rows[e.RowIndex].IsNewRow) return;
+            if (e.RowIndex < 0 || col == null) return;
             int handle = Handle(e.RowIndex);
             object value = e.Value;
             if (!(Grid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn))
@@ -784,6 +868,30 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
     }
 
+    class ViewGrid : DataGridView
+    {
+        readonly GridView view;
+        public ViewGrid(GridView view) { this.view = view; }
+        protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+        {
+            return e.KeyCode == Keys.Down && e.Modifiers == Keys.None && view.ProcessDown() || view.ProcessEditorKey(e.KeyData) || base.ProcessDataGridViewKey(e);
+        }
+
+        /// <summary>A key typed on a cell that the grid has just opened for editing goes into its editor.</summary>
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            if (!char.IsControl(e.KeyChar) && IsCurrentCellInEditMode && (EditingControl as CellEditorHost)?.Editor is TextEdit edit)
+            {
+                edit.Text = e.KeyChar.ToString();
+                edit.SelectionStart = edit.Text.Length;
+                edit.Focus();
+                e.Handled = true;
+                return;
+            }
+            base.OnKeyPress(e);
+        }
+    }
+
     /// <summary>A grid column whose cells are edited in the GridColumn's editor.</summary>
     class EditorColumn : DataGridViewColumn
     {
@@ -800,7 +908,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle style)
         {
-            base.InitializeEditingControl(rowIndex, initialFormattedValue, style);
+            // The text-box cell's own set-up expects its text box; the host is set up here instead.
             var host = (CellEditorHost)DataGridView.EditingControl;
             var col = (GridColumn)OwningColumn.Tag;
             host.Start(col.View.EditorFor(col), GetValue(rowIndex));
@@ -834,6 +942,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 {
                     EditingControlValueChanged = true;
                     EditingControlDataGridView?.NotifyCurrentCellDirty(true);
+                    if (EditingControlDataGridView?.CurrentCell?.OwningColumn?.Tag is GridColumn c) c.View?.MarkDirty(EditingControlDataGridView.CurrentCell.RowIndex);
                 };
                 Controls.Add(Editor);
             }
@@ -857,21 +966,21 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 case Keys.Left: case Keys.Right: case Keys.Home: case Keys.End: case Keys.Delete: case Keys.Back: return true;
                 case Keys.Up: case Keys.Down: return Editor is ComboBoxEdit || Editor is LookUpEdit || Editor is SpinEdit;
+                case Keys.Enter: case Keys.Tab: case Keys.Escape: case Keys.PageUp: case Keys.PageDown: return false;
                 default: return !dataGridViewWantsInputKey;
             }
         }
 
-        /// <summary>Enter and Tab reach the editor's KeyDown before the grid moves on.</summary>
+        /// <summary>Enter, Tab and Escape go to the editor's KeyDown, then to the grid.</summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            Keys code = keyData & Keys.KeyCode;
-            if (Editor != null && (code == Keys.Enter || code == Keys.Tab || code == Keys.Escape))
-            {
-                var e = new KeyEventArgs(keyData);
-                Editor.RaiseKeyDown(e);
-                if (e.Handled) return true;
-            }
-            return base.ProcessDialogKey(keyData);
+            return ((EditingControlDataGridView?.CurrentCell?.OwningColumn?.Tag as GridColumn)?.View?.ProcessEditorKey(keyData) ?? false) || base.ProcessDialogKey(keyData);
+        }
+
+        /// <summary>A key that reached the editor itself: after its KeyDown, the grid acts on Enter, Tab and Escape.</summary>
+        internal bool AfterEditorKeyDown(Keys keyData)
+        {
+            return (EditingControlDataGridView?.CurrentCell?.OwningColumn?.Tag as GridColumn)?.View?.ProcessEditorKey(keyData, true) ?? false;
         }
     }
 }

@@ -195,7 +195,7 @@ namespace DevExpress.XtraEditors.Repository
         internal override string GetDisplayText(object value)
         {
             object row = value == null || value == DBNull.Value ? null : RowOfValue(value);
-            return row == null ? Convert.ToString(value) : DisplayOf(row);
+            return row == null ? NullText : DisplayOf(row);
         }
         internal override BaseEdit CreateEditor() { return new LookUpEdit(); }
         internal override void Assign(RepositoryItem source)
