@@ -235,6 +235,13 @@ namespace DevExpress.XtraBars.Ribbon
         }
 
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); Rebuild(); }
+
+        /// <summary>The designer's ribbon height does not apply to the menu bar.</summary>
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            base.SetBoundsCore(x, y, width, Math.Min(height, GetPreferredSize(Size.Empty).Height), specified);
+        }
+
         public void BeginInit() { }
         public void EndInit() { Rebuild(); }
     }

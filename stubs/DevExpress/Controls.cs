@@ -144,7 +144,7 @@ namespace DevExpress.XtraEditors
                 var state = e.Graphics.Save();
                 e.Graphics.TranslateTransform(0, Height);
                 e.Graphics.RotateTransform(-90);
-                TextRenderer.DrawText(e.Graphics, Text, font, new Rectangle(4, 0, Height - 8, CaptionSize), color, TextFormatFlags.VerticalCenter | TextFormatFlags.Left);
+                TextRenderer.DrawText(e.Graphics, Text, font, new Rectangle(4, 0, Height - 8, CaptionSize), color, TextFormatFlags.VerticalCenter | TextFormatFlags.Right);
                 e.Graphics.Restore(state);
             }
             else TextRenderer.DrawText(e.Graphics, Text, font, new Rectangle(4, 0, Width - 8, CaptionSize), color, TextFormatFlags.VerticalCenter | TextFormatFlags.Left);
@@ -167,6 +167,7 @@ namespace DevExpress.XtraEditors
             base.Panel1.Controls.Add(Panel1);
             base.Panel2.Controls.Add(Panel2);
             Orientation = Orientation.Horizontal;
+            base.FixedPanel = System.Windows.Forms.FixedPanel.Panel1;
         }
 
         public new SplitGroupPanel Panel1 { get; } = new SplitGroupPanel();
@@ -182,18 +183,21 @@ namespace DevExpress.XtraEditors
         public new SplitFixedPanel FixedPanel
         {
             get { return (SplitFixedPanel)(int)base.FixedPanel; }
-            set { base.FixedPanel = (FixedPanel)(int)value; }
+            set { base.FixedPanel = (FixedPanel)(int)value; ApplySplitter(); }
         }
+        /// <summary>The size of the fixed panel (Panel1 unless FixedPanel is Panel2).</summary>
         public int SplitterPosition
         {
-            get { return SplitterDistance; }
+            get { return FixedPanel == SplitFixedPanel.Panel2 ? Length - SplitterDistance - SplitterWidth : SplitterDistance; }
             set { splitterPosition = value; ApplySplitter(); }
         }
 
+        int Length { get { return Orientation == Orientation.Vertical ? Width : Height; } }
+
         void ApplySplitter()
         {
-            int length = Orientation == Orientation.Vertical ? Width : Height;
-            if (splitterPosition > 0 && splitterPosition < length - SplitterWidth) SplitterDistance = splitterPosition;
+            int distance = FixedPanel == SplitFixedPanel.Panel2 ? Length - splitterPosition - SplitterWidth : splitterPosition;
+            if (splitterPosition > 0 && distance > 0 && distance < Length - SplitterWidth) SplitterDistance = distance;
         }
 
         protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); if (!IsHandleCreated) ApplySplitter(); }
