@@ -202,7 +202,7 @@ namespace DevExpress.XtraBars.Ribbon
         internal void Rebuild()
         {
             if (!IsHandleCreated) return;
-            foreach (BarItem item in AllItems()) item.Links.Clear();
+            foreach (BarItem item in AllItems()) item.Links.RemoveAll(IsMine);
             base.Items.Clear();
             foreach (RibbonPage page in Pages)
             {
@@ -226,6 +226,13 @@ namespace DevExpress.XtraBars.Ribbon
                 link.Alignment = ToolStripItemAlignment.Right;
                 base.Items.Add(link);
             }
+        }
+
+        /// <summary>Whether a link is one of this menu bar's entries (and not, say, a status bar label).</summary>
+        bool IsMine(ToolStripItem link)
+        {
+            while (link.OwnerItem != null) link = link.OwnerItem;
+            return link.Owner == this;
         }
 
         IEnumerable<BarItem> AllItems()
