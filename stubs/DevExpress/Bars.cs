@@ -396,7 +396,8 @@ namespace DevExpress.XtraBars.Alerter
 namespace DevExpress.XtraTabbedMdi
 {
     /// <summary>Shows the MDI children of MdiParent as tabs above the MDI area: choosing a tab activates its child,
-    /// a child's tab goes when it closes, children open maximized.</summary>
+    /// a child's tab goes when it closes, children open maximized. While children are open the MDI area comes in front
+    /// of the parent's other filling controls (a background picture, say), and goes back behind them after.</summary>
     public class XtraTabbedMdiManager : Component, ISupportInitialize
     {
         Form parent;
@@ -438,14 +439,34 @@ namespace DevExpress.XtraTabbedMdi
                         page = new TabPage(child.Text) { Tag = child };
                         strip.TabPages.Add(page);
                         child.TextChanged += (s, a) => page.Text = child.Text;
-                        child.FormClosed += (s, a) => { strip.TabPages.Remove(page); strip.Visible = strip.TabPages.Count > 0; };
+                        child.FormClosed += (s, a) => { strip.TabPages.Remove(page); ShowArea(strip.TabPages.Count > 0); };
                         if (child.WindowState != FormWindowState.Maximized && child.FormBorderStyle == FormBorderStyle.Sizable) child.WindowState = FormWindowState.Maximized;
                     }
                     strip.SelectedTab = page;
                 }
-                strip.Visible = strip.TabPages.Count > 0;
+                ShowArea(strip.TabPages.Count > 0);
             }
             finally { syncing = false; }
+        }
+
+        int areaIndex = -1;
+
+        void ShowArea(bool show)
+        {
+            MdiClient client = parent.Controls.OfType<MdiClient>().FirstOrDefault();
+            strip.Visible = show;
+            if (client == null || show == (areaIndex >= 0)) return;
+            if (show)
+            {
+                areaIndex = parent.Controls.GetChildIndex(client);
+                client.BringToFront();
+                strip.BringToFront();
+            }
+            else
+            {
+                parent.Controls.SetChildIndex(client, areaIndex);
+                areaIndex = -1;
+            }
         }
 
         void ActivateSelected()
