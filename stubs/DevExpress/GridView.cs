@@ -250,6 +250,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                         ? (DataGridViewColumn)new DataGridViewCheckBoxColumn()
                         : new EditorColumn();
                     c.DataPropertyName = p == null ? null : col.FieldName;
+                    if (type != null) c.ValueType = type;
                     c.Name = col.FieldName;
                     c.Tag = col;
                     c.SortMode = DataGridViewColumnSortMode.Automatic;
@@ -569,9 +570,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid.DataSource = rows;
             form.Controls.Add(grid);
             form.FormClosed += (s, e) => detail = null;
+            form.Show(Host.FindForm());
             MasterRowExpanded?.Invoke(this, new CustomMasterRowEventArgs(rowHandle, 0));
             form.Text = detail?.ViewCaption ?? relation;
-            form.Show(Host.FindForm());
         }
 
         // ---- layout and export ----
@@ -903,6 +904,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public override Type EditType { get { return typeof(CellEditorHost); } }
         public override Type FormattedValueType { get { return typeof(string); } }
         public override object DefaultNewRowValue { get { return null; } }
+        public override Type ValueType { get { return OwningColumn?.ValueType ?? base.ValueType; } set { base.ValueType = value; } }
 
         GridView View { get { return (OwningColumn?.Tag as GridColumn)?.View; } }
 
@@ -911,13 +913,19 @@ namespace DevExpress.XtraGrid.Views.Grid
             // The text-box cell's own set-up expects its text box; the host is set up here instead.
             var host = (CellEditorHost)DataGridView.EditingControl;
             var col = (GridColumn)OwningColumn.Tag;
+            host.EditingControlDataGridView = DataGridView;
             host.Start(col.View.EditorFor(col), GetValue(rowIndex));
         }
 
         public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, System.ComponentModel.TypeConverter formattedValueTypeConverter, System.ComponentModel.TypeConverter valueTypeConverter)
         {
-            object value = DataGridView?.EditingControl is CellEditorHost host && host.Editor != null ? host.Editor.EditValue : formattedValue;
-            object converted = GridView.Convert(value, ValueType);
+            return DataGridView?.EditingControl is CellEditorHost host && host.Editor != null ? EditorValue(host.Editor) : formattedValue;
+        }
+
+        /// <summary>The editor's value in the cell's type (DBNull when empty).</summary>
+        internal object EditorValue(BaseEdit editor)
+        {
+            object converted = GridView.Convert(editor.EditValue, ValueType);
             return converted ?? (ValueType != null && ValueType.IsValueType && Nullable.GetUnderlyingType(ValueType) == null ? null : (object)DBNull.Value);
         }
     }
@@ -951,7 +959,12 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         public DataGridView EditingControlDataGridView { get; set; }
-        public object EditingControlFormattedValue { get { return Editor?.Text ?? ""; } set { } }
+        /// <summary>The editor's value, in the cell's type (the value the grid commits).</summary>
+        public object EditingControlFormattedValue
+        {
+            get { return EditingControlDataGridView?.CurrentCell is EditorCell cell && Editor != null ? cell.EditorValue(Editor) : Editor?.Text ?? ""; }
+            set { }
+        }
         public int EditingControlRowIndex { get; set; }
         public bool EditingControlValueChanged { get; set; }
         public Cursor EditingPanelCursor { get { return Cursors.IBeam; } }
