@@ -791,7 +791,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             try { OnValidateRow(args); } finally { validating = false; }
             if (index < Grid.Rows.Count) Grid.Rows[index].ErrorText = args.Valid ? "" : args.ErrorText;
             if (!args.Valid) { rowDirty = true; return false; }
-            if (isNew) { pendingNew = -1; binding.EndEdit(); }
+            if (isNew) { pendingNew = -1; binding.EndEdit(); Later(RefreshData); }
             if (cancelRequested) Later(() => DropItem(item));
             footer.Invalidate();
             return true;
