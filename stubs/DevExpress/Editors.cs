@@ -661,7 +661,7 @@ namespace DevExpress.XtraEditors
         {
             base.OnPropertiesChanged();
             Panel.SuspendLayout();
-            Panel.Controls.Clear();
+            foreach (Control c in Panel.Controls.Cast<Control>().ToList()) c.Dispose();
             int columns = Properties.Columns > 0 ? Properties.Columns : Math.Max(1, Properties.Items.Count);
             Panel.ColumnCount = columns;
             Panel.ColumnStyles.Clear();
