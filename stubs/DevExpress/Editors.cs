@@ -131,6 +131,7 @@ namespace DevExpress.XtraEditors
         {
             OnKeyDown(e);
             (EventItem as RepositoryItemButtonEdit)?.RaiseKeyDown(this, e);
+            if (!e.Handled && Parent is XtraGrid.Views.Grid.CellEditorHost host && host.AfterEditorKeyDown(e.KeyData)) { e.Handled = e.SuppressKeyPress = true; return; }
             if (!e.Handled && EnterMoveNextControl && e.KeyCode == Keys.Enter && !(inner is TextBox tb && tb.Multiline))
             {
                 e.Handled = e.SuppressKeyPress = true;
@@ -261,7 +262,8 @@ namespace DevExpress.XtraEditors
             foreach (EditorButton b in Properties.Buttons.Where(ShowsButton))
             {
                 EditorButton button = b;
-                var c = new Button { Text = Glyph(button), Width = 22, Margin = Padding.Empty, Enabled = button.Enabled, TabStop = false, Height = Height };
+                var c = new Button { Text = Glyph(button), Width = 22, Margin = Padding.Empty, Padding = Padding.Empty, Enabled = button.Enabled, TabStop = false, Height = Height,
+                    FlatStyle = FlatStyle.Flat, Font = new Font(FontFamily.GenericSansSerif, 7f), TextAlign = ContentAlignment.MiddleCenter };
                 c.Click += (s, e) => OnClickButton(new ButtonPressedEventArgs(button));
                 buttonPanel.Controls.Add(c);
             }
@@ -568,6 +570,8 @@ namespace DevExpress.XtraEditors
 
         protected override object ParseText(string text) { return editValue; }
 
+        internal override void OnPropertiesChanged() { base.OnPropertiesChanged(); Show(editValue); }
+
         protected override void ShowValue(object value)
         {
             string[] chosen = Convert.ToString(value).Split(',').Select(v => v.Trim()).ToArray();
@@ -657,7 +661,7 @@ namespace DevExpress.XtraEditors
         {
             base.OnPropertiesChanged();
             Panel.SuspendLayout();
-            Panel.Controls.Clear();
+            foreach (Control c in Panel.Controls.Cast<Control>().ToList()) c.Dispose();
             int columns = Properties.Columns > 0 ? Properties.Columns : Math.Max(1, Properties.Items.Count);
             Panel.ColumnCount = columns;
             Panel.ColumnStyles.Clear();
