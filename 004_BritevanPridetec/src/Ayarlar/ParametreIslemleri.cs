@@ -10,24 +10,38 @@ namespace Britevan.Pridetec.Ayarlar
     /// <summary>
     /// Parametreler şirket ve şube başına Parametre tablosunda tutulur: her sekme (Tip) bir satırdır, değeri
     /// sekmenin sınıfının JSON'udur. Girişten önce (Security.SirketKodu 0 iken) ilk kayıt okunur; kayıt yoksa
-    /// varsayılan değerler döner. Diğer sekmelerin Oku/Kaydet'i kendi dosyalarında bu partial sınıfa eklenir.
+    /// varsayılan değerler döner. Özel parametreler OzelParametre tablosundadır; şirket ve şube kayıtları da buradan okunur.
     /// </summary>
     public partial class ParametreIslemleri
     {
         public GenelParametreler GenelParametreOku() => Oku<GenelParametreler>("Genel");
-        public BiletParametreleri BiletParametreOku() => Oku<BiletParametreleri>("Bilet");
-        public RestoranParametreleri RestoranParametreOku() => Oku<RestoranParametreleri>("Restoran");
+        public SatisParametreleri SatisParametreOku() => Oku<SatisParametreleri>("Satis");
+        public AlisParametreleri AlisParametreOku() => Oku<AlisParametreleri>("Alis");
         public YazarkasaParametreleri YazarkasaParametreOku() => Oku<YazarkasaParametreleri>("Yazarkasa");
+        public BiletParametreleri BiletParametreOku() => Oku<BiletParametreleri>("Bilet");
+        public MusteriEkraniParametreleri MusteriEkraniParametreOku() => Oku<MusteriEkraniParametreleri>("MusteriEkrani");
+        public RestoranParametreleri RestoranParametreOku() => Oku<RestoranParametreleri>("Restoran");
+        public UretimParametre UretimParametreOku() => Oku<UretimParametre>("Uretim");
         public EFaturaParametreleri EFaturaParametreOku() => Oku<EFaturaParametreleri>("EFatura");
         public MagazacilikParametreleri MagazacilikParametreOku() => Oku<MagazacilikParametreleri>("Magazacilik");
 
+        /// <summary>Oturumdaki şirket ve şubenin parametreleri; girişten önce ilk kayıt.</summary>
         public T Oku<T>(string tip) where T : new()
         {
-            var ht = new Hashtable { ["@Tip"] = tip, ["@SirketKodu"] = Security.SirketKodu, ["@SubeKodu"] = Security.SubeKodu };
-            string sql = Security.SirketKodu == 0
-                ? "select top 1 Deger from Parametre with(nolock) where Tip = @Tip order by SirketKodu, SubeKodu"
-                : "select top 1 Deger from Parametre with(nolock) where Tip = @Tip and SirketKodu = @SirketKodu and SubeKodu = @SubeKodu";
-            DataTable dt = Veritabani().GetDataTable(sql, ht);
+            if (Security.SirketKodu != 0) return Oku<T>(tip, Security.SirketKodu, Security.SubeKodu);
+            var ht = new Hashtable { ["@Tip"] = tip };
+            return Coz<T>(Veritabani().GetDataTable("select top 1 Deger from Parametre with(nolock) where Tip = @Tip order by SirketKodu, SubeKodu", ht));
+        }
+
+        /// <summary>Verilen şirket ve şubenin parametreleri; kaydı yoksa varsayılan değerler.</summary>
+        public T Oku<T>(string tip, int sirketKodu, int subeKodu) where T : new()
+        {
+            var ht = new Hashtable { ["@Tip"] = tip, ["@SirketKodu"] = sirketKodu, ["@SubeKodu"] = subeKodu };
+            return Coz<T>(Veritabani().GetDataTable("select top 1 Deger from Parametre with(nolock) where Tip = @Tip and SirketKodu = @SirketKodu and SubeKodu = @SubeKodu", ht));
+        }
+
+        private static T Coz<T>(DataTable dt) where T : new()
+        {
             string json = dt.Rows.Count > 0 ? Convert.ToString(dt.Rows[0]["Deger"]) : "";
             return string.IsNullOrEmpty(json) ? new T() : JsonConvert.DeserializeObject<T>(json);
         }
@@ -45,9 +59,11 @@ namespace Britevan.Pridetec.Ayarlar
             return db.Insert("Parametre", veri, false) > 0;
         }
 
-        public List<OzelParametreDTO> OzelParametreOku()
+        public List<OzelParametreDTO> OzelParametreOku() => OzelParametreOku(Security.SirketKodu, Security.SubeKodu);
+
+        public List<OzelParametreDTO> OzelParametreOku(int sirketKodu, int subeKodu)
         {
-            var ht = new Hashtable { ["@SirketKodu"] = Security.SirketKodu, ["@SubeKodu"] = Security.SubeKodu };
+            var ht = new Hashtable { ["@SirketKodu"] = sirketKodu, ["@SubeKodu"] = subeKodu };
             DataTable dt = Veritabani().GetDataTable("select GrupKodu, Anahtar, Deger from OzelParametre with(nolock) where SirketKodu = @SirketKodu and SubeKodu = @SubeKodu", ht);
             return dt.Rows.Cast<DataRow>().Select(r => new OzelParametreDTO
             {
@@ -55,6 +71,70 @@ namespace Britevan.Pridetec.Ayarlar
                 Anahtar = Convert.ToString(r["Anahtar"]),
                 Deger = Convert.ToString(r["Deger"])
             }).ToList();
+        }
+
+        /// <summary>Şirket ve şubenin özel parametrelerini verilen listeyle değiştirir.</summary>
+        public void OzelParametreKaydet(List<OzelParametreDTO> liste, int sirketKodu, int subeKodu)
+        {
+            var db = Veritabani();
+            db.Delete("OzelParametre", new Hashtable { ["@SirketKodu"] = sirketKodu, ["@SubeKodu"] = subeKodu });
+            foreach (var p in liste.Where(p => !string.IsNullOrEmpty(p.Anahtar)))
+                db.Insert("OzelParametre", new Hashtable { ["@SirketKodu"] = sirketKodu, ["@SubeKodu"] = subeKodu, ["@GrupKodu"] = p.GrupKodu, ["@Anahtar"] = p.Anahtar, ["@Deger"] = p.Deger });
+        }
+
+        /// <summary>Bir şubenin bütün parametre sekmelerini ve özel parametrelerini başka bir şubeye kopyalar.</summary>
+        public void ParametreKopyala(int kaynakSirketKodu, int kaynakSubeKodu, int sirketKodu, int subeKodu)
+        {
+            var ht = new Hashtable { ["@SirketKodu"] = kaynakSirketKodu, ["@SubeKodu"] = kaynakSubeKodu };
+            foreach (DataRow r in Veritabani().GetDataTable("select Tip, Deger from Parametre with(nolock) where SirketKodu = @SirketKodu and SubeKodu = @SubeKodu", ht).Rows)
+                Kaydet(Convert.ToString(r["Tip"]), JsonConvert.DeserializeObject(Convert.ToString(r["Deger"])), sirketKodu, subeKodu);
+            OzelParametreKaydet(OzelParametreOku(kaynakSirketKodu, kaynakSubeKodu), sirketKodu, subeKodu);
+        }
+
+        public SirketBilgisi SirketBilgiOku(int sirketKodu)
+        {
+            DataTable dt = Veritabani().GetDataTable("select * from Sirket with(nolock) where SirketKodu = @SirketKodu", new Hashtable { ["@SirketKodu"] = sirketKodu });
+            if (dt.Rows.Count == 0) return null;
+            DataRow r = dt.Rows[0];
+            return new SirketBilgisi
+            {
+                SirketKodu = sirketKodu,
+                FirmaAdi = Convert.ToString(r["FirmaAdi"]),
+                VergiDairesi = Convert.ToString(r["VergiDairesi"]),
+                VergiDairesiKodu = Convert.ToString(r["VergiDairesiKodu"]),
+                VergiNumarasi = Convert.ToString(r["VergiNumarasi"]),
+                TcKimlikNo = Convert.ToString(r["TcKimlikNo"]),
+                Telefon = Convert.ToString(r["Telefon"]),
+                Email = Convert.ToString(r["Email"]),
+                Il = Convert.ToString(r["Il"]),
+                Ilce = Convert.ToString(r["Ilce"]),
+                MaliMusavir = new MaliMusavirBilgisi
+                {
+                    VergiSicilNo = Convert.ToString(r["MaliMusavirVergiSicilNo"]),
+                    TcKimlikNo = Convert.ToString(r["MaliMusavirTcKimlikNo"]),
+                    EPosta = Convert.ToString(r["MaliMusavirEPosta"]),
+                    Adi = Convert.ToString(r["MaliMusavirAdi"]),
+                    Soyadi = Convert.ToString(r["MaliMusavirSoyadi"])
+                }
+            };
+        }
+
+        /// <summary>Oturumdaki şirketin verilen şubesi.</summary>
+        public SubeBilgisi SubeBilgiOku(int subeKodu)
+        {
+            var ht = new Hashtable { ["@SirketKodu"] = Security.SirketKodu, ["@SubeKodu"] = subeKodu };
+            DataTable dt = Veritabani().GetDataTable("select * from Sube with(nolock) where SirketKodu = @SirketKodu and SubeKodu = @SubeKodu", ht);
+            if (dt.Rows.Count == 0) return null;
+            DataRow r = dt.Rows[0];
+            return new SubeBilgisi
+            {
+                SirketKodu = Security.SirketKodu,
+                SubeKodu = subeKodu,
+                SubeAdi = Convert.ToString(r["SubeAdi"]),
+                VergiDairesi = Convert.ToString(r["VergiDairesi"]),
+                VergiNumarasi = Convert.ToString(r["VergiNumarasi"]),
+                TcKimlikNo = Convert.ToString(r["TcKimlikNo"])
+            };
         }
 
         protected static Veritabani Veritabani()

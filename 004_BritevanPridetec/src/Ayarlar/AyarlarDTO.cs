@@ -1,0 +1,76 @@
+using Newtonsoft.Json;
+
+namespace Britevan.Pridetec.Ayarlar
+{
+    /// <summary>Şirket kaydı (Sirket tablosu); beyanname başlıkları okur.</summary>
+    public partial class SirketBilgisi
+    {
+        public int SirketKodu { get; set; }
+        public string FirmaAdi { get; set; }
+        public string VergiDairesi { get; set; }
+        public string VergiDairesiKodu { get; set; }
+        public string VergiNumarasi { get; set; }
+        public string TcKimlikNo { get; set; }
+        public string Telefon { get; set; }
+        public string Email { get; set; }
+        public string Il { get; set; }
+        public string Ilce { get; set; }
+        public MaliMusavirBilgisi MaliMusavir { get; set; }
+    }
+
+    /// <summary>Şirketin mali müşaviri (beyannameyi düzenleyen).</summary>
+    public partial class MaliMusavirBilgisi
+    {
+        public string VergiSicilNo { get; set; }
+        public string TcKimlikNo { get; set; }
+        public string EPosta { get; set; }
+        public string Adi { get; set; }
+        public string Soyadi { get; set; }
+    }
+
+    /// <summary>Şube kaydı (Sube tablosu).</summary>
+    public partial class SubeBilgisi
+    {
+        public int SirketKodu { get; set; }
+        public int SubeKodu { get; set; }
+        public string SubeAdi { get; set; }
+        public string VergiDairesi { get; set; }
+        public string VergiNumarasi { get; set; }
+        public string TcKimlikNo { get; set; }
+    }
+
+    /// <summary>Kullanıcının bir ekrandaki hakları (KullaniciYetki tablosu).</summary>
+    public partial class KullaniciYetkiDTO
+    {
+        public bool InsertIslem { get; set; }
+        public bool UpdateIslem { get; set; }
+        public bool DeleteIslem { get; set; }
+    }
+
+    public partial class HaricTutulacakKullaniciDTO
+    {
+        public string KullaniciAdi { get; set; }
+    }
+
+    public partial class HaricTutulacakSubeDTO
+    {
+        public int SirketKodu { get; set; }
+        public int SubeKodu { get; set; }
+    }
+
+    /// <summary>E-Fatura, e-Arşiv ve e-İrsaliyede standart çıkan açıklama satırı.</summary>
+    public partial class EBelgeAciklama
+    {
+        public int Id { get; set; }
+        public string Aciklama { get; set; }
+        [JsonIgnore] public string Sil => "Sil";
+    }
+
+    /// <summary>Programdaki ölçü biriminin e-Fatura ölçü birimi karşılığı.</summary>
+    public partial class EFaturaOlcuBirimEslesme
+    {
+        public string CenterOlcuBirim { get; set; }
+        public string EFaturaOlcuBirim { get; set; }
+        [JsonIgnore] public string Sil => "Sil";
+    }
+}

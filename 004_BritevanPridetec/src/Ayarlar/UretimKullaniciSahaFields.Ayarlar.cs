@@ -1,0 +1,16 @@
+using Newtonsoft.Json;
+
+namespace Britevan.Pridetec.Ayarlar
+{
+    /// <summary>Üretimde kullanıcı tanımlı saha (Parametre > Üretim tablosu; UretimKullaniciTanimliSahalar ekranı kurar).</summary>
+    public partial class UretimKullaniciSahaFields
+    {
+        public int Sira { get; set; }
+        public string Caption { get; set; }
+        public string DataType { get; set; }
+        public string DataValues { get; set; }
+        public bool Nullable { get; set; }
+        public string FieldName { get; set; }
+        [JsonIgnore] public string Sil => "Sil";
+    }
+}

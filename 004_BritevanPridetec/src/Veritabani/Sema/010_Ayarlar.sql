@@ -1,0 +1,72 @@
+-- Ayarlar: şirketin mali müşaviri, ekran hakları, kullanıcı tanımlı rehberler; Parametre ekranının rehberlerinin
+-- okuduğu kolonlar (tabloların kendisi kart ve belge alanlarınındır; burada yalnız okunan kolonlar vardır).
+
+CREATE TABLE Sirket (
+    Id int IDENTITY(1,1) PRIMARY KEY,
+    SirketKodu int NOT NULL,
+    MaliMusavirVergiSicilNo nvarchar(20) NULL,
+    MaliMusavirTcKimlikNo nvarchar(20) NULL,
+    MaliMusavirEPosta nvarchar(100) NULL,
+    MaliMusavirAdi nvarchar(100) NULL,
+    MaliMusavirSoyadi nvarchar(100) NULL
+);
+
+CREATE TABLE KullaniciYetki (
+    Id int IDENTITY(1,1) PRIMARY KEY,
+    KullaniciId int NOT NULL,
+    EkranAdi nvarchar(100) NOT NULL,
+    InsertIslem bit NOT NULL DEFAULT 0,
+    UpdateIslem bit NOT NULL DEFAULT 0,
+    DeleteIslem bit NOT NULL DEFAULT 0
+);
+
+CREATE TABLE OzelRehber (
+    Id int IDENTITY(1,1) PRIMARY KEY,
+    RehberNo int NOT NULL,
+    Baslik nvarchar(100) NULL,
+    Sorgu nvarchar(max) NULL,
+    DonusAlani nvarchar(100) NULL
+);
+
+CREATE TABLE Depo (
+    Id int IDENTITY(1,1) PRIMARY KEY,
+    DepoKodu int NOT NULL,
+    DepoAdi nvarchar(100) NULL
+);
+
+CREATE TABLE DepoHucre (
+    Id int IDENTITY(1,1) PRIMARY KEY,
+    HucreKodu nvarchar(50) NOT NULL,
+    HucreAdi nvarchar(100) NULL
+);
+
+CREATE TABLE Kasa (
+    Id int IDENTITY(1,1) PRIMARY KEY,
+    KasaKodu nvarchar(50) NOT NULL,
+    KasaAdi nvarchar(100) NULL,
+    SubeKodu int NOT NULL DEFAULT 0
+);
+
+CREATE TABLE FiyatListesi (
+    Id int IDENTITY(1,1) PRIMARY KEY,
+    FiyatKodu nvarchar(50) NOT NULL,
+    Aciklama nvarchar(200) NULL
+);
+
+CREATE TABLE DovizIsim (
+    Id int IDENTITY(1,1) PRIMARY KEY,
+    Birim nvarchar(10) NULL,
+    Isim nvarchar(50) NULL
+);
+
+CREATE TABLE CariKarti (
+    Id int IDENTITY(1,1) PRIMARY KEY,
+    CariKodu nvarchar(50) NOT NULL,
+    CariIsim nvarchar(200) NULL
+);
+
+CREATE TABLE StokGrupKodu (
+    Id int IDENTITY(1,1) PRIMARY KEY,
+    GrupKodu nvarchar(50) NOT NULL,
+    GrupAciklama nvarchar(200) NULL
+);
