@@ -12,7 +12,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Mask;
 using Google.Authenticator;
-using Resolution;
 using Britevan.Pridetec.Ayarlar;
 
 namespace Britevan.Pridetec

@@ -124,8 +124,7 @@ namespace Britevan.Pridetec
 
         private void barBtnParametre_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new Parametre()
-            EkranYok(e);
+            var frm = new Ayarlar.Parametre(); frm.MdiParent = this; frm.Show();
         }
 
         private void barBtnRecete_ItemClick(object sender, ItemClickEventArgs e)

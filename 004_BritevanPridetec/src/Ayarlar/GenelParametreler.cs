@@ -25,8 +25,8 @@ namespace Britevan.Pridetec.Ayarlar
         public bool KVKKUygulansin { get; set; }
         public bool KVKKZorunluMu { get; set; }
         public string SmtpSunucu { get; set; } = "";
-        public int SmtpPort { get; set; } = 587;
-        public string SmtpGuvenlik { get; set; } = "";
+        public int SmtpPort { get; set; } = 25;
+        public string SmtpGuvenlik { get; set; } = "SSL";
         public string SmtpKullaniciAdi { get; set; } = "";
         public string SmtpSifre { get; set; } = "";
         public string GonderilecekEmailAdresleri { get; set; } = "";
@@ -76,8 +76,8 @@ namespace Britevan.Pridetec.Ayarlar
         public bool ConnectApiKilidi { get; set; }
         public bool LogTakibi { get; set; }
         public bool GecmisLogSilinsin { get; set; }
-        public int GecmisLogSilAy { get; set; }
-        public string ParaBirimiSimge { get; set; }
+        public int GecmisLogSilAy { get; set; } = 12;
+        public string ParaBirimiSimge { get; set; } = "TL";
         public bool OzelFiyatSistemi { get; set; }
         public string VarsayilanFiyatKodu { get; set; }
         public bool SayimKoduKullanilsin { get; set; }
@@ -89,12 +89,14 @@ namespace Britevan.Pridetec.Ayarlar
         public string VarsayilanDepoHucre { get; set; }
         public bool KullaniciRaporRead { get; set; }
         public bool KullaniciSifreAralik { get; set; }
-        public int SifreYenilemeGun { get; set; }
-        public bool KolayLogin { get; set; }
+        public int SifreYenilemeGun { get; set; } = 1;
+        public bool KolayLogin { get; set; } = true;
         public bool SiparislerCariHareketineIslensin { get; set; }
         public bool SirketSubeSabit { get; set; }
+        public int SabitSirketKodu { get; set; }
+        public int SabitSubeKodu { get; set; }
         public bool KapaliFaturaCariHareketIslensin { get; set; }
-        public string FiyatGorSatisFiyatlari { get; set; }
+        public string FiyatGorSatisFiyatlari { get; set; } = "1, 2, 3, 4";
         public bool FiyatGorBakiye { get; set; }
     }
 
@@ -102,7 +104,7 @@ namespace Britevan.Pridetec.Ayarlar
     public partial class SatisParametreleri
     {
         public bool MalBaziIskontosuUygulansin { get; set; }
-        public int IskontoKademe { get; set; }
+        public int IskontoKademe { get; set; } = 1;
         public bool MalFazlasiIskontosuUygulansin { get; set; }
         public bool SatirBazliProjeKodu { get; set; }
         public bool SatirBazliPlasiyerKodu { get; set; }
@@ -119,17 +121,17 @@ namespace Britevan.Pridetec.Ayarlar
         public bool KdvDahilHaricHerFaturadaSorulsunMu { get; set; }
         public bool HerSatirdaKdvSorulsunMu { get; set; }
         public bool GenelIskonto1 { get; set; }
-        public string GenelIskonto1Aciklama { get; set; }
+        public string GenelIskonto1Aciklama { get; set; } = "FAT.ALT.ISK1";
         public bool GenelIskonto2 { get; set; }
-        public string GenelIskonto2Aciklama { get; set; }
+        public string GenelIskonto2Aciklama { get; set; } = "FAT.ALT.ISK2";
         public bool GenelIskonto3 { get; set; }
-        public string GenelIskonto3Aciklama { get; set; }
+        public string GenelIskonto3Aciklama { get; set; } = "FAT.ALT.ISK3";
         public bool EkMaliyet1 { get; set; }
-        public string EkMaliyet1Aciklama { get; set; }
+        public string EkMaliyet1Aciklama { get; set; } = "FAT.ALTM1";
         public bool TevkifatVarMi { get; set; }
         public int TevkifatPay { get; set; }
         public int TevkifatPayda { get; set; }
-        public int DepolarArasiTransferFiyati { get; set; }
+        public int DepolarArasiTransferFiyati { get; set; } = 8;
         public bool EkAciklamaVarMi { get; set; }
         public string DatSeri { get; set; }
         public string FaturaSeri { get; set; }
@@ -138,7 +140,7 @@ namespace Britevan.Pridetec.Ayarlar
         public bool TarihDegistirilmesin { get; set; }
         public bool BelgeNoDegistirilmesin { get; set; }
         public bool DovizTakibiYapilsin { get; set; }
-        public string DovizTipi { get; set; }
+        public string DovizTipi { get; set; } = "Döviz Alış";
         public bool UretimOtomatikOlsun { get; set; }
         public bool SerbestUretim { get; set; }
         public int SatisFiyati { get; set; }
@@ -159,7 +161,7 @@ namespace Britevan.Pridetec.Ayarlar
         public string TaxfreeKullaniciAdi { get; set; }
         public string TaxfreeSifre { get; set; }
         public string TaxfreeShopId { get; set; }
-        public string TaxfreeDil { get; set; }
+        public string TaxfreeDil { get; set; } = "Seçiniz...";
         public bool TaxfreeTest { get; set; }
         public bool BasimYapilsin { get; set; }
         public bool HizliSatisOdemeTumuSecili { get; set; }
@@ -189,7 +191,7 @@ namespace Britevan.Pridetec.Ayarlar
         public bool AcikHesapSatisiYapilsin { get; set; }
         public bool OzelKartSatisiYapilsin { get; set; }
         public decimal OzelKartIndirim { get; set; }
-        public string OzelKartAciklama { get; set; }
+        public string OzelKartAciklama { get; set; } = "ÖZEL KART";
         public bool TeslimCariAdres { get; set; }
         public string EkAciklama1 { get; set; }
         public string EkAciklama2 { get; set; }
@@ -217,7 +219,7 @@ namespace Britevan.Pridetec.Ayarlar
     public partial class AlisParametreleri
     {
         public bool MalBaziIskontosuUygulansin { get; set; }
-        public int IskontoKademe { get; set; }
+        public int IskontoKademe { get; set; } = 1;
         public bool MalFazlasiIskontosuUygulansin { get; set; }
         public bool SatirBazliProjeKodu { get; set; }
         public bool SatirBazliPlasiyerKodu { get; set; }
@@ -228,17 +230,17 @@ namespace Britevan.Pridetec.Ayarlar
         public bool KdvDahilHaricHerFaturadaSorulsunMu { get; set; }
         public bool HerSatirdaKdvSorulsunMu { get; set; }
         public bool GenelIskonto1 { get; set; }
-        public string GenelIskonto1Aciklama { get; set; }
+        public string GenelIskonto1Aciklama { get; set; } = "FAT.ALT.ISK1";
         public bool GenelIskonto2 { get; set; }
-        public string GenelIskonto2Aciklama { get; set; }
+        public string GenelIskonto2Aciklama { get; set; } = "FAT.ALT.ISK2";
         public bool GenelIskonto3 { get; set; }
-        public string GenelIskonto3Aciklama { get; set; }
+        public string GenelIskonto3Aciklama { get; set; } = "FAT.ALT.ISK3";
         public bool EkMaliyet1 { get; set; }
-        public string EkMaliyet1Aciklama { get; set; }
+        public string EkMaliyet1Aciklama { get; set; } = "FAT.ALTM1";
         public int TevkifatPay { get; set; }
         public int TevkifatPayda { get; set; }
         public bool DovizTakibiYapilsin { get; set; }
-        public string DovizTipi { get; set; }
+        public string DovizTipi { get; set; } = "Döviz Alış";
         public int AlisFiyati { get; set; }
         public bool AlisFiyatSonGiris { get; set; }
         public bool CariKartIskonto { get; set; }
@@ -269,17 +271,17 @@ namespace Britevan.Pridetec.Ayarlar
         public string YazarkasaModeli { get; set; } = "Seçiniz";
         public string BaglantiTipi { get; set; } = "TCP/IP";
         public string IPAdres { get; set; }
-        public int TcpPort { get; set; }
+        public int TcpPort { get; set; } = 4444;
         public string SeriPort { get; set; }
-        public int Baudrate { get; set; }
+        public int Baudrate { get; set; } = 115200;
         public string FiscalId { get; set; }
         public int PridetecIngenicoServisPort { get; set; } = 13000;
         public bool OtoBaglan { get; set; }
         public bool SadecePesinSatis { get; set; }
         public decimal FisLimitTutari { get; set; }
-        public string FisBasim { get; set; } = "SATIS";
-        public string GonderilecekDepartman { get; set; }
-        public int GonderilecekBarkod { get; set; }
+        public string FisBasim { get; set; } = "JSON";
+        public string GonderilecekDepartman { get; set; } = "Grup Kodu";
+        public int GonderilecekBarkod { get; set; } = 1;
         public int GonderilecekFiyat { get; set; }
         public bool TalimatLogu { get; set; }
         public bool GmpTrace { get; set; }
@@ -290,9 +292,9 @@ namespace Britevan.Pridetec.Ayarlar
         public string TeraziModeli { get; set; } = "Seçiniz";
         public string TeraziBaglanti { get; set; } = "TCP/IP";
         public string TeraziIpAdresi { get; set; }
-        public int TeraziPort { get; set; }
+        public int TeraziPort { get; set; } = 4444;
         public string TeraziComport { get; set; }
-        public int TeraziBaudrate { get; set; }
+        public int TeraziBaudrate { get; set; } = 115200;
     }
 
     /// <summary>Parametre ekranının Bilet sekmesi.</summary>
@@ -329,7 +331,7 @@ namespace Britevan.Pridetec.Ayarlar
         public bool RestoranUygulamasiVarMi { get; set; }
         public bool TerminalPc { get; set; }
         public bool TerminalOturumuOtomatikKapat { get; set; }
-        public int OturumKapanmaSuresi { get; set; }
+        public int OturumKapanmaSuresi { get; set; } = 5;
         public bool MasaTiklanincaSifreSor { get; set; }
         public bool SifreAdisyonSilme { get; set; }
         public bool SifreIkram { get; set; }
@@ -353,9 +355,9 @@ namespace Britevan.Pridetec.Ayarlar
         public bool AltKirilimReceteKontrol { get; set; }
         public bool MamulMaliyet { get; set; }
         public int SerbestMaliyetSistemi { get; set; }
-        public string MamulFiyatAksiyon { get; set; } = "I";
+        public string MamulFiyatAksiyon { get; set; } = "U";
         public decimal MiktarCarpan { get; set; }
-        public string MiktarBirim { get; set; }
+        public string MiktarBirim { get; set; } = "Birim-1";
         public int SatisDovizTipi { get; set; }
         public bool KullaniciTanimliSaha { get; set; }
         public List<UretimKullaniciSahaFields> KullaniciSahaFields { get; set; } = new List<UretimKullaniciSahaFields>();
@@ -366,15 +368,15 @@ namespace Britevan.Pridetec.Ayarlar
     {
         public bool EFatura { get; set; }
         public string EFaturaSeri { get; set; }
-        public bool EFaturaMukellefOtoGuncelle { get; set; }
-        public int OtoEFaturaMukellefZaman { get; set; }
+        public bool EFaturaMukellefOtoGuncelle { get; set; } = true;
+        public int OtoEFaturaMukellefZaman { get; set; } = 24;
         public bool EArsiv { get; set; }
         public string EArsivSeri { get; set; }
         public string EArsivInternetSeri { get; set; }
         public bool EIrsaliye { get; set; }
         public string EIrsaliyeSeri { get; set; }
-        public bool EIrsaliyeMukellefOto { get; set; }
-        public int OtoEIrsaliyeMukellefZaman { get; set; }
+        public bool EIrsaliyeMukellefOto { get; set; } = true;
+        public int OtoEIrsaliyeMukellefZaman { get; set; } = 24;
         public bool IrsaliyeFiyat { get; set; }
         public string Entegrator { get; set; }
         public string KullaniciAdi { get; set; }

@@ -9,8 +9,8 @@ namespace Britevan.Pridetec.Ayarlar
     {
         public static KullaniciYetkiDTO KullaniciYetkiKontrol(int kullaniciId, string ekranAdi)
         {
-            var ht = new Hashtable { ["@KullaniciId"] = kullaniciId, ["@EkranAdi"] = ekranAdi };
-            string sql = "select InsertIslem, UpdateIslem, DeleteIslem from KullaniciYetki with(nolock) where KullaniciId = @KullaniciId and EkranAdi = @EkranAdi";
+            var ht = new Hashtable { ["@KullaniciId"] = kullaniciId, ["@Ekran"] = ekranAdi };
+            string sql = "select InsertIslem, UpdateIslem, DeleteIslem from KullaniciYetki with(nolock) where KullaniciId = @KullaniciId and Ekran = @Ekran";
             DataTable dt = Helper.GetCenterDbType() == Helper.CenterDbDype.SQLite ? new SQLiteDatabase().GetDataTable(sql, ht) : new MsSQLDatabase().GetDataTable(sql, ht);
             if (dt.Rows.Count == 0) return null;
             return new KullaniciYetkiDTO

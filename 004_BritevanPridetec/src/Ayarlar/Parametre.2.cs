@@ -8,9 +8,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Mask;
-using Britevan.Pridetec.Class;
-using Britevan.Pridetec.Orta;
-using Resolution;
 
 namespace Britevan.Pridetec.Ayarlar
 {

@@ -3,10 +3,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
 using System.Collections.Generic;
-using RestSharp;
 using System.Net.Http;
-using ZXing;
-using ZXing.QrCode.Internal;
 
 namespace Britevan.Pridetec.Ayarlar
 {

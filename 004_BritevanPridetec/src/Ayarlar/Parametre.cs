@@ -18,12 +18,10 @@ using DevExpress.XtraLayout;
 using System.Data.SQLite;
 using DevExpress.XtraEditors.Filtering;
 using DevExpress.XtraTab;
-using Britevan.Pridetec.Cs;
 using DevExpress.XtraDataLayout;
 using Application = System.Windows.Forms.Application;
 using Color = System.Drawing.Color;
 using GridColumn = DevExpress.XtraGrid.Columns.GridColumn;
-using Britevan.Pridetec.Eka;
 using System.Net.NetworkInformation;
 
 

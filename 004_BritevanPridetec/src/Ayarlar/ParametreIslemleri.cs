@@ -152,5 +152,6 @@ namespace Britevan.Pridetec
         public string GrupKodu { get; set; }
         public string Anahtar { get; set; }
         public string Deger { get; set; }
+        public string Sil => "Sil";
     }
 }

@@ -1,9 +1,9 @@
 /*
  * Pick lists (rehber). GenelRehber runs a query on the central database (or on a given SQL Server),
- * lists its rows in a grid with a search box, and returns the chosen row: the value of the given
+ * lists its rows in a grid under a search box, and returns the chosen row: the value of the given
  * column, or all of its values joined with ';' when no column is given. A double-click or Enter picks
- * the focused row; Esc or closing the window returns null. OzelRehber(n) opens the user-defined
- * lookup number n kept in the OzelRehber table.
+ * the focused row; Esc or closing the window returns "". OzelRehber(n) opens the user-defined lookup
+ * number n kept in the OzelRehber table.
  */
 using System;
 using System.Collections;
@@ -16,64 +16,8 @@ using DevExpress.XtraGrid.Views.Grid;
 
 namespace Britevan.Pridetec
 {
-    public partial class Rehber : Form
+    public static partial class Rehber
     {
-        private readonly TextEdit txtAra = new TextEdit { Dock = DockStyle.Top };
-        private readonly GridControl gridRehber = new GridControl { Dock = DockStyle.Fill };
-        private readonly GridView gridViewRehber = new GridView();
-        private readonly DataTable _tablo;
-        private readonly string _donusAlani;
-
-        /// <summary>Seçilen satırın değeri; seçilmeden kapanırsa null.</summary>
-        public string Secilen { get; private set; }
-
-        public Rehber(string baslik, DataTable tablo, string donusAlani)
-        {
-            _tablo = tablo;
-            _donusAlani = donusAlani;
-            Text = baslik;
-            Name = "Rehber";
-            Size = new System.Drawing.Size(760, 480);
-            StartPosition = FormStartPosition.CenterParent;
-            KeyPreview = true;
-            gridRehber.MainView = gridViewRehber;
-            gridViewRehber.GridControl = gridRehber;
-            gridViewRehber.OptionsBehavior.Editable = false;
-            gridViewRehber.OptionsView.ShowGroupPanel = false;
-            Controls.Add(gridRehber);
-            Controls.Add(txtAra);
-            gridRehber.DataSource = tablo;
-            gridViewRehber.BestFitColumns();
-            gridViewRehber.DoubleClick += (s, e) => Sec();
-            txtAra.EditValueChanged += (s, e) => Ara();
-            KeyDown += Rehber_KeyDown;
-        }
-
-        private void Rehber_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Enter) { Sec(); e.Handled = true; }
-            else if (e.KeyCode == Keys.Escape) Close();
-        }
-
-        /// <summary>Aranan metni içeren satırları bırakır.</summary>
-        private void Ara()
-        {
-            string aranan = txtAra.Text.Replace("'", "''").Replace("[", "[[]").Replace("%", "[%]").Replace("*", "[*]");
-            _tablo.DefaultView.RowFilter = aranan.Length == 0 ? "" :
-                string.Join(" or ", _tablo.Columns.Cast<DataColumn>().Select(c => "Convert([" + c.ColumnName + "], 'System.String') like '%" + aranan + "%'"));
-        }
-
-        private void Sec()
-        {
-            int satir = gridViewRehber.FocusedRowHandle;
-            if (satir < 0 || satir >= gridViewRehber.RowCount) return;
-            Secilen = string.IsNullOrEmpty(_donusAlani)
-                ? string.Join(";", _tablo.Columns.Cast<DataColumn>().Select(c => Convert.ToString(gridViewRehber.GetRowCellValue(satir, c.ColumnName))))
-                : Convert.ToString(gridViewRehber.GetRowCellValue(satir, _donusAlani));
-            DialogResult = DialogResult.OK;
-            Close();
-        }
-
         public static string GenelRehber(string baslik, string sql) => GenelRehber(baslik, sql, null);
 
         public static string GenelRehber(string baslik, string sql, string donusAlani)
@@ -93,7 +37,7 @@ namespace Britevan.Pridetec
             var ht = new Hashtable { ["@RehberNo"] = no };
             string sql = "select Baslik, Sorgu, DonusAlani from OzelRehber with(nolock) where RehberNo = @RehberNo";
             DataTable dt = Helper.GetCenterDbType() == Helper.CenterDbDype.SQLite ? new SQLiteDatabase().GetDataTable(sql, ht) : new MsSQLDatabase().GetDataTable(sql, ht);
-            if (dt.Rows.Count == 0) return null;
+            if (dt.Rows.Count == 0) return "";
             return GenelRehber(Convert.ToString(dt.Rows[0]["Baslik"]), Convert.ToString(dt.Rows[0]["Sorgu"]), Convert.ToString(dt.Rows[0]["DonusAlani"]));
         }
 
@@ -101,13 +45,51 @@ namespace Britevan.Pridetec
         {
             try
             {
-                using (var frm = new Rehber(baslik, sorgu(), donusAlani))
-                    return frm.ShowDialog() == DialogResult.OK ? frm.Secilen : null;
+                DataTable dt = sorgu();
+                string secilen = "";
+                using (var frm = new Form { Name = "Rehber", Text = baslik, Size = new System.Drawing.Size(760, 480), StartPosition = FormStartPosition.CenterParent, KeyPreview = true })
+                {
+                    var txtAra = new TextEdit { Name = "txtAra", Dock = DockStyle.Top };
+                    var gridRehber = new GridControl { Name = "gridRehber", Dock = DockStyle.Fill };
+                    var gridViewRehber = new GridView { GridControl = gridRehber };
+                    gridRehber.MainView = gridViewRehber;
+                    gridViewRehber.OptionsBehavior.Editable = false;
+                    gridViewRehber.OptionsView.ShowGroupPanel = false;
+                    frm.Controls.Add(gridRehber);
+                    frm.Controls.Add(txtAra);
+                    gridRehber.DataSource = dt;
+                    gridViewRehber.BestFitColumns();
+
+                    Action sec = () =>
+                    {
+                        int satir = gridViewRehber.FocusedRowHandle;
+                        if (satir < 0 || satir >= gridViewRehber.RowCount) return;
+                        secilen = string.IsNullOrEmpty(donusAlani)
+                            ? string.Join(";", dt.Columns.Cast<DataColumn>().Select(c => Convert.ToString(gridViewRehber.GetRowCellValue(satir, c.ColumnName))))
+                            : Convert.ToString(gridViewRehber.GetRowCellValue(satir, donusAlani));
+                        frm.DialogResult = DialogResult.OK;
+                    };
+                    gridViewRehber.DoubleClick += (s, e) => sec();
+                    frm.KeyDown += (s, e) =>
+                    {
+                        if (e.KeyCode == Keys.Enter) { sec(); e.Handled = true; }
+                        else if (e.KeyCode == Keys.Escape) frm.Close();
+                    };
+                    // Aranan metni herhangi bir kolonunda içeren satırlar kalır.
+                    txtAra.EditValueChanged += (s, e) =>
+                    {
+                        string aranan = txtAra.Text.Replace("'", "''").Replace("[", "[[]").Replace("%", "[%]").Replace("*", "[*]");
+                        dt.DefaultView.RowFilter = aranan.Length == 0 ? "" :
+                            string.Join(" or ", dt.Columns.Cast<DataColumn>().Select(c => "Convert([" + c.ColumnName + "], 'System.String') like '%" + aranan + "%'"));
+                    };
+                    frm.ShowDialog();
+                }
+                return secilen;
             }
             catch (Exception ex)
             {
                 Msg.Err("Rehber açılamadı.", ex, nameof(Rehber));
-                return null;
+                return "";
             }
         }
     }

@@ -14,7 +14,7 @@ CREATE TABLE Sirket (
 CREATE TABLE KullaniciYetki (
     Id int IDENTITY(1,1) PRIMARY KEY,
     KullaniciId int NOT NULL,
-    EkranAdi nvarchar(100) NOT NULL,
+    Ekran nvarchar(100) NOT NULL,
     InsertIslem bit NOT NULL DEFAULT 0,
     UpdateIslem bit NOT NULL DEFAULT 0,
     DeleteIslem bit NOT NULL DEFAULT 0
@@ -28,7 +28,7 @@ CREATE TABLE OzelRehber (
     DonusAlani nvarchar(100) NULL
 );
 
-CREATE TABLE Depo (
+CREATE TABLE StokDepo (
     Id int IDENTITY(1,1) PRIMARY KEY,
     DepoKodu int NOT NULL,
     DepoAdi nvarchar(100) NULL
@@ -41,32 +41,32 @@ CREATE TABLE DepoHucre (
 );
 
 CREATE TABLE Kasa (
-    Id int IDENTITY(1,1) PRIMARY KEY,
+    SubeKodu int NOT NULL,
     KasaKodu nvarchar(50) NOT NULL,
-    KasaAdi nvarchar(100) NULL,
-    SubeKodu int NOT NULL DEFAULT 0
+    KasaAdi nvarchar(200) NULL
 );
 
 CREATE TABLE FiyatListesi (
     Id int IDENTITY(1,1) PRIMARY KEY,
-    FiyatKodu nvarchar(50) NOT NULL,
-    Aciklama nvarchar(200) NULL
+    FiyatKodu nvarchar(20) NOT NULL,
+    Aciklama nvarchar(100) NULL
 );
 
 CREATE TABLE DovizIsim (
-    Id int IDENTITY(1,1) PRIMARY KEY,
+    Id int NOT NULL PRIMARY KEY,
     Birim nvarchar(10) NULL,
     Isim nvarchar(50) NULL
 );
 
 CREATE TABLE CariKarti (
     Id int IDENTITY(1,1) PRIMARY KEY,
-    CariKodu nvarchar(50) NOT NULL,
+    CariKodu nvarchar(35) NOT NULL,
     CariIsim nvarchar(200) NULL
 );
 
-CREATE TABLE StokGrupKodu (
-    Id int IDENTITY(1,1) PRIMARY KEY,
-    GrupKodu nvarchar(50) NOT NULL,
-    GrupAciklama nvarchar(200) NULL
-);
+CREATE TABLE StokGrupKodu (Id int IDENTITY(1,1) PRIMARY KEY, GrupKodu nvarchar(20) NOT NULL, GrupAciklama nvarchar(100) NULL);
+CREATE TABLE StokRaporKod1 (Id int IDENTITY(1,1) PRIMARY KEY, GrupKodu nvarchar(20) NOT NULL, GrupAciklama nvarchar(100) NULL);
+CREATE TABLE StokRaporKod2 (Id int IDENTITY(1,1) PRIMARY KEY, GrupKodu nvarchar(20) NOT NULL, GrupAciklama nvarchar(100) NULL);
+CREATE TABLE StokRaporKod3 (Id int IDENTITY(1,1) PRIMARY KEY, GrupKodu nvarchar(20) NOT NULL, GrupAciklama nvarchar(100) NULL);
+CREATE TABLE StokRaporKod4 (Id int IDENTITY(1,1) PRIMARY KEY, GrupKodu nvarchar(20) NOT NULL, GrupAciklama nvarchar(100) NULL);
+CREATE TABLE StokRaporKod5 (Id int IDENTITY(1,1) PRIMARY KEY, GrupKodu nvarchar(20) NOT NULL, GrupAciklama nvarchar(100) NULL);
