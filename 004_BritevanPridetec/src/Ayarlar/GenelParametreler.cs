@@ -364,7 +364,7 @@ namespace Britevan.Pridetec.Ayarlar
     }
 
     /// <summary>Parametre ekranının E-Fatura sekmesi.</summary>
-    public partial class EFaturaParametreleri
+    public partial class EFaturaParametre
     {
         public bool EFatura { get; set; }
         public string EFaturaSeri { get; set; }

@@ -703,7 +703,7 @@ namespace Britevan.Pridetec.Ayarlar
             p.KullaniciTanimliSaha = ceUretimKullaniciTanimliSaha.Checked;
         }
 
-        private void Goster(EFaturaParametreleri p)
+        private void Goster(EFaturaParametre p)
         {
             ceEFatura.Checked = p.EFatura;
             txtEFaturaSeri.Text = p.EFaturaSeri;
@@ -743,7 +743,7 @@ namespace Britevan.Pridetec.Ayarlar
             cbKamuOdemeKodAciklamaAlan.EditValue = p.KamuOdemeKodAciklamaAlan;
         }
 
-        private void Topla(EFaturaParametreleri p)
+        private void Topla(EFaturaParametre p)
         {
             p.EFatura = ceEFatura.Checked;
             p.EFaturaSeri = txtEFaturaSeri.Text;

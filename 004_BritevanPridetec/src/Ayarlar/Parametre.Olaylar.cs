@@ -29,7 +29,7 @@ namespace Britevan.Pridetec.Ayarlar
         private MusteriEkraniParametreleri _musteriEkraniParametreleri;
         private RestoranParametreleri _restoranParametreleri;
         private UretimParametre _uretimParametre;
-        private EFaturaParametreleri _eFaturaParametreleri;
+        private EFaturaParametre _eFaturaParametreleri;
         private MagazacilikParametreleri _magazacilikParametreleri;
         private BindingList<OzelParametreDTO> _ozelParametreler;
 

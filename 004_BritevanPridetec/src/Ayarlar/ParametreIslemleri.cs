@@ -22,7 +22,7 @@ namespace Britevan.Pridetec.Ayarlar
         public MusteriEkraniParametreleri MusteriEkraniParametreOku() => Oku<MusteriEkraniParametreleri>("MusteriEkrani");
         public RestoranParametreleri RestoranParametreOku() => Oku<RestoranParametreleri>("Restoran");
         public UretimParametre UretimParametreOku() => Oku<UretimParametre>("Uretim");
-        public EFaturaParametreleri EFaturaParametreOku() => Oku<EFaturaParametreleri>("EFatura");
+        public EFaturaParametre EFaturaParametreOku() => Oku<EFaturaParametre>("EFatura");
         public MagazacilikParametreleri MagazacilikParametreOku() => Oku<MagazacilikParametreleri>("Magazacilik");
 
         /// <summary>Oturumdaki şirket ve şubenin parametreleri; girişten önce ilk kayıt.</summary>
