@@ -290,13 +290,13 @@ namespace Pridetec.Tests
         {
             TestVeritabani.Hazirla();
             var par = new ParametreIslemleri();
-            par.Kaydet("Satis", new SatisParametreleri { DatSeri = "DT" }, 1, 1);
+            par.Kaydet("Satis", new SatisParametre { DatSeri = "DT" }, 1, 1);
             par.OzelParametreKaydet(new List<OzelParametreDTO> { new OzelParametreDTO { GrupKodu = "G", Anahtar = "A", Deger = "1" } }, 1, 1);
-            Assert.Equal("DT", par.Oku<SatisParametreleri>("Satis", 1, 1).DatSeri);
-            Assert.Null(par.Oku<SatisParametreleri>("Satis", 1, 2).DatSeri);
+            Assert.Equal("DT", par.Oku<SatisParametre>("Satis", 1, 1).DatSeri);
+            Assert.Null(par.Oku<SatisParametre>("Satis", 1, 2).DatSeri);
             Assert.Empty(par.OzelParametreOku(1, 2));
             par.ParametreKopyala(1, 1, 1, 2);
-            Assert.Equal("DT", par.Oku<SatisParametreleri>("Satis", 1, 2).DatSeri);
+            Assert.Equal("DT", par.Oku<SatisParametre>("Satis", 1, 2).DatSeri);
             Assert.Equal("1", par.OzelParametreOku(1, 2).Single().Deger);
         }
 

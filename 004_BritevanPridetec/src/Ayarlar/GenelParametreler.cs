@@ -101,7 +101,7 @@ namespace Britevan.Pridetec.Ayarlar
     }
 
     /// <summary>Parametre ekranının Satış sekmesi.</summary>
-    public partial class SatisParametreleri
+    public partial class SatisParametre
     {
         public bool MalBaziIskontosuUygulansin { get; set; }
         public int IskontoKademe { get; set; } = 1;
@@ -409,7 +409,7 @@ namespace Britevan.Pridetec.Ayarlar
     }
 
     /// <summary>Parametre ekranının Mağazacılık sekmesi.</summary>
-    public partial class MagazacilikParametreleri
+    public partial class MagazacilikParametre
     {
         public bool MagazacilikVarMi { get; set; }
         public bool TeshirVarMi { get; set; }

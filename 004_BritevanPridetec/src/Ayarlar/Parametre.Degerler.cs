@@ -195,7 +195,7 @@ namespace Britevan.Pridetec.Ayarlar
             p.FiyatGorBakiye = ceFiyatGorBakiye.Checked;
         }
 
-        private void Goster(SatisParametreleri p)
+        private void Goster(SatisParametre p)
         {
             ceSatisMalBaziIskontosuUygulansin.Checked = p.MalBaziIskontosuUygulansin;
             cbSatisIskontoKademe.EditValue = p.IskontoKademe > 0 ? p.IskontoKademe.ToString() : null;
@@ -309,7 +309,7 @@ namespace Britevan.Pridetec.Ayarlar
             ceZorunluAcik10.Checked = p.EkAciklama10Zorunlu;
         }
 
-        private void Topla(SatisParametreleri p)
+        private void Topla(SatisParametre p)
         {
             p.MalBaziIskontosuUygulansin = ceSatisMalBaziIskontosuUygulansin.Checked;
             p.IskontoKademe = Sayi(Convert.ToString(cbSatisIskontoKademe.EditValue));
@@ -783,7 +783,7 @@ namespace Britevan.Pridetec.Ayarlar
             p.KamuOdemeKodAciklamaAlan = Convert.ToString(cbKamuOdemeKodAciklamaAlan.EditValue);
         }
 
-        private void Goster(MagazacilikParametreleri p)
+        private void Goster(MagazacilikParametre p)
         {
             ceMagazacilikVarMi.Checked = p.MagazacilikVarMi;
             ceTeshirVarMi.Checked = p.TeshirVarMi;
@@ -800,7 +800,7 @@ namespace Britevan.Pridetec.Ayarlar
             ceFgMultiCode.Checked = p.FigenSoftMultiCode;
         }
 
-        private void Topla(MagazacilikParametreleri p)
+        private void Topla(MagazacilikParametre p)
         {
             p.MagazacilikVarMi = ceMagazacilikVarMi.Checked;
             p.TeshirVarMi = ceTeshirVarMi.Checked;

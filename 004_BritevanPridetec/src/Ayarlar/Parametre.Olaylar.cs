@@ -22,7 +22,7 @@ namespace Britevan.Pridetec.Ayarlar
     {
         private readonly ParametreIslemleri _parametreIslemleri = new ParametreIslemleri();
         private GenelParametreler _genelParametreler;
-        private SatisParametreleri _satisParametreleri;
+        private SatisParametre _satisParametreleri;
         private AlisParametreleri _alisParametreleri;
         private YazarkasaParametreleri _yazarkasaParametreleri;
         private BiletParametreleri _biletParametreleri;
@@ -30,7 +30,7 @@ namespace Britevan.Pridetec.Ayarlar
         private RestoranParametreleri _restoranParametreleri;
         private UretimParametre _uretimParametre;
         private EFaturaParametre _eFaturaParametreleri;
-        private MagazacilikParametreleri _magazacilikParametreleri;
+        private MagazacilikParametre _magazacilikParametreleri;
         private BindingList<OzelParametreDTO> _ozelParametreler;
 
         public Parametre()

@@ -15,7 +15,7 @@ namespace Britevan.Pridetec.Ayarlar
     public partial class ParametreIslemleri
     {
         public GenelParametreler GenelParametreOku() => Oku<GenelParametreler>("Genel");
-        public SatisParametreleri SatisParametreOku() => Oku<SatisParametreleri>("Satis");
+        public SatisParametre SatisParametreOku() => Oku<SatisParametre>("Satis");
         public AlisParametreleri AlisParametreOku() => Oku<AlisParametreleri>("Alis");
         public YazarkasaParametreleri YazarkasaParametreOku() => Oku<YazarkasaParametreleri>("Yazarkasa");
         public BiletParametreleri BiletParametreOku() => Oku<BiletParametreleri>("Bilet");
@@ -23,7 +23,7 @@ namespace Britevan.Pridetec.Ayarlar
         public RestoranParametreleri RestoranParametreOku() => Oku<RestoranParametreleri>("Restoran");
         public UretimParametre UretimParametreOku() => Oku<UretimParametre>("Uretim");
         public EFaturaParametre EFaturaParametreOku() => Oku<EFaturaParametre>("EFatura");
-        public MagazacilikParametreleri MagazacilikParametreOku() => Oku<MagazacilikParametreleri>("Magazacilik");
+        public MagazacilikParametre MagazacilikParametreOku() => Oku<MagazacilikParametre>("Magazacilik");
 
         /// <summary>Oturumdaki şirket ve şubenin parametreleri; girişten önce ilk kayıt.</summary>
         public T Oku<T>(string tip) where T : new()

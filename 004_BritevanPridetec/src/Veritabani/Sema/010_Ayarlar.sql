@@ -53,7 +53,7 @@ CREATE TABLE FiyatListesi (
 );
 
 CREATE TABLE DovizIsim (
-    Id int NOT NULL PRIMARY KEY,
+    Id int IDENTITY(1,1) PRIMARY KEY,
     Birim nvarchar(10) NULL,
     Isim nvarchar(50) NULL
 );
