@@ -175,7 +175,7 @@ CREATE TABLE FiyatListesi (
     Id int IDENTITY(1,1) PRIMARY KEY,
     FiyatKodu nvarchar(15) NOT NULL,
     Aciklama nvarchar(100) NULL,
-    StokKodu nvarchar(30) NOT NULL,
+    StokKodu nvarchar(30) NULL,
     Fiyat decimal(18,6) NOT NULL DEFAULT 0,
     DovizTipi int NOT NULL DEFAULT 0,
     Aktif bit NOT NULL DEFAULT 1
