@@ -30,7 +30,7 @@ namespace Pridetec.Tests
             db.Insert("StokKarti", new Hashtable { ["@StokKodu"] = "STK2", ["@StokAdi"] = "Defter", ["@OlcuBirim1"] = "AD", ["@SatisFiyat1"] = 50m, ["@AlisFiyat1"] = 30m, ["@SatisKdvOran"] = 10m, ["@ToptanSatisKdvOrani"] = 10m, ["@AlisKdvOran"] = 10m });
             db.Insert("StokDepo", new Hashtable { ["@DepoKodu"] = 1, ["@DepoAdi"] = "Ana Depo", ["@SirketKodu"] = 1, ["@SubeKodu"] = 1 });
             db.Insert("StokDepo", new Hashtable { ["@DepoKodu"] = 2, ["@DepoAdi"] = "Mağaza", ["@SirketKodu"] = 1, ["@SubeKodu"] = 1 });
-            var sp = new SatisParametre { MalBaziIskontosuUygulansin = true, GenellikleKdvHaric = true };
+            var sp = new SatisParametre { MalBaziIskontosuUygulansin = true, IskontoKademe = 3, GenelIskonto1 = true, GenellikleKdvHaric = true, KdvDahilHaricHerFaturadaSorulsunMu = true, FaturaSeri = "A", SiparisSeri = "S" };
             satis?.Invoke(sp);
             new ParametreIslemleri().Kaydet("Satis", sp);
         }
@@ -301,13 +301,16 @@ namespace Pridetec.Tests
                 var f = BelgeVerisi.Ac<SatisFaturasi>(main, "barBtnSatisFaturasi");
                 BelgeEkrani b = BelgeVerisi.Belge(f);
                 GridView v = b.gridViewFaturaKalem;
-                v.AddNewRow();
-                v.FocusedColumn = b.colStokKodu;
-                v.ShowEditor();
-                v.ActiveEditor.Text = "STK1";
-                Assert.True(v.PostEditor());
-                var satir = new DevExpress.XtraGrid.Views.Base.ValidateRowEventArgs(GridControl.NewItemRowHandle, null);
-                string mesaj = BelgeVerisi.Yanitla(() => BelgeVerisi.Olay(f, "gridViewFaturaKalem_ValidateRow", satir), DialogResult.OK);
+                string mesaj = BelgeVerisi.Yanitla(() =>
+                {
+                    v.AddNewRow();
+                    v.FocusedColumn = b.colStokKodu;
+                    v.ShowEditor();
+                    v.ActiveEditor.Text = "STK1";
+                    v.PostEditor();
+                    b.txtFaturaAciklama.Focus();
+                    BelgeVerisi.Bekle(500);
+                }, DialogResult.OK);
                 Assert.Contains("Stok Kodu: STK1\n-1 Eksi bakiye", mesaj);
                 Assert.Empty(b.faturaKalemList);
             });

@@ -60,7 +60,6 @@ namespace Britevan.Pridetec.SatisIslemleri
             }
             seToplamKdv.Value = h.ToplamKdv;
             seGenelToplam.Value = h.GenelToplam - tevkifat;
-            gridFaturaKalem.RefreshDataSource();
         }
 
         public void ceKdvDahil_CheckedChanged(object sender, EventArgs e) => HesaplamalariYap();
@@ -147,7 +146,7 @@ namespace Britevan.Pridetec.SatisIslemleri
             try
             {
                 var fatIslem = new FaturaIslemleri();
-                string fatNo = string.IsNullOrEmpty(beBelgeNo.Text) ? fatIslem.YeniNumara(Tip, "0") : beBelgeNo.Text;
+                string fatNo = string.IsNullOrEmpty(beBelgeNo.Text) ? fatIslem.YeniNumara(Tip, Seri) : beBelgeNo.Text;
                 FaturaUst u = fatIslem.Ust();
                 u.FaturaTip = Tip;
                 u.FaturaNo = fatNo;

@@ -89,6 +89,9 @@ namespace Britevan.Pridetec.SatisIslemleri
 
         public bool Alis => Tip == FaturaTips.AlisFaturasi || Tip == FaturaTips.AlisIrsaliyesi || Tip == FaturaTips.SaticiSiparisi;
         public bool Siparis => Tip == FaturaTips.MusteriSiparisi || Tip == FaturaTips.SaticiSiparisi;
+        /// <summary>Yeni numaranın serisi: siparişlerde sipariş, diğerlerinde fatura serisi (satış parametreleri).</summary>
+        private string Seri => (Siparis ? _satisParametre.SiparisSeri : _satisParametre.FaturaSeri) ?? "";
+
         /// <summary>Stoktan mal çıkaran belge (eksi bakiye denetimi yapılır).</summary>
         public bool Cikis => Tip == FaturaTips.SatisFaturasi || Tip == FaturaTips.SatisIrsaliyesi;
 
@@ -162,8 +165,10 @@ namespace Britevan.Pridetec.SatisIslemleri
             if (deTeslimTarihi != null) deTeslimTarihi.DateTime = DateTime.Now;
             seVadeGun.Value = 0;
             cbTip.EditValue = "Açık";
-            beBelgeNo.Text = faturaIslemler.YeniNumara(Tip, "");
+            beBelgeNo.Text = faturaIslemler.YeniNumara(Tip, Seri);
 
+            foreach (Control c in new Control[] { lueDovizTipi, seDovizKuru, Alan<Control>("labelDovizTipi"), Alan<Control>("labelDovizKuru") })
+                if (c != null) c.Visible = _satisParametre.DovizTakibiYapilsin;
             if (lueDovizTipi != null)
             {
                 lueDovizTipi.Properties.DataSource = Db().GetDataTable("SELECT Id, Birim, Isim FROM DovizIsim WITH(NOLOCK)");
@@ -312,7 +317,7 @@ namespace Britevan.Pridetec.SatisIslemleri
 
         public void beBelgeNo_Validated(object sender, EventArgs e)
         {
-            if (beBelgeNo.Text.Length < 15) beBelgeNo.Text = faturaIslemler.YeniNumara(Tip, beBelgeNo.Text);
+            if (beBelgeNo.Text.Length < 15) beBelgeNo.Text = faturaIslemler.YeniNumara(Tip, beBelgeNo.Text == "" ? Seri : beBelgeNo.Text);
             if (BelgeGetir())
             {
                 if (!string.IsNullOrEmpty(beCariKodu.Text)) beCariKodu_Validated(sender, e);
@@ -539,7 +544,7 @@ namespace Britevan.Pridetec.SatisIslemleri
             _muhasebeEntegreKey = null;
             EFaturaUUID = null;
             Form.Text = Baslik;
-            beBelgeNo.Text = faturaIslemler.YeniNumara(Tip, "");
+            beBelgeNo.Text = faturaIslemler.YeniNumara(Tip, Seri);
             faturaKalemList.Clear();
             faturaIslemler.fatKalems.Clear();
             beCariKodu.Text = string.Empty;
