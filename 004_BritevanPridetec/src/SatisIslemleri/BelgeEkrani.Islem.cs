@@ -177,7 +177,7 @@ namespace Britevan.Pridetec.SatisIslemleri
                     typeof(FaturaUst).GetProperty(p.Name).SetValue(u, p.GetValue(_faturaEkAciklamalar));
                 CariKartiDTO cari = CariIslemler.CariOku(u.CariKodu);
                 bool vergiLevhali = cari != null && cari.CariTipi == "T";
-                foreach (HizliSatisUrunSatisList item in faturaKalemList)
+                foreach (HizliSatisUrunSatisList item in faturaKalemList.Where(k => !string.IsNullOrEmpty(k.StokKodu)))
                 {
                     FaturaKalem k = fatIslem.YeniKalem(item.StokKodu, vergiLevhali, true);
                     k.Id = item.Id;
