@@ -50,6 +50,9 @@ namespace Pridetec.Tests
             while (DateTime.Now < bitis) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
         }
 
+        /// <summary>Pencerenin KeyDown olayını tuşla çalıştırır (KeyPreview'lı pencerede tuşa basılmış gibi).</summary>
+        public static void TusBas(Form f, Keys tus) => typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { new KeyEventArgs(tus) });
+
         public static BelgeEkrani Belge(Form f) => Gui.Alan<BelgeEkrani>(f, "_belge");
 
         /// <summary>Ekranın olay yöntemini çağırır (kontrolün olayı tetiklenmiş gibi).</summary>
@@ -408,6 +411,26 @@ namespace Pridetec.Tests
                 BelgeVerisi.Yanitla(() => BelgeVerisi.Olay(fat, "btnBelgeKaydet_Click"), DialogResult.No);
                 Assert.Equal(-2m, StokIslemler.StokBakiye("STK1", 1, DateTime.Now, false));
                 Assert.Empty(BelgeEkrani.AcikBelgeler(FaturaTips.SatisIrsaliyesi, FaturaTips.SatisFaturasi, "M001"));
+            });
+        }
+
+        /// <summary>Ana ekranın "Alış İrsaliyelerini Toplu Faturalama"sı seçilen tedarikçinin faturalanmamış bütün irsaliyeleriyle alış faturası açar.</summary>
+        [Fact]
+        public void AnaEkrandanTopluFaturalama()
+        {
+            BelgeVerisi.Hazirla();
+            Gui.Sta(() =>
+            {
+                var main = new Main();
+                main.Show();
+                Kaydet<AlisIrsaliyesi>(main, "barBtnAlisIrsaliyesi", "S001", 2).Close();
+                Kaydet<AlisIrsaliyesi>(main, "barBtnAlisIrsaliyesi", "S001", 3).Close();
+                BelgeVerisi.Isle(() => Gui.Alan<BarButtonItem>(main, "barBtnTopluAlisIrsFat").PerformClick(),
+                    rehber => { ((GridView)((GridControl)Gui.Kontrol(rehber, "gridRehber")).MainView).FocusedRowHandle = 0; rehber.KeyPreview = true; BelgeVerisi.TusBas(rehber, Keys.Enter); },
+                    d => { Gui.Kontrol(d, "txtFaturaNo").Text = "TF0000000000001"; d.DialogResult = DialogResult.OK; });
+                BelgeEkrani b = BelgeVerisi.Belge(main.MdiChildren.OfType<AlisFaturasi>().Single());
+                Assert.Equal("S001", b.beCariKodu.Text);
+                Assert.Equal(new[] { 2m, 3m }, b.faturaKalemList.Select(k => k.Miktar));
             });
         }
 
