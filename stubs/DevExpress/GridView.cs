@@ -51,8 +51,9 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         internal Action Changed;
         bool multiSelect;
+        GridMultiSelectMode multiSelectMode;
         public bool MultiSelect { get { return multiSelect; } set { multiSelect = value; Changed?.Invoke(); } }
-        public GridMultiSelectMode MultiSelectMode { get; set; }
+        public GridMultiSelectMode MultiSelectMode { get { return multiSelectMode; } set { multiSelectMode = value; Changed?.Invoke(); } }
         public int CheckBoxSelectorColumnWidth { get; set; }
         public bool EnableAppearanceFocusedCell { get; set; } = true;
     }
@@ -148,6 +149,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         int pendingNew = -1, lastFocused = int.MinValue;
         bool rowDirty;
         readonly Dictionary<GridColumn, string> columnErrors = new Dictionary<GridColumn, string>();
+        // Check-box row selection: a check-box column in front; the checked rows (by data item) are the selected rows.
+        readonly DataGridViewCheckBoxColumn selector = new DataGridViewCheckBoxColumn { CellTemplate = new SelectorCell(), ReadOnly = true, Width = 30, HeaderText = "", AutoSizeMode = DataGridViewAutoSizeColumnMode.None };
+        readonly HashSet<object> checkedItems = new HashSet<object>();
 
         public GridView()
         {
@@ -202,6 +206,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal void Bind(object source)
         {
             Grid.DataSource = null;
+            checkedItems.Clear();
             binding.DataSource = source;
             bound = source != null;
             if (bound && Columns.Count == 0) PopulateColumns();
@@ -258,6 +263,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                     Grid.Columns.Add(c);
                     UpdateColumn(col);
                 }
+                ShowSelector();
             }
             finally { rebuilding = false; }
         }
@@ -271,7 +277,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             c.Visible = col.Visible;
             c.ReadOnly = !col.OptionsColumn.AllowEdit || col.OptionsColumn.ReadOnly || (col.ColumnEdit?.ReadOnly ?? false);
             var visible = Columns.Where(x => x.Visible && x.Column?.DataGridView == Grid).OrderBy(x => x.VisibleIndex).ToList();
-            for (int i = 0; i < visible.Count; i++) visible[i].Column.DisplayIndex = i;
+            int first = Grid.Columns.Contains(selector) ? 1 : 0;
+            for (int i = 0; i < visible.Count; i++) visible[i].Column.DisplayIndex = i + first;
             if (col.AppearanceCell.Font != null) c.DefaultCellStyle.Font = col.AppearanceCell.Font;
             if (!col.AppearanceCell.BackColor.IsEmpty) c.DefaultCellStyle.BackColor = col.AppearanceCell.BackColor;
             if (!col.AppearanceCell.ForeColor.IsEmpty) c.DefaultCellStyle.ForeColor = col.AppearanceCell.ForeColor;
@@ -280,11 +287,21 @@ namespace DevExpress.XtraGrid.Views.Grid
             footer.Invalidate();
         }
 
+        bool CheckBoxSelect { get { return OptionsSelection.MultiSelect && OptionsSelection.MultiSelectMode == GridMultiSelectMode.CheckBoxRowSelect; } }
+
+        void ShowSelector()
+        {
+            if (CheckBoxSelect == Grid.Columns.Contains(selector)) return;
+            if (CheckBoxSelect) { Grid.Columns.Insert(0, selector); selector.DisplayIndex = 0; } else Grid.Columns.Remove(selector);
+        }
+
         void ApplyOptions()
         {
             Grid.ReadOnly = !OptionsBehavior.Editable;
-            Grid.MultiSelect = OptionsSelection.MultiSelect;
-            Grid.SelectionMode = OptionsSelection.MultiSelect ? DataGridViewSelectionMode.FullRowSelect : DataGridViewSelectionMode.CellSelect;
+            Grid.MultiSelect = OptionsSelection.MultiSelect && !CheckBoxSelect;
+            Grid.SelectionMode = Grid.MultiSelect ? DataGridViewSelectionMode.FullRowSelect : DataGridViewSelectionMode.CellSelect;
+            if (OptionsSelection.CheckBoxSelectorColumnWidth > 0) selector.Width = OptionsSelection.CheckBoxSelectorColumnWidth;
+            ShowSelector();
             Grid.ColumnHeadersVisible = OptionsView.ShowColumnHeaders;
             Grid.RowHeadersVisible = OptionsView.ShowIndicator;
             Grid.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
@@ -441,7 +458,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
         }
 
-        DataGridViewColumn FirstVisibleColumn() { return Grid.Columns.GetFirstColumn(DataGridViewElementStates.Visible); }
+        DataGridViewColumn FirstVisibleColumn() { return Grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible && c != selector).OrderBy(c => c.DisplayIndex).FirstOrDefault(); }
 
         public GridColumn FocusedColumn
         {
@@ -455,7 +472,18 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
         }
 
-        public void SelectRow(int rowHandle) { if (RowAt(rowHandle) is DataGridViewRow r) r.Selected = true; }
+        public void SelectRow(int rowHandle)
+        {
+            if (!(RowAt(rowHandle) is DataGridViewRow r)) return;
+            if (CheckBoxSelect) { if (SelectionKey(r) is object key) checkedItems.Add(key); Grid.InvalidateRow(r.Index); }
+            else r.Selected = true;
+        }
+
+        internal bool IsChecked(int rowIndex) { return rowIndex >= 0 && rowIndex < Grid.Rows.Count && checkedItems.Contains(SelectionKey(Grid.Rows[rowIndex])); }
+
+        /// <summary>What a checked row is known by: its data row, or its list item.</summary>
+        static object SelectionKey(DataGridViewRow r) { return (r.DataBoundItem as DataRowView)?.Row ?? r.DataBoundItem; }
+
         public void SelectCell(int rowHandle, GridColumn column)
         {
             DataGridViewRow r = RowAt(rowHandle);
@@ -464,7 +492,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public int[] GetSelectedRows()
         {
-            IEnumerable<int> rows = Grid.SelectedRows.Count > 0 ? Grid.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index)
+            IEnumerable<int> rows = CheckBoxSelect ? Grid.Rows.Cast<DataGridViewRow>().Where(r => checkedItems.Contains(SelectionKey(r))).Select(r => r.Index)
+                : Grid.SelectedRows.Count > 0 ? Grid.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index)
                 : Grid.SelectedCells.Cast<DataGridViewCell>().Select(c => c.RowIndex);
             return rows.Where(i => i != pendingNew).Distinct().OrderBy(i => i).ToArray();
         }
@@ -710,6 +739,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             Grid.CellMouseClick += (s, e) =>
             {
                 if (e.RowIndex < 0) return;
+                if (e.ColumnIndex >= 0 && Grid.Columns[e.ColumnIndex] == selector && SelectionKey(Grid.Rows[e.RowIndex]) is object key)
+                {
+                    if (!checkedItems.Remove(key)) checkedItems.Add(key);
+                    Grid.InvalidateRow(e.RowIndex);
+                }
                 RowClick?.Invoke(this, new RowClickEventArgs(Handle(e.RowIndex), e.Button, e.Clicks));
                 if (e.ColumnIndex >= 0)
                     RowCellClick?.Invoke(this, new RowCellClickEventArgs(Handle(e.RowIndex), ColumnAt(e.ColumnIndex), e.Button, e.Clicks, GetRowCellValue(Handle(e.RowIndex), ColumnAt(e.ColumnIndex)?.FieldName)));
@@ -871,7 +905,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     class ViewGrid : DataGridView
     {
-        readonly GridView view;
+        internal readonly GridView view;
         public ViewGrid(GridView view) { this.view = view; }
         protected override bool ProcessDataGridViewKey(KeyEventArgs e)
         {
@@ -891,6 +925,12 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
             base.OnKeyPress(e);
         }
+    }
+
+    /// <summary>A cell of the check-box selector column: checked when its row is selected.</summary>
+    class SelectorCell : DataGridViewCheckBoxCell
+    {
+        protected override object GetValue(int rowIndex) { return (DataGridView as ViewGrid)?.view.IsChecked(rowIndex) ?? false; }
     }
 
     /// <summary>A grid column whose cells are edited in the GridColumn's editor.</summary>
