@@ -415,6 +415,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public void SetRowCellValue(int rowHandle, string fieldName, object value)
         {
+            if (rowHandle == GridControl.NewItemRowHandle && pendingNew < 0) StartNewRow();
             DataGridViewRow row = RowAt(rowHandle);
             if (row == null) return;
             object item = row.DataBoundItem;
