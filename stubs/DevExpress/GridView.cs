@@ -145,7 +145,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal readonly DataGridView Grid;
         readonly Panel footer = new Panel { Dock = DockStyle.Bottom, Height = 22 };
         readonly BindingSource binding = new BindingSource();
-        bool bound, rebuilding, validating, cancelRequested, pendingDirty;
+        bool bound, rebuilding, validating, cancelRequested, pendingDirty, resetting;
         int pendingNew = -1, lastFocused = int.MinValue;
         bool rowDirty;
         readonly Dictionary<GridColumn, string> columnErrors = new Dictionary<GridColumn, string>();
@@ -309,10 +309,15 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (Appearance.Row.Font != null) Grid.DefaultCellStyle.Font = Appearance.Row.Font;
         }
 
+        /// <summary>Shows the data anew; the focused cell stays where it was (the rows the grid rebuilds are not validated).</summary>
         public void RefreshData()
         {
             if (!bound) return;
-            binding.ResetBindings(false);
+            int row = Grid.CurrentCell?.RowIndex ?? -1;
+            DataGridViewColumn col = Grid.CurrentCell?.OwningColumn;
+            resetting = true;
+            try { binding.ResetBindings(false); } finally { resetting = false; }
+            if (row >= 0 && row < Grid.Rows.Count && col?.DataGridView == Grid && Grid.CurrentCell?.RowIndex != row) Grid.CurrentCell = Grid.Rows[row].Cells[col.Index];
             Grid.Invalidate();
             footer.Invalidate();
         }
@@ -499,8 +504,13 @@ namespace DevExpress.XtraGrid.Views.Grid
             return rows.Where(i => i != pendingNew).Distinct().OrderBy(i => i).ToArray();
         }
 
-        /// <summary>Starts a new row at the end of the data and focuses it.</summary>
-        public void AddNewRow() { StartNewRow(); }
+        /// <summary>Starts a new row at the end of the data and focuses it; a new row already filled in is first validated
+        /// and taken into the data (it stays when it is not valid).</summary>
+        public void AddNewRow()
+        {
+            if (pendingNew >= 0 && pendingDirty && ((Grid.IsCurrentCellInEditMode && !Grid.EndEdit()) || !ValidateRowAt(pendingNew))) return;
+            StartNewRow();
+        }
 
         public void DeleteRow(int rowHandle)
         {
@@ -753,6 +763,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             Grid.RowHeaderMouseDoubleClick += (s, e) => ShowDetail(Handle(e.RowIndex));
             Grid.CurrentCellChanged += (s, e) =>
             {
+                if (resetting) return;
                 int index = Grid.CurrentCell?.RowIndex ?? -1;
                 if (index != currentRow)
                 {
@@ -799,7 +810,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             Grid.DataError += (s, e) => { e.ThrowException = false; };
             Grid.Scroll += (s, e) => footer.Invalidate();
             Grid.ColumnWidthChanged += (s, e) => footer.Invalidate();
-            binding.ListChanged += (s, e) => footer.Invalidate();
+            binding.ListChanged += (s, e) =>
+            {
+                if (pendingNew >= binding.Count) pendingNew = -1; // the data was cleared or reloaded under the new row
+                footer.Invalidate();
+            };
         }
 
         int currentRow = -1;
@@ -815,7 +830,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// new-item row is dropped; a valid one becomes a data row. Returns false when the row is not valid.</summary>
         bool ValidateRowAt(int index)
         {
-            if (validating || index < 0 || index >= Grid.Rows.Count) return true;
+            if (validating || index < 0 || index >= Grid.Rows.Count || index >= binding.Count) return true;
             bool isNew = index == pendingNew;
             if (isNew && !pendingDirty) { EndNewRow(false); return true; }
             if (!isNew && !rowDirty) return true;
@@ -871,9 +886,10 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>Takes out a row whose update was cancelled while it was being validated.</summary>
         void DropItem(object item)
         {
+            object pending = pendingNew >= 0 && pendingNew < binding.Count ? binding[pendingNew] : null;
             if (item is DataRowView drv) { if (drv.Row.RowState != DataRowState.Detached) drv.Row.Delete(); }
             else { int i = binding.IndexOf(item); if (i >= 0) binding.RemoveAt(i); }
-            pendingNew = -1;
+            pendingNew = pending == null ? -1 : binding.IndexOf(pending);
             RefreshData();
         }
 
