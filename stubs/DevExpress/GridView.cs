@@ -148,6 +148,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         bool bound, rebuilding, validating, cancelRequested, pendingDirty, resetting;
         int pendingNew = -1, lastFocused = int.MinValue;
         bool rowDirty;
+        static readonly object NoValue = new object();
+        object editedCellValue = NoValue;
         readonly Dictionary<GridColumn, string> columnErrors = new Dictionary<GridColumn, string>();
         // Check-box row selection: a check-box column in front; the checked rows (by data item) are the selected rows.
         readonly DataGridViewCheckBoxColumn selector = new DataGridViewCheckBoxColumn { CellTemplate = new SelectorCell(), ReadOnly = true, Width = 30, HeaderText = "", AutoSizeMode = DataGridViewAutoSizeColumnMode.None };
@@ -428,6 +430,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (p != null) p.SetValue(item, Convert(value, p.PropertyType));
             GridColumn col = Columns[fieldName];
             if (col?.Column != null && col.Column.DataGridView == Grid && p == null) row.Cells[col.Column.Index].Value = value;
+            if (col?.Column != null && Grid.IsCurrentCellInEditMode && Grid.CurrentCell == row.Cells[col.Column.Index] && ActiveEditor != null)
+                ActiveEditor.EditValue = editedCellValue = value; // the cell being edited: its editor, and the value it posts
             if (row.Index == pendingNew) pendingDirty = true;
             Grid.InvalidateRow(row.Index);
             footer.Invalidate();
@@ -790,6 +794,14 @@ namespace DevExpress.XtraGrid.Views.Grid
                 var ce = new CancelEventArgs();
                 host.Editor.EventItem.RaiseValidating(host.Editor, ce);
                 e.Cancel = ce.Cancel;
+            };
+            Grid.CellBeginEdit += (s, e) => editedCellValue = NoValue;
+            Grid.CellEndEdit += (s, e) =>
+            {
+                // Mono's grid posts the text the editor held before its Validating; a value set there by code wins.
+                object value = editedCellValue;
+                editedCellValue = NoValue;
+                if (value != NoValue && ColumnAt(e.ColumnIndex) is GridColumn c) SetRowCellValue(Handle(e.RowIndex), c.FieldName, value);
             };
             Grid.RowValidated += (s, e) => footer.Invalidate();
             Grid.CellFormatting += FormatCell;
