@@ -22,15 +22,15 @@ namespace Britevan.Pridetec.Ayarlar
     {
         private readonly ParametreIslemleri _parametreIslemleri = new ParametreIslemleri();
         private GenelParametreler _genelParametreler;
-        private SatisParametreleri _satisParametreleri;
+        private SatisParametre _satisParametreleri;
         private AlisParametreleri _alisParametreleri;
         private YazarkasaParametreleri _yazarkasaParametreleri;
         private BiletParametreleri _biletParametreleri;
         private MusteriEkraniParametreleri _musteriEkraniParametreleri;
         private RestoranParametreleri _restoranParametreleri;
         private UretimParametre _uretimParametre;
-        private EFaturaParametreleri _eFaturaParametreleri;
-        private MagazacilikParametreleri _magazacilikParametreleri;
+        private EFaturaParametre _eFaturaParametreleri;
+        private MagazacilikParametre _magazacilikParametreleri;
         private BindingList<OzelParametreDTO> _ozelParametreler;
 
         public Parametre()
