@@ -123,10 +123,12 @@ namespace Britevan.Pridetec.Ayarlar
             ceMamulAltKirilim_CheckedChanged(ceMamulAltKirilim, EventArgs.Empty);
         }
 
-        private bool Kaydet<T>(string tip, T parametreler)
+        /// <summary>Sekmeyi (ve varsa ek kaydı) yazar, sonucu kullanıcıya söyler.</summary>
+        private bool Kaydet<T>(string tip, T parametreler, Action ekKayit = null)
         {
             try
             {
+                ekKayit?.Invoke();
                 _parametreIslemleri.Kaydet(tip, parametreler);
                 Bilgi("Parametreler kaydedildi.");
                 return true;
@@ -145,9 +147,11 @@ namespace Britevan.Pridetec.Ayarlar
             Topla(_genelParametreler);
             _genelParametreler.TwoFactorIslem = string.Join(",", clistTwoFactorIslem.CheckedValues);
             gridViewOzelParametre.PostEditor();
-            _parametreIslemleri.OzelParametreKaydet(_ozelParametreler.ToList(), Security.SirketKodu, Security.SubeKodu);
-            Main._ozelParametres = _parametreIslemleri.OzelParametreOku();
-            Kaydet("Genel", _genelParametreler);
+            Kaydet("Genel", _genelParametreler, () =>
+            {
+                _parametreIslemleri.OzelParametreKaydet(_ozelParametreler.ToList(), Security.SirketKodu, Security.SubeKodu);
+                Main._ozelParametres = _parametreIslemleri.OzelParametreOku();
+            });
         }
 
         private void btnSatisParametreKaydet_Click(object sender, EventArgs e)
