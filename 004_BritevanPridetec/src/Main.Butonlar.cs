@@ -975,8 +975,10 @@ namespace Britevan.Pridetec
 
         private void barBtnHesapPlanBakim_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new HesapKodDegisikligi()
-            EkranYok(e);
+            var menu = new ContextMenuStrip();
+            menu.Items.Add("Hesap Kod Değişikliği", null, (s, a) => new GenelMuhasebe.HesapKodDegisikligi().ShowDialog(this));
+            menu.Items.Add("Hesap Kodu(ları) Biçimlendir", null, (s, a) => new GenelMuhasebe.HesapKoduBicimlendir().ShowDialog(this));
+            menu.Show(Cursor.Position);
         }
 
         private void barBtnFisDegerToplam_ItemClick(object sender, ItemClickEventArgs e)
@@ -1036,8 +1038,7 @@ namespace Britevan.Pridetec
 
         private void barBtnMizan_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new MizanRaporKisit()
-            EkranYok(e);
+            var frm = new GenelMuhasebe.MuhasebeRapor.MizanRaporKisit(); frm.MdiParent = this; frm.Show();
         }
 
         private void barBtnGelirTablosu_ItemClick(object sender, ItemClickEventArgs e)
@@ -1062,8 +1063,8 @@ namespace Britevan.Pridetec
 
         private void barBtnYevmiyeDefteri_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new YevmiyeDefteriStandartDizayn(kisit)
-            EkranYok(e);
+            var kisit = new GenelMuhasebe.YevmiyeDefterKisitDTO { Tarih1 = new System.DateTime(Security.Donem, 1, 1), Tarih2 = new System.DateTime(Security.Donem, 12, 31) };
+            new GenelMuhasebe.MuhasebeRapor.YevmiyeDefteriStandartDizayn(kisit).ShowPreview();
         }
 
         private void barBtnTersBakiyeKontrolRaporu_ItemClick(object sender, ItemClickEventArgs e)
@@ -1078,32 +1079,33 @@ namespace Britevan.Pridetec
 
         private void barBtnKdv1Beyanname_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new Kdv1Beyannamesi1Dizayn(ay, matrahlar)
-            EkranYok(e);
+            int ay = GenelMuhasebe.MuhasebeBeyannameler.BeyannameDonemi.Sec(this, e.Item.Caption, false);
+            if (ay > 0) new GenelMuhasebe.MuhasebeBeyannameler.Kdv1Beyannamesi1Dizayn(ay, GenelMuhasebe.MuhasebeBeyannameler.BeyannameHesaplama.Kdv1(Security.Donem, ay)).ShowPreview();
         }
 
         private void barBtnKdv2Beyanname_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new Kdv2Beyannamesi1Dizayn(tarih1, tarih2, satirlar)
-            EkranYok(e);
+            int ay = GenelMuhasebe.MuhasebeBeyannameler.BeyannameDonemi.Sec(this, e.Item.Caption, false);
+            var tarih1 = new System.DateTime(Security.Donem, System.Math.Max(ay, 1), 1);
+            if (ay > 0) new GenelMuhasebe.MuhasebeBeyannameler.Kdv2Beyannamesi1Dizayn(tarih1, tarih1.AddMonths(1).AddDays(-1), GenelMuhasebe.MuhasebeBeyannameler.BeyannameHesaplama.Kdv2(tarih1, tarih1.AddMonths(1).AddDays(-1))).ShowPreview();
         }
 
         private void barBtnMuhtasarBeyanname_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new MuhtasarBeyannameDizayn(ay, sonrakiDonem, islemler, calisanlar)
-            EkranYok(e);
+            int ay = GenelMuhasebe.MuhasebeBeyannameler.BeyannameDonemi.Sec(this, e.Item.Caption, false);
+            if (ay > 0) new GenelMuhasebe.MuhasebeBeyannameler.MuhtasarBeyannameDizayn(ay, false, GenelMuhasebe.MuhasebeBeyannameler.BeyannameHesaplama.Muhtasar(Security.Donem, ay), GenelMuhasebe.MuhasebeBeyannameler.BeyannameHesaplama.MuhtasarCalisanlar()).ShowPreview();
         }
 
         private void barBtnGeciciVergiBeyannamesi_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new GeciciVergiBeyannamesiDizayn(donem, matrahlar)
-            EkranYok(e);
+            int ceyrek = GenelMuhasebe.MuhasebeBeyannameler.BeyannameDonemi.Sec(this, e.Item.Caption, true);
+            if (ceyrek > 0) new GenelMuhasebe.MuhasebeBeyannameler.GeciciVergiBeyannamesiDizayn(ceyrek, GenelMuhasebe.MuhasebeBeyannameler.BeyannameHesaplama.GeciciVergi(Security.Donem, ceyrek)).ShowPreview();
         }
 
         private void barBtnKurumlarVergisiBeyannamesi_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new GeciciVergiBeyannamesiKurumDizayn(...)
-            EkranYok(e);
+            int ceyrek = GenelMuhasebe.MuhasebeBeyannameler.BeyannameDonemi.Sec(this, e.Item.Caption, true);
+            if (ceyrek > 0) new GenelMuhasebe.MuhasebeBeyannameler.GeciciVergiBeyannamesiKurumDizayn(ceyrek, GenelMuhasebe.MuhasebeBeyannameler.BeyannameHesaplama.GeciciVergiKurum(Security.Donem, ceyrek)).ShowPreview();
         }
 
         private void barBtnGelirVergisiBeyannamesi_ItemClick(object sender, ItemClickEventArgs e)
@@ -1113,8 +1115,7 @@ namespace Britevan.Pridetec
 
         private void barBtnBaBsBildirim_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new BaBsTanimlamalari()
-            EkranYok(e);
+            new GenelMuhasebe.MuhasebeBildirimler.BaBsTanimlamalari().ShowDialog(this);
         }
 
         private void barBtnKesinMizan_ItemClick(object sender, ItemClickEventArgs e)

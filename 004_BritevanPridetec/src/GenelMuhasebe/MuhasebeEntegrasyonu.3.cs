@@ -5,23 +5,10 @@ using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
-using Britevan.Pridetec.Common;
-using Britevan.Pridetec.GenelMuhasebe.Class;
-using Resolution.Kagit.Server.Db.Entities;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraSpreadsheet;
-using ocakOdeme = Britevan.Pridetec.GenelMuhasebe.Class.ocakOdeme;
 using Newtonsoft.Json;
 using DevExpress.XtraEditors;
-using ubaOdeme = Britevan.Pridetec.GenelMuhasebe.Class.ubaOdeme;
-using yapiKredi = Britevan.Pridetec.GenelMuhasebe.Class.yapiKredi;
-using toplukocOdeme = Britevan.Pridetec.GenelMuhasebe.Class.toplukocOdeme;
-using demirBank = Britevan.Pridetec.GenelMuhasebe.Class.demirBank;
-using garanti = Britevan.Pridetec.GenelMuhasebe.Class.garanti;
-using halkbank = Britevan.Pridetec.GenelMuhasebe.Class.halkbank;
-using turkcelOdeme = Britevan.Pridetec.GenelMuhasebe.Class.turkcelOdeme;
-using digerBankalar = Britevan.Pridetec.GenelMuhasebe.Class.digerBankalar;
-using vakifBank = Britevan.Pridetec.GenelMuhasebe.Class.vakifBank;
 
 
 namespace Britevan.Pridetec.GenelMuhasebe

@@ -4,10 +4,6 @@
  * checkbox-select grid paged through four custom navigator buttons, and a context menu. It then
  * sizes the form, hooks its Load event and ends initialization of every control.
  */
-using Britevan.Pridetec.Models.Const;
-using Britevan.Pridetec.Models.Services;
-using Britevan.Pridetec.Models.Utils;
-using Britevan.Pridetec.Models.Utils.StaticTables;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -21,13 +17,10 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using Microsoft.Web.WebView2.WinForms;
 using DevExpress.XtraVerticalGrid;
 using System.Security.Cryptography;
 using Newtonsoft.Json;
-using RestSharp;
 using Newtonsoft.Json.Linq;
-using HtmlAgilityPack;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors.Filtering;
@@ -35,17 +28,11 @@ using DevExpress.XtraGrid.Menu;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Printing;
 using DevExpress.XtraPrinting.Native;
-using MimeKit.Text;
-using PuppeteerSharp;
 using System.IO.Compression;
 using System.Net.Http.Headers;
 using System.Net.Mail;
 using DevExpress.XtraEditors.DXErrorProvider;
-using Google.Apis.Auth.OAuth2;
-using Google.Apis.Services;
-using Google.Apis.Drive.v2;
 using DevExpress.XtraPdfViewer;
-using Britevan.Pridetec.Models.Models;
 
 namespace Britevan.Pridetec.GenelMuhasebe
 {

@@ -116,7 +116,7 @@ namespace Britevan.Pridetec.GenelMuhasebe.MuhasebeBeyannameler
             decimal MahsupEdilecekGecmisYilZararlari = data.FirstOrDefault(q => q.Aciklama == "Mahsup Edilecek Geçmiş Yıl Zararları").Tutar;
             decimal IndirimeEsasTutar = data.FirstOrDefault(q => q.Aciklama == "İndirime Esas Tutar").Tutar;
             decimal BagisveYardimlar = data.FirstOrDefault(q => q.Aciklama == "Bağış ve Yardımlar").Tutar;
-            decimal BireyselEmeklilikKatkiPayi = data.FirstOrDefault(q => q.Aciklama == "Bireysel Katılım Yatırımcısı İndirimi").Tutar;
+            decimal BireyselEmeklilikKatkiPayi = data.FirstOrDefault(q => q.Aciklama == "Bireysel Emeklilik Katkı Payı").Tutar;
             decimal EgitimVeSaglikTesisleriBagis = data.FirstOrDefault(q => q.Aciklama == "Eğitim ve Sağlık Tesisleri ile Dini Tesislere İlişkin Bağış ve Yardımlar").Tutar;
             decimal GidaBankacilikKapsamiBagis = data.FirstOrDefault(q => q.Aciklama == "Gıda Bankacılığı Kapsamındaki Bağış ve Yardımlar").Tutar;
             decimal KulturveTurizmBagis = data.FirstOrDefault(q => q.Aciklama == "Kültür ve Turizim Amaçlı Bağış ve Yardımlar").Tutar;

@@ -1,6 +1,5 @@
 using DevExpress.XtraReports.UI;
 using System.Data.SqlClient;
-using Britevan.Pridetec.AnaForm;
 
 namespace Britevan.Pridetec.GenelMuhasebe.MuhasebeBeyannameler
 {

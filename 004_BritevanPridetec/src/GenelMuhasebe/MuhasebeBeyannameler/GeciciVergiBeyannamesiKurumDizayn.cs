@@ -21,7 +21,6 @@ namespace Britevan.Pridetec.GenelMuhasebe.MuhasebeBeyannameler
         /// created with the report, so every instance makes its own.
         /// </summary>
         Britevan.Pridetec.Ayarlar.ParametreIslemleri parametreIslemleri = new Ayarlar.ParametreIslemleri();
-        private System.ComponentModel.IContainer components = null;
         /// <summary>
         /// Everything is filled here, so the report is complete as soon as it is constructed.
         /// InitializeComponent must run first because every txt control it fills is created there.
@@ -117,7 +116,7 @@ namespace Britevan.Pridetec.GenelMuhasebe.MuhasebeBeyannameler
             decimal KarlarToplami = data.FirstOrDefault(q => q.Aciklama == "Kar").Tutar;
             // This label is matched literally as written, so its spelling has to agree with the
             // row's Aciklama.
-            decimal mahsupEdilecek = data.FirstOrDefault(q => q.Aciklama == "Mahsup Edileckek Geçmiş Yıl Zararları").Tutar;
+            decimal mahsupEdilecek = data.FirstOrDefault(q => q.Aciklama == "Mahsup Edilecek Geçmiş Yıl Zararları").Tutar;
             decimal Indirime_Esas_Tutar = data.FirstOrDefault(q => q.Aciklama == "İndirime Esas Tutar").Tutar;
             decimal Risturnlar = data.FirstOrDefault(q => q.Aciklama == "Risturnlar (K.V.K Mad. 5/1-i)").Tutar;
             decimal ArGe = data.FirstOrDefault(q => q.Aciklama == "AR-GE İndirimi (K.V.K.Mad.10/1-a)").Tutar;

@@ -5,11 +5,7 @@
 using System.Collections.Generic;
 using System.Drawing;
 using DevExpress.XtraReports.UI;
-using Britevan.Edefter.CozumleyiciGelistirimi.Nesnelerim;
 using System.Windows.Forms;
-using Britevan.Pridetec.GenelYardimci;
-using Britevan.Pridetec.Degiskenler;
-using Britevan.Pridetec.Veri;
 
 namespace Britevan.Pridetec.GenelMuhasebe.MuhasebeBeyannameler
 {

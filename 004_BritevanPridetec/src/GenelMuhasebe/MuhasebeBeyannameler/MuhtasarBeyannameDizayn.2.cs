@@ -11,8 +11,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraPrinting.Drawing;
 using DevExpress.XtraReports.UI;
 using Britevan.Pridetec.Ayarlar;
-using Britevan.Pridetec.OrtakIslemler;
-using Britevan.Pridetec.Ortaklar;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

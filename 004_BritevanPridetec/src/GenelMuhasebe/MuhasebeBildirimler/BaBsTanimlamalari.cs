@@ -127,7 +127,7 @@ namespace Britevan.Pridetec.GenelMuhasebe.MuhasebeBildirimler
         {
             try
             {
-                MsSQLDatabase db = new MsSQLDatabase();
+                Veritabani db = MuhasebeIslemleri.Veritabani();
 
                 Hashtable htData = new Hashtable();
 
@@ -181,7 +181,7 @@ namespace Britevan.Pridetec.GenelMuhasebe.MuhasebeBildirimler
         {
             try
             {
-                MsSQLDatabase db = new MsSQLDatabase();
+                Veritabani db = MuhasebeIslemleri.Veritabani();
 
                 Hashtable htWhere = new Hashtable();
 

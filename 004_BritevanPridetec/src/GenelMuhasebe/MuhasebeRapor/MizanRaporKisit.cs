@@ -10,7 +10,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using Britevan.Pridetec.GenelMuhasebe;
-using Britevan.Pridetec.Harmony;
 using Newtonsoft.Json;
 using Britevan.Pridetec.Properties;
 using System;

@@ -196,7 +196,7 @@ namespace Britevan.Pridetec.GenelMuhasebe.MuhasebeRapor
         /// </summary>
         private void YevmiyeHazirla()
         {
-            MsSQLDatabase database = new MsSQLDatabase();
+            Veritabani database = MuhasebeIslemleri.Veritabani();
 
             // Holds the SQL parameters; only the pair of range parameters that matches queryKisit
             // is filled in.
