@@ -195,7 +195,7 @@ namespace Britevan.Pridetec.GenelMuhasebe
                         ["@SirketKodu"] = Security.SirketKodu, ["@SubeKodu"] = Security.SubeKodu, ["@Donem"] = tarih.Year, ["@ReferansNo"] = referansNo,
                         ["@SiraNo"] = ++sira, ["@HesapKodu"] = s.HesapKodu, ["@BorcAlacak"] = s.BorcAlacak, ["@Tutar"] = Math.Round(s.Tutar, 2),
                         ["@Aciklama"] = s.Aciklama ?? "", ["@EvrakNo"] = s.EvrakNo ?? "", ["@EvrakTarihi"] = s.EvrakTarihi == DateTime.MinValue ? tarih.Date : s.EvrakTarihi.Date,
-                        ["@Turu"] = s.Turu, ["@KdvOrani"] = s.KdvOrani, ["@KdvMatrahi"] = s.KdvMatrahi, ["@TevkifatKesri"] = s.TevkifatKesri
+                        ["@Turu"] = s.Turu == 0 ? 6 : s.Turu, ["@KdvOrani"] = s.KdvOrani, ["@KdvMatrahi"] = s.KdvMatrahi, ["@TevkifatKesri"] = s.TevkifatKesri
                     }
                 });
             db.InsertTransaction(liste, true);

@@ -57,7 +57,27 @@ namespace Britevan.Pridetec
                 s = s.Substring(0, top.Index) + "select" + top.Groups[1].Value + " " + s.Substring(top.Index + top.Length);
             }
 
+            s = SiralamaKolonlari(s);
             return Regex.Replace(s, "\u0001(\\d+)\u0001", m => metinler[int.Parse(m.Groups[1].Value)]);
+        }
+
+        private static readonly Regex OrderBy = new Regex(@"\border\s+by\s+([^()]*)$", RegexOptions.IgnoreCase | RegexOptions.CultureInvariant);
+
+        /// <summary>
+        /// Sondaki ORDER BY'da çıplak yazılan kolonu, seçim listesinde "tablo.Kolon" olarak tek geçtiği yerden niteler:
+        /// SQL Server onu seçim listesinden bulur, SQLite iki tabloda da olan kolonu belirsiz sayar.
+        /// </summary>
+        private static string SiralamaKolonlari(string s)
+        {
+            Match ob = OrderBy.Match(s.TrimEnd());
+            Match secim = Regex.Match(s, @"\bselect\b(.*?)\bfrom\b", RegexOptions.IgnoreCase | RegexOptions.Singleline | RegexOptions.CultureInvariant);
+            if (!ob.Success || !secim.Success) return s;
+            string terimler = Regex.Replace(ob.Groups[1].Value, @"(?<=^|,)(\s*)(\w+)(?=\s*(asc|desc)?\s*(,|$))", t =>
+            {
+                var nitelikli = Regex.Matches(secim.Groups[1].Value, @"(?<=^|,)\s*(\w+\." + t.Groups[2].Value + @")\s*(?=,|$)", RegexOptions.IgnoreCase | RegexOptions.CultureInvariant);
+                return nitelikli.Count == 1 ? t.Groups[1].Value + nitelikli[0].Groups[1].Value : t.Value;
+            }, RegexOptions.IgnoreCase | RegexOptions.CultureInvariant);
+            return s.Substring(0, ob.Groups[1].Index) + terimler + s.Substring(ob.Groups[1].Index + ob.Groups[1].Length);
         }
 
         /// <summary>Bir select'in bittiği yer: kendisini içeren parantezin kapanışı, ';' ya da metnin sonu.</summary>

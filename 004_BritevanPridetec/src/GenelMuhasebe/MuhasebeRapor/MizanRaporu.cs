@@ -7,12 +7,15 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraPrinting.Preview;
+using DevExpress.XtraReports.UI;
 
 namespace Britevan.Pridetec.GenelMuhasebe.MuhasebeRapor
 {
     /// <summary>
     /// Mizan: MizanRaporKisit'in süzgeciyle hesap planındaki her hesabın dönem içindeki borç, alacak toplamı ve
-    /// bakiyesi (alt hesaplarıyla birlikte). Excel seçiliyse liste bir .xlsx dosyasına da yazılır.
+    /// bakiyesi (alt hesaplarıyla birlikte). "Excel Sheet" seçiliyse bir tablo (Excel'e aktarılabilir), değilse
+    /// yazdırılabilir rapor olarak gösterilir.
     /// </summary>
     public class MizanRaporu : Form
     {
@@ -31,7 +34,6 @@ namespace Britevan.Pridetec.GenelMuhasebe.MuhasebeRapor
             gridViewMizan.GridControl = gridMizan;
             gridViewMizan.OptionsBehavior.Editable = false;
             gridViewMizan.ViewCaption = "Mizan";
-            Controls.Add(gridMizan);
             Controls.Add(lblToplam);
             Load += MizanRaporu_Load;
         }
@@ -48,8 +50,24 @@ namespace Britevan.Pridetec.GenelMuhasebe.MuhasebeRapor
                 lblToplam.Text = string.Format("Toplam Borç: {0:n2}   Toplam Alacak: {1:n2}   Borç Bakiye: {2:n2}   Alacak Bakiye: {3:n2}",
                     ana.Sum(s => s.Borc), ana.Sum(s => s.Alacak), ana.Sum(s => s.BorcBakiye), ana.Sum(s => s.AlacakBakiye));
                 if (_kisit.ExcelSheet)
-                    using (var dlg = new SaveFileDialog { Filter = "Excel|*.xlsx", FileName = "Mizan.xlsx" })
-                        if (dlg.ShowDialog(this) == DialogResult.OK) gridViewMizan.ExportToXlsx(dlg.FileName);
+                {
+                    var aktar = new Button { Name = "btnExcel", Text = "Excel'e Aktar", Dock = DockStyle.Top };
+                    aktar.Click += (s, a) =>
+                    {
+                        using (var dlg = new SaveFileDialog { Filter = "Excel|*.xlsx", FileName = "Mizan.xlsx" })
+                            if (dlg.ShowDialog(this) == DialogResult.OK) gridViewMizan.ExportToXlsx(dlg.FileName);
+                    };
+                    Controls.Add(gridMizan);
+                    Controls.Add(aktar);
+                    gridMizan.BringToFront();
+                }
+                else
+                {
+                    var viewer = new DocumentViewer { Name = "viewerMizan", Dock = DockStyle.Fill };
+                    Controls.Add(viewer);
+                    viewer.BringToFront();
+                    viewer.DocumentSource = new XtraReport { Name = Text, DataSource = Satirlar };
+                }
             }
             catch (Exception ex)
             {
