@@ -3,7 +3,7 @@ using System.Configuration;
 namespace Britevan.Pridetec.Properties
 {
     /// <summary>Kullanıcı ayarları (user.config): veritabanı bağlantısı, lisans ve sürüm bilgileri.</summary>
-    internal sealed class Settings : ApplicationSettingsBase
+    internal sealed partial class Settings : ApplicationSettingsBase
     {
         private static readonly Settings defaultInstance = (Settings)Synchronized(new Settings());
 
