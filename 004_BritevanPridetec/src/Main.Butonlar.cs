@@ -93,8 +93,7 @@ namespace Britevan.Pridetec
 
         private void barBtnStokKarti_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new StokKarti()
-            EkranYok(e);
+            var frm = new SabitKartIslemleri.StokKarti(); frm.MdiParent = this; frm.Show();
         }
 
         private void barBtnHizliOdeme_ItemClick(object sender, ItemClickEventArgs e)
@@ -809,8 +808,7 @@ namespace Britevan.Pridetec
 
         private void barBtnStoklarStokKarti_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new StokKarti()
-            EkranYok(e);
+            var frm = new SabitKartIslemleri.StokKarti(); frm.MdiParent = this; frm.Show();
         }
 
         private void barBtnStoklarStokHareketleri_ItemClick(object sender, ItemClickEventArgs e)

@@ -1,8 +1,15 @@
 using System;
 using System.Collections;
 using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using Britevan.Pridetec;
 using Britevan.Pridetec.FinansIslemleri;
+using Britevan.Pridetec.SabitKartIslemleri;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.DXErrorProvider;
 using Xunit;
 
 namespace Pridetec.Tests
@@ -11,6 +18,101 @@ namespace Pridetec.Tests
     public class KartlarTests
     {
         private static SQLiteDatabase Db() => new SQLiteDatabase();
+
+        private static T Ac<T>(string dugme) where T : Form
+        {
+            var main = new Main();
+            main.Show();
+            Gui.Alan<BarButtonItem>(main, dugme).PerformClick();
+            return main.MdiChildren.OfType<T>().Single();
+        }
+
+        private static void Yaz(Form f, string alan, object deger)
+        {
+            var k = Gui.Alan<Control>(f, alan);
+            if (k is SpinEdit se) se.Value = Convert.ToDecimal(deger);
+            else k.Text = Convert.ToString(deger);
+        }
+
+        private static void Tikla(Form f, string dugme) => ((SimpleButton)Gui.Alan<Control>(f, dugme)).PerformClick();
+
+        private static void Cagir(Form f, string metot, params object[] arg) =>
+            f.GetType().GetMethod(metot, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).Invoke(f, arg);
+
+        /// <summary>tetik'in açtığı kalıcı pencerede (onay sorusu) Evet'e basar.</summary>
+        private static void EvetDe(Action tetik, Form bilinen)
+        {
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f != bilinen && f.Visible).ToList())
+                {
+                    var evet = f.Controls.OfType<Button>().FirstOrDefault(b => b.DialogResult == DialogResult.Yes || b.Text == "Yes" || b.Text == "Evet");
+                    if (evet == null) continue;
+                    timer.Stop();
+                    evet.PerformClick();
+                }
+            };
+            timer.Start();
+            tetik();
+            timer.Stop();
+        }
+
+        private static DataTable Sorgu(string sql, string kod) => Db().GetDataTable(sql, new Hashtable { ["@Kod"] = kod });
+
+        /// <summary>Stok kartı (Main'in düğmesinden): birim, fiyat ve barkodla iki kart eklenir, biri değiştirilir, biri silinir; eksik alan ve kullanılan kod reddedilir.</summary>
+        [Fact]
+        public void StokKarti_ekle_degistir_sil()
+        {
+            TestVeritabani.Hazirla();
+            Gui.Sta(() =>
+            {
+                var frm = Ac<StokKarti>("barBtnStokKarti");
+                var hata = Gui.Alan<DXErrorProvider>(frm, "dxErrorProvider1");
+                foreach (var (kod, ad, barkod, fiyat) in new[] { ("ST001", "Kalem", "8690001", 12.5m), ("ST002", "Silgi", "8690002", 4m) })
+                {
+                    Tikla(frm, "btnVazgec");
+                    Yaz(frm, "beStokKodu", kod);
+                    Yaz(frm, "txtStokAdi", ad);
+                    Yaz(frm, "cbeOlcuBirimi1", "AD");
+                    Yaz(frm, "txtBarkod1", barkod);
+                    Yaz(frm, "seSatisFiyat1", fiyat);
+                    Yaz(frm, "seSatisKdvOrani", 20);
+                    Gui.ModalYakala(() => Tikla(frm, "btnKaydet"), frm);
+                }
+                var st = Sorgu("SELECT * FROM StokKarti WHERE StokKodu = @Kod", "ST001").Rows[0];
+                Assert.Equal(("Kalem", "AD", "8690001", 12.5m, 20m), (st["StokAdi"], st["OlcuBirim1"], st["Barkod1"], Convert.ToDecimal(st["SatisFiyat1"]), Convert.ToDecimal(st["SatisKdvOran"])));
+
+                // barkodla okunur, değiştirilir
+                Tikla(frm, "btnVazgec");
+                Assert.True(((StokKarti)frm).StokOku("8690002"));
+                Yaz(frm, "seSatisFiyat1", 5);
+                Gui.ModalYakala(() => Tikla(frm, "btnKaydet"), frm);
+                Assert.Equal(5m, Convert.ToDecimal(Sorgu("SELECT SatisFiyat1 FROM StokKarti WHERE StokKodu = @Kod", "ST002").Rows[0][0]));
+
+                // eksik ad, kullanılan kod ve başka kartın barkodu reddedilir
+                Tikla(frm, "btnVazgec");
+                Yaz(frm, "beStokKodu", "ST003");
+                Yaz(frm, "cbeOlcuBirimi1", "AD");
+                Tikla(frm, "btnKaydet");
+                Assert.Contains("boş olamaz", hata.GetError(Gui.Alan<Control>(frm, "txtStokAdi")));
+                Yaz(frm, "beStokKodu", "ST001");
+                Yaz(frm, "txtStokAdi", "Yeni");
+                Tikla(frm, "btnKaydet");
+                Assert.Contains("kullanılıyor", hata.GetError(Gui.Alan<Control>(frm, "beStokKodu")));
+                Yaz(frm, "beStokKodu", "ST003");
+                Yaz(frm, "txtBarkod1", "8690001");
+                Tikla(frm, "btnKaydet");
+                Assert.Contains("ST001", hata.GetError(Gui.Alan<Control>(frm, "txtBarkod1")));
+                Assert.Empty(Sorgu("SELECT * FROM StokKarti WHERE StokKodu = @Kod", "ST003").Rows);
+
+                // sil
+                ((StokKarti)frm).StokOku("ST001");
+                EvetDe(() => Tikla(frm, "btnSil"), frm);
+                Assert.Empty(Sorgu("SELECT * FROM StokKarti WHERE StokKodu = @Kod", "ST001").Rows);
+                Assert.Equal(1, Gui.Alan<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gridView1").RowCount);
+            });
+        }
 
         [Fact]
         public void Cari_ve_stok_islemleri_sube_kisitina_kod_ve_barkoda_uyar()

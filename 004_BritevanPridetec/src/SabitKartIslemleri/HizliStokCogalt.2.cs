@@ -8,7 +8,6 @@
  * form. cbSablon_SelectedIndexChanged does the reverse trip, filling the editors from a stored
  * template, and SecenekOlustur expands option lists into every combination.
  */
-using Britevan.Pridetec.ErpIslemleri;
 using Britevan.Pridetec.FinansIslemleri;
 using Britevan.Pridetec.SatisIslemleri;
 using System;

@@ -14,7 +14,6 @@ namespace Britevan.Pridetec.SabitKartIslemleri
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraGrid.Views.Grid.ViewInfo;
     using DevExpress.XtraTab;
-    using Britevan.Pridetec.ErpIslemleri;
     using Britevan.Pridetec.FinansIslemleri;
     using Britevan.Pridetec.SatisIslemleri;
     using Britevan.Pridetec.Utilities;

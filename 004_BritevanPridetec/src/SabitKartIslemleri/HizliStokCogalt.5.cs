@@ -5,15 +5,13 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Britevan.Pridetec.BilgiIslemleri;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views;
 using DevExpress.XtraGrid.Views.Grid;
-using Britevan.Pridetec.BilgiIslemleri.DovizIslemleri;
-using static Britevan.Pridetec.ParametreIslemleri.EkonomikIndirimModel;
+using static Britevan.Pridetec.Ayarlar.ParametreIslemleri.EkonomikIndirimModel;
 
 namespace Britevan.Pridetec.SabitKartIslemleri
 {

@@ -18,8 +18,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
-using Britevan.Pridetec.CokluSubeEntegrasyonIslemleri;
-using Britevan.Pridetec.ErpIslemleri;
 using Britevan.Pridetec.FinansIslemleri;
 using Britevan.Pridetec.SatisIslemleri;
 using Britevan.Pridetec.Utilities;

@@ -8,28 +8,12 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using System.Data.SqlClient;
-using Britevan.Pridetec.Strclar;
-using Britevan.Pridetec.Class;
 using System.Transactions;
-using Britevan.Pridetec.LookUpEditors;
 using DevExpress.XtraGrid;
-using Britevan.Pridetec.MyClasses;
-using Britevan.Pridetec.Stok;
-using Britevan.Pridetec.MyControls;
-using Britevan.Pridetec.MyPopups;
-using Britevan.Pridetec.GPrinter;
-using Britevan.Pridetec.Muhasebe;
 using System.Net.Http;
-using IndikatorCozumleyici;
-using Ionic.Zip;
-using Britevan.Pridetec.Custom;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraRichEdit.Layout;
-using Britevan.Pridetec.Base;
-using Google.Authenticator;
 using DevExpress.XtraPrinting;
-using GOOGLE = Google.Apis.Drive.v2;
-using Britevan.Pridetec.GCommon;
 
 namespace Britevan.Pridetec.SabitKartIslemleri
 {

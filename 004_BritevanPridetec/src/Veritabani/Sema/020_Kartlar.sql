@@ -216,10 +216,9 @@ CREATE TABLE StokKarti (
     VadeGunu int NULL DEFAULT 0,
     MenseUlkeKodu nvarchar(10) NULL,
     Gtip nvarchar(20) NULL,
-    KartTipi int NULL DEFAULT 0,
     KarmaKoli bit NULL DEFAULT 0,
     BiletKartiMi bit NULL DEFAULT 0,
-    BiletTipi int NULL DEFAULT 0,
+    BiletTipi nvarchar(1) NULL DEFAULT 'N',
     BiletCarpan decimal(18,4) NULL DEFAULT 1,
     SirketKodu int NOT NULL DEFAULT -1,
     SubeKodu int NOT NULL DEFAULT -1,
@@ -282,16 +281,74 @@ CREATE TABLE StokHareket (
     Id int IDENTITY(1,1) PRIMARY KEY,
     StokKodu nvarchar(35) NOT NULL,
     FisNo nvarchar(50) NULL,
+    FaturaTip int NULL,
     Tarih datetime NULL,
     GCKod nvarchar(1) NULL,
     Miktar decimal(18,4) NULL DEFAULT 0,
     MalFazlasi decimal(18,4) NULL DEFAULT 0,
     NetFiyat decimal(18,4) NULL DEFAULT 0,
     BrutFiyat decimal(18,4) NULL DEFAULT 0,
+    Kdv decimal(18,4) NULL DEFAULT 0,
+    Iskonto1 decimal(18,4) NULL DEFAULT 0,
+    Iskonto2 decimal(18,4) NULL DEFAULT 0,
+    Iskonto3 decimal(18,4) NULL DEFAULT 0,
+    Iskonto4 decimal(18,4) NULL DEFAULT 0,
+    Iskonto5 decimal(18,4) NULL DEFAULT 0,
+    Iskonto6 decimal(18,4) NULL DEFAULT 0,
+    DovizTipi int NULL DEFAULT 0,
+    DovizFiyat decimal(18,4) NULL DEFAULT 0,
+    DovizKur decimal(18,4) NULL DEFAULT 0,
     DepoKodu int NULL DEFAULT 0,
+    GidenDepo int NULL DEFAULT 0,
+    CariKod nvarchar(35) NULL,
+    PlasiyerKodu nvarchar(20) NULL,
+    Aciklama nvarchar(200) NULL,
+    EkAlan nvarchar(200) NULL,
+    EkAlan2 nvarchar(200) NULL,
+    Tip nvarchar(1) NULL,
+    BelgeTipi nvarchar(1) NULL,
+    OlcuBirim int NULL DEFAULT 0,
+    IrsaliyeNo nvarchar(50) NULL,
+    IrsaliyeTarihi datetime NULL,
+    KampanyaKodu nvarchar(50) NULL,
+    VergiMuafiyet nvarchar(50) NULL,
+    TeslimTarihi datetime NULL,
+    SiparisHareketId int NULL DEFAULT 0,
+    FiyatKodu nvarchar(20) NULL,
+    Puan decimal(18,4) NULL DEFAULT 0,
+    VadeGunu int NULL DEFAULT 0,
+    TevkifatKodu nvarchar(20) NULL,
+    TevkifatOrani decimal(18,4) NULL DEFAULT 0,
+    TevkifatTutari decimal(18,4) NULL DEFAULT 0,
+    BiletSeansId int NULL,
+    RezervasyonTarih datetime NULL,
     Onay bit NULL DEFAULT 1,
+    Red bit NULL DEFAULT 0,
     SirketKodu int NULL,
-    SubeKodu int NULL
+    SubeKodu int NULL,
+    KayitTarihi datetime NULL,
+    KayitYapan nvarchar(50) NULL
+);
+
+CREATE TABLE Fatura (
+    Id int IDENTITY(1,1) PRIMARY KEY,
+    FaturaNo nvarchar(50) NOT NULL,
+    FaturaTip int NOT NULL,
+    Tarih datetime NULL,
+    CariKodu nvarchar(35) NULL,
+    PlasiyerKodu nvarchar(20) NULL,
+    ProjeKodu nvarchar(20) NULL,
+    Aciklama nvarchar(200) NULL,
+    Tipi int NULL DEFAULT 0,
+    KdvDahilMi bit NULL DEFAULT 0,
+    BrutTutar decimal(18,4) NULL DEFAULT 0,
+    KdvTutar decimal(18,4) NULL DEFAULT 0,
+    GenelToplam decimal(18,4) NULL DEFAULT 0,
+    Donem int NULL,
+    SirketKodu int NULL,
+    SubeKodu int NULL,
+    KayitTarihi datetime NULL,
+    KayitYapan nvarchar(50) NULL
 );
 
 CREATE TABLE StokSeri (
@@ -324,6 +381,8 @@ CREATE TABLE StokRaporKod2 (Id int IDENTITY(1,1) PRIMARY KEY, GrupKodu nvarchar(
 CREATE TABLE StokRaporKod3 (Id int IDENTITY(1,1) PRIMARY KEY, GrupKodu nvarchar(20) NOT NULL, GrupAciklama nvarchar(100) NULL, KayitTarihi datetime NULL, KayitYapan nvarchar(50) NULL);
 CREATE TABLE StokRaporKod4 (Id int IDENTITY(1,1) PRIMARY KEY, GrupKodu nvarchar(20) NOT NULL, GrupAciklama nvarchar(100) NULL, KayitTarihi datetime NULL, KayitYapan nvarchar(50) NULL);
 CREATE TABLE StokRaporKod5 (Id int IDENTITY(1,1) PRIMARY KEY, GrupKodu nvarchar(20) NOT NULL, GrupAciklama nvarchar(100) NULL, KayitTarihi datetime NULL, KayitYapan nvarchar(50) NULL);
+
+CREATE TABLE StokMarka (Id int IDENTITY(1,1) PRIMARY KEY, GrupKodu nvarchar(20) NOT NULL, GrupAciklama nvarchar(100) NULL, KayitTarihi datetime NULL, KayitYapan nvarchar(50) NULL);
 
 CREATE TABLE SubeCariGrupKoduHaricTutulacak (Id int IDENTITY(1,1) PRIMARY KEY, GrupKodu nvarchar(20) NOT NULL, SirketKodu int NOT NULL, SubeKodu int NOT NULL);
 CREATE TABLE SubeCariKod1HaricTutulacak (Id int IDENTITY(1,1) PRIMARY KEY, GrupKodu nvarchar(20) NOT NULL, SirketKodu int NOT NULL, SubeKodu int NOT NULL);
