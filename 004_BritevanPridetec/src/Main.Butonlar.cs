@@ -58,8 +58,7 @@ namespace Britevan.Pridetec
 
         private void barBtnDat_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new DepolarArasiTransfer()
-            EkranYok(e);
+            var frm = new SatisIslemleri.DepolarArasiTransfer(); frm.MdiParent = this; frm.Show();
         }
 
         private void barBtnDatOnay_ItemClick(object sender, ItemClickEventArgs e)
@@ -123,8 +122,7 @@ namespace Britevan.Pridetec
 
         private void barBtnParametre_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new Parametre()
-            EkranYok(e);
+            var frm = new Ayarlar.Parametre(); frm.MdiParent = this; frm.Show();
         }
 
         private void barBtnRecete_ItemClick(object sender, ItemClickEventArgs e)
@@ -640,8 +638,7 @@ namespace Britevan.Pridetec
 
         private void barBtnDepoDat_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new DepolarArasiTransfer()
-            EkranYok(e);
+            var frm = new SatisIslemleri.DepolarArasiTransfer(); frm.MdiParent = this; frm.Show();
         }
 
         private void barBtnDepoDatOnay_ItemClick(object sender, ItemClickEventArgs e)

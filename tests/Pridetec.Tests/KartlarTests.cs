@@ -143,11 +143,13 @@ namespace Pridetec.Tests
             Assert.Equal(("ST0009", 1), (stok, birim));
 
             foreach (var (gc, miktar, fiyat) in new[] { ("G", 10m, 5m), ("G", 10m, 7m), ("C", 12m, 0m) })
-                db.Insert("StokHareket", new Hashtable { ["@StokKodu"] = "ST0009", ["@GCKod"] = gc, ["@Miktar"] = miktar, ["@NetFiyat"] = fiyat, ["@DepoKodu"] = 0, ["@Onay"] = true, ["@Tarih"] = DateTime.Today });
+                db.Insert("StokHareket", new Hashtable { ["@StokKodu"] = "ST0009", ["@GCKod"] = gc, ["@Miktar"] = miktar, ["@NetFiyat"] = fiyat, ["@NetTutar"] = miktar * fiyat, ["@DepoKodu"] = 0,
+                    ["@Onay"] = true, ["@Tarih"] = DateTime.Today, ["@FaturaTip"] = (int)(gc == "G" ? Britevan.Pridetec.SatisIslemleri.FaturaTips.AlisFaturasi : Britevan.Pridetec.SatisIslemleri.FaturaTips.SatisFaturasi), ["@SirketKodu"] = 1, ["@SubeKodu"] = 1 });
             Assert.Equal(8m, StokIslemler.StokBakiye("ST0009", false, null));
             Assert.Equal(8m, StokIslemler.StokBakiye("ST0009", 0, DateTime.Now, false));
             Assert.Equal(6m, StokIslemler.MaliyetHesapla(StokIslemler.MaliyetTipi.AgirlikliOrtalama, "ST0009", DateTime.Now, null, false, 1, ""));
-            Assert.Equal(7m, StokIslemler.MaliyetHesapla(StokIslemler.MaliyetTipi.Fifo, "ST0009", DateTime.Now, null, false, 1, ""));
+            Assert.Equal(7m, StokIslemler.MaliyetHesapla(StokIslemler.MaliyetTipi.FifoMaliyet, "ST0009", DateTime.Now, null, false, 1, ""));
+            db.Insert("StokDepo", new Hashtable { ["@DepoKodu"] = 0, ["@DepoAdi"] = "Merkez", ["@SirketKodu"] = -1, ["@SubeKodu"] = -1, ["@Aktif"] = true });
             Assert.True(StokIslemler.SubeDepo0VarMi(1, 1));
         }
     }

@@ -5,6 +5,7 @@ using System.Globalization;
 using System.Linq;
 using System.Net;
 using Newtonsoft.Json.Linq;
+using Britevan.Pridetec.SatisIslemleri;
 
 namespace Britevan.Pridetec.FinansIslemleri
 {
@@ -101,9 +102,16 @@ namespace Britevan.Pridetec.FinansIslemleri
             return TekDeger("SELECT CariIsim FROM CariKarti WITH(NOLOCK) WHERE CariKodu = @Kod", cariKodu) ?? varsayilan;
         }
 
+        /// <summary>Etkin cari kodu mu.</summary>
+        public static bool CariKoduKontrol(string cariKodu)
+        {
+            return !string.IsNullOrEmpty(cariKodu) && TekDeger("SELECT CariKodu FROM CariKarti WITH(NOLOCK) WHERE CariKodu = @Kod AND Aktif = 1", cariKodu) != null;
+        }
+
+        /// <summary>Plasiyer kodu boşsa (plasiyer seçilmemiş) ya da etkin bir plasiyerinse true.</summary>
         public static bool PlasiyerKoduKontrol(string plasiyerKodu)
         {
-            return TekDeger("SELECT PlasiyerKodu FROM Plasiyer WITH(NOLOCK) WHERE PlasiyerKodu = @Kod" + GetPlasiyerGenelFilter(true), plasiyerKodu) != null;
+            return string.IsNullOrEmpty(plasiyerKodu) || TekDeger("SELECT PlasiyerKodu FROM Plasiyer WITH(NOLOCK) WHERE PlasiyerKodu = @Kod" + GetPlasiyerGenelFilter(true), plasiyerKodu) != null;
         }
 
         public static string PlasiyerAciklama(string plasiyerKodu)
@@ -127,11 +135,13 @@ namespace Britevan.Pridetec.FinansIslemleri
             return tip;
         }
 
-        /// <summary>Cari hareketlerinin borç - alacak toplamı; artı ise cari borçludur.</summary>
+        /// <summary>İptal edilmemiş satış faturaları eksi alış faturaları; artı ise cari borçludur.</summary>
         public static decimal CariBakiyeBul(string cariKodu)
         {
-            string deger = TekDeger("SELECT SUM(ISNULL(Borc, 0) - ISNULL(Alacak, 0)) FROM CariHareket WITH(NOLOCK) WHERE CariKodu = @Kod", cariKodu);
-            return string.IsNullOrEmpty(deger) ? 0 : Convert.ToDecimal(deger);
+            object v = Db().GetDataTable(@"SELECT SUM(CASE WHEN FaturaTip = @Satis THEN GenelToplam WHEN FaturaTip = @Alis THEN -GenelToplam ELSE 0 END)
+                FROM Fatura WITH(NOLOCK) WHERE CariKodu = @Kod AND Iptal = 0",
+                new Hashtable { ["@Kod"] = cariKodu ?? "", ["@Satis"] = (int)FaturaTips.SatisFaturasi, ["@Alis"] = (int)FaturaTips.AlisFaturasi }).Rows[0][0];
+            return v == DBNull.Value ? 0 : Convert.ToDecimal(v);
         }
 
         /// <summary>

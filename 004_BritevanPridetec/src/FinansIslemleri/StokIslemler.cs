@@ -4,13 +4,13 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Text.RegularExpressions;
+using Britevan.Pridetec.SatisIslemleri;
 
 namespace Britevan.Pridetec.FinansIslemleri
 {
     /// <summary>
     /// Stok kartlarıyla ilgili ortak işlemler: oturumdaki şirket/şubeye göre liste kısıtları, kod ve
-    /// barkod arama, depolar, bakiye ve maliyet (StokHareket'ten; GCKod 'G' giriş, 'C' çıkış, yalnız
-    /// onaylı hareketler, onaysizDahil ise hepsi).
+    /// barkod arama, depolar, bakiye ve maliyet (StokHareket'ten; GCKod 'G' giriş, 'C' çıkış, onaylı hareketler).
     /// </summary>
     public static partial class StokIslemler
     {
@@ -18,7 +18,7 @@ namespace Britevan.Pridetec.FinansIslemleri
         public enum MaliyetTipi
         {
             AgirlikliOrtalama,
-            Fifo,
+            FifoMaliyet,
             SonNetGirisFiyat,
             SonBrutGirisFiyat,
             AlisFiyat1,
@@ -64,40 +64,49 @@ namespace Britevan.Pridetec.FinansIslemleri
             return GidenSubeDepoSource(sirketKodu, subeKodu).Rows.Cast<DataRow>().Any(r => Convert.ToInt32(r["DepoKodu"]) == 0);
         }
 
-        public static bool StokKoduKontrol(string stokKodu)
+        /// <summary>
+        /// Kod bir stok kartının koduysa (etkin ya da değil) ya da etkin bir kartın barkoduysa (tartılı barkodda
+        /// ilk yedi hane) true.
+        /// </summary>
+        public static bool StokKoduKontrol(string kod)
         {
-            return Db().GetDataTable("SELECT StokKodu FROM StokKarti WITH(NOLOCK) WHERE StokKodu = @StokKodu", new Hashtable { ["@StokKodu"] = stokKodu }).Rows.Count > 0;
+            if (string.IsNullOrWhiteSpace(kod)) return false;
+            if (Db().GetDataTable("SELECT StokKodu FROM StokKarti WITH(NOLOCK) WHERE StokKodu = @StokKodu", new Hashtable { ["@StokKodu"] = kod.Trim() }).Rows.Count > 0) return true;
+            return StokKoduBul(TeraziKodu(kod.Trim()), out _, out _);
+        }
+
+        private static string TeraziKodu(string kod)
+        {
+            return kod.Length == 13 && (kod.StartsWith("27") || kod.StartsWith("28") || kod.StartsWith("29")) ? kod.Substring(0, 7) : kod;
         }
 
         public static string StokAdiBul(string stokKodu)
         {
-            DataTable dt = Db().GetDataTable("SELECT StokAdi FROM StokKarti WITH(NOLOCK) WHERE StokKodu = @StokKodu", new Hashtable { ["@StokKodu"] = stokKodu });
+            DataTable dt = Db().GetDataTable("SELECT StokAdi FROM StokKarti WITH(NOLOCK) WHERE StokKodu = @StokKodu", new Hashtable { ["@StokKodu"] = stokKodu ?? "" });
             return dt.Rows.Count > 0 ? Convert.ToString(dt.Rows[0][0]) : "";
         }
 
         /// <summary>
-        /// Kod, stok kodu değilse barkod olarak aranır: Barkod1/2/3 birim 0/1/2'yi, Barkodlar tablosu
-        /// kendi birimini verir. Bulunamazsa kod olduğu gibi, birim 0 döner.
+        /// Etkin bir kartın kodu ya da barkodu: Barkod1/2/3 birim 0/1/2'yi, Barkodlar tablosu kendi birimini
+        /// (BarkodTipi) verir. Bulunamazsa kod olduğu gibi, birim 0 ve false döner.
         /// </summary>
-        public static void StokKoduBul(string kod, out string stokKodu, out int barkodTipi)
+        public static bool StokKoduBul(string kod, out string stokKodu, out int barkodTipi)
         {
             stokKodu = kod;
             barkodTipi = 0;
-            if (string.IsNullOrEmpty(kod) || StokKoduKontrol(kod)) return;
-            var ht = new Hashtable { ["@Barkod"] = kod };
-            DataTable dt = Db().GetDataTable(
-                "SELECT StokKodu, 0 AS BirimIndex FROM StokKarti WITH(NOLOCK) WHERE Barkod1 = @Barkod UNION ALL " +
-                "SELECT StokKodu, 1 FROM StokKarti WITH(NOLOCK) WHERE Barkod2 = @Barkod UNION ALL " +
-                "SELECT StokKodu, 2 FROM StokKarti WITH(NOLOCK) WHERE Barkod3 = @Barkod UNION ALL " +
-                "SELECT StokKodu, BirimIndex FROM Barkodlar WITH(NOLOCK) WHERE Barkod = @Barkod", ht);
-            if (dt.Rows.Count == 0) return;
-            stokKodu = Convert.ToString(dt.Rows[0]["StokKodu"]);
-            barkodTipi = Convert.ToInt32(dt.Rows[0]["BirimIndex"]);
+            var prm = new Hashtable { ["@Kod"] = kod ?? "" };
+            DataTable dt = Db().GetDataTable(@"SELECT StokKodu, CASE WHEN StokKodu = @Kod OR Barkod1 = @Kod THEN 0 WHEN Barkod2 = @Kod THEN 1 ELSE 2 END AS Tip
+                FROM StokKarti WITH(NOLOCK) WHERE Aktif = 1 AND (StokKodu = @Kod OR Barkod1 = @Kod OR Barkod2 = @Kod OR Barkod3 = @Kod)
+                UNION ALL SELECT b.StokKodu, b.BarkodTipi FROM Barkodlar b WITH(NOLOCK) INNER JOIN StokKarti k WITH(NOLOCK) ON k.StokKodu = b.StokKodu
+                WHERE k.Aktif = 1 AND b.Barkod = @Kod", prm);
+            if (dt.Rows.Count == 0) return false;
+            DataRow r = dt.Rows.Cast<DataRow>().OrderBy(x => Convert.ToString(x[0]) == kod ? 0 : 1).First();
+            stokKodu = Convert.ToString(r[0]);
+            barkodTipi = Convert.ToInt32(r[1]);
+            return true;
         }
 
-        /// <summary>
-        /// Öneki verilen en büyük stok kodu (önekten sonrası sayı olanlar arasında); yoksa önek + "0".
-        /// </summary>
+        /// <summary>Öneki verilen en büyük stok kodu (önekten sonrası sayı olanlar arasında); yoksa önek + "0".</summary>
         public static string SonStokKodu(string onek)
         {
             DataTable dt = Db().GetDataTable("SELECT StokKodu FROM StokKarti WITH(NOLOCK) WHERE StokKodu LIKE @Onek", new Hashtable { ["@Onek"] = onek + "%" });
@@ -107,89 +116,87 @@ namespace Britevan.Pridetec.FinansIslemleri
             return onek + (son ?? "0");
         }
 
-        private static string HareketKosulu(bool onaysizDahil) => " WHERE StokKodu = @StokKodu" + (onaysizDahil ? "" : " AND Onay = 1");
-
-        /// <summary>Bir depodaki bakiye (tarih dahil).</summary>
-        public static decimal StokBakiye(string stokKodu, int depoKodu, DateTime tarih, bool onaysizDahil)
+        /// <summary>Onaylı hareketlerden bakiye; tumSubeler değilse oturumdaki şube, depo verilirse o depo.</summary>
+        public static decimal StokBakiye(string stokKodu, bool tumSubeler, int? depoKodu)
         {
-            var ht = new Hashtable { ["@StokKodu"] = stokKodu, ["@DepoKodu"] = depoKodu, ["@Tarih"] = tarih };
-            return Bakiye(HareketKosulu(onaysizDahil) + " AND DepoKodu = @DepoKodu AND Tarih <= @Tarih", ht);
+            return Bakiye(stokKodu, depoKodu, DateTime.MaxValue, tumSubeler);
         }
 
-        /// <summary>Bütün depolardaki bakiye; tarih verilirse o tarihe kadar.</summary>
-        public static decimal StokBakiye(string stokKodu, bool onaysizDahil, DateTime? tarih)
+        /// <summary>Bir depodaki, tarih dahil bakiye.</summary>
+        public static decimal StokBakiye(string stokKodu, int depoKodu, DateTime tarih, bool tumSubeler)
         {
-            var ht = new Hashtable { ["@StokKodu"] = stokKodu };
-            string kosul = HareketKosulu(onaysizDahil);
-            if (tarih.HasValue)
-            {
-                ht["@Tarih"] = tarih.Value;
-                kosul += " AND Tarih <= @Tarih";
-            }
-            return Bakiye(kosul, ht);
+            return Bakiye(stokKodu, depoKodu, tarih, tumSubeler);
         }
 
-        private static decimal Bakiye(string kosul, Hashtable ht)
+        private static decimal Bakiye(string stokKodu, int? depoKodu, DateTime tarih, bool tumSubeler)
         {
-            DataTable dt = Db().GetDataTable("SELECT SUM(CASE WHEN GCKod = 'G' THEN 1 ELSE -1 END * (ISNULL(Miktar, 0) + ISNULL(MalFazlasi, 0))) FROM StokHareket WITH(NOLOCK)" + kosul, ht);
-            return dt.Rows.Count == 0 || dt.Rows[0][0] == DBNull.Value ? 0 : Convert.ToDecimal(dt.Rows[0][0]);
+            var prm = new Hashtable { ["@StokKodu"] = stokKodu ?? "", ["@SirketKodu"] = Security.SirketKodu, ["@SubeKodu"] = Security.SubeKodu, ["@DepoKodu"] = depoKodu ?? 0 };
+            string sql = @"SELECT SUM(CASE WHEN GCKod = 'G' THEN Miktar + MalFazlasi WHEN GCKod = 'C' THEN -(Miktar + MalFazlasi) ELSE 0 END)
+                FROM StokHareket WITH(NOLOCK) WHERE StokKodu = @StokKodu AND Onay = 1";
+            if (!tumSubeler) sql += " AND SirketKodu = @SirketKodu AND SubeKodu = @SubeKodu";
+            if (depoKodu.HasValue) sql += " AND DepoKodu = @DepoKodu";
+            if (tarih < DateTime.MaxValue.Date) { sql += " AND Tarih < @Tarih"; prm["@Tarih"] = tarih.Date.AddDays(1); }
+            object v = Db().GetDataTable(sql, prm).Rows[0][0];
+            return v == DBNull.Value ? 0 : Convert.ToDecimal(v);
         }
 
         /// <summary>
-        /// Birim maliyet. Ortalama: bitiş tarihine kadar girişlerin ağırlıklı ortalaması; FIFO: o tarihe
-        /// kadarki çıkışlar en eski girişlerden düşüldükten sonra sıradaki miktar kadar girişin ortalaması;
-        /// son giriş: en son girişin net/brüt fiyatı; alış fiyatı: karttaki fiyat. seriNo verilirse yalnız o
-        /// serinin girişleri (StokSeri.StokHareketId) sayılır.
+        /// Birim maliyet, tarih (dahil) ve varsa başlangıç arasındaki alış giriş hareketlerinden (alış faturası,
+        /// alış irsaliyesi): ağırlıklı ortalama; FIFO (o güne kadarki çıkışlar en eski girişlerden düşülür,
+        /// sıradaki miktar kadar girişin ortalaması); son net/brüt giriş fiyatı; karttaki alış fiyatı. Giriş
+        /// yoksa Alış Fiyat-1. Seri numarası verilirse o serinin giriş fiyatı.
         /// </summary>
-        public static decimal MaliyetHesapla(MaliyetTipi tip, string stokKodu, DateTime baslangic, DateTime? bitis, bool onaysizDahil, decimal miktar, string seriNo)
+        public static decimal MaliyetHesapla(MaliyetTipi tip, string stokKodu, DateTime tarih, DateTime? baslangicTarihi, bool tumSubeler, decimal miktar, string seriNo)
         {
+            var db = Db();
+            var prm = new Hashtable { ["@StokKodu"] = stokKodu ?? "", ["@Tarih"] = tarih.Date.AddDays(1), ["@Baslangic"] = baslangicTarihi ?? DateTime.MinValue,
+                ["@SirketKodu"] = Security.SirketKodu, ["@SubeKodu"] = Security.SubeKodu, ["@SeriNo"] = seriNo ?? "",
+                ["@AlisFaturasi"] = (int)FaturaTips.AlisFaturasi, ["@AlisIrsaliyesi"] = (int)FaturaTips.AlisIrsaliyesi };
+            string sube = tumSubeler ? "" : " AND h.SirketKodu = @SirketKodu AND h.SubeKodu = @SubeKodu";
+            DataTable kart = db.GetDataTable("SELECT AlisFiyat1, AlisFiyat2, AlisFiyat3, AlisFiyat4 FROM StokKarti WITH(NOLOCK) WHERE StokKodu = @StokKodu", prm);
+            decimal alisFiyat1 = kart.Rows.Count > 0 ? Convert.ToDecimal(kart.Rows[0][0]) : 0;
             if (tip >= MaliyetTipi.AlisFiyat1)
-            {
-                DataTable kart = Db().GetDataTable("SELECT AlisFiyat1, AlisFiyat2, AlisFiyat3, AlisFiyat4 FROM StokKarti WITH(NOLOCK) WHERE StokKodu = @StokKodu", new Hashtable { ["@StokKodu"] = stokKodu });
-                return kart.Rows.Count == 0 ? 0 : Convert.ToDecimal(kart.Rows[0][tip - MaliyetTipi.AlisFiyat1]);
-            }
-            var ht = new Hashtable { ["@StokKodu"] = stokKodu, ["@Tarih"] = bitis ?? baslangic };
-            string kosul = HareketKosulu(onaysizDahil) + " AND Tarih <= @Tarih";
+                return kart.Rows.Count > 0 ? Convert.ToDecimal(kart.Rows[0][(int)tip - (int)MaliyetTipi.AlisFiyat1]) : 0;
+
             if (!string.IsNullOrEmpty(seriNo))
             {
-                ht["@SeriNo"] = seriNo;
-                kosul += " AND Id IN (SELECT StokHareketId FROM StokSeri WHERE StokKodu = @StokKodu AND SeriNo = @SeriNo)";
+                DataTable s = db.GetDataTable(@"SELECT h.NetFiyat FROM StokHareket h WITH(NOLOCK) INNER JOIN StokSeri s WITH(NOLOCK) ON s.StokHareketId = h.Id
+                    WHERE h.StokKodu = @StokKodu AND s.SeriNo = @SeriNo AND s.GCKod = 'G' AND h.FaturaTip IN (@AlisFaturasi, @AlisIrsaliyesi)" + sube + " ORDER BY h.Id DESC", prm);
+                if (s.Rows.Count > 0) return Convert.ToDecimal(s.Rows[0][0]);
             }
-            var hareketler = Db().GetDataTable("SELECT GCKod, ISNULL(Miktar, 0) + ISNULL(MalFazlasi, 0) AS Miktar, ISNULL(Miktar, 0) * ISNULL(NetFiyat, 0) AS Tutar, NetFiyat, BrutFiyat FROM StokHareket WITH(NOLOCK)" + kosul + " ORDER BY Tarih, Id", ht)
-                .Rows.Cast<DataRow>().ToList();
-            var girisler = hareketler.Where(r => Convert.ToString(r["GCKod"]) == "G").ToList();
-            if (girisler.Count == 0) return 0;
+
+            string kosul = " FROM StokHareket h WITH(NOLOCK) WHERE h.StokKodu = @StokKodu AND h.Onay = 1 AND h.Tarih < @Tarih AND h.Tarih >= @Baslangic" + sube;
+            DataTable girisler = db.GetDataTable("SELECT h.Miktar + h.MalFazlasi AS Miktar, h.NetTutar, h.NetFiyat, h.BrutFiyat" + kosul
+                + " AND h.GCKod = 'G' AND h.FaturaTip IN (@AlisFaturasi, @AlisIrsaliyesi) ORDER BY h.Tarih, h.Id", prm);
+            if (girisler.Rows.Count == 0) return alisFiyat1;
+            var g = girisler.Rows.Cast<DataRow>().Select(r => new
+            {
+                Miktar = Convert.ToDecimal(r["Miktar"]),
+                Birim = Convert.ToDecimal(r["Miktar"]) == 0 ? Convert.ToDecimal(r["NetFiyat"]) : Convert.ToDecimal(r["NetTutar"]) / Convert.ToDecimal(r["Miktar"]),
+                Net = Convert.ToDecimal(r["NetFiyat"]),
+                Brut = Convert.ToDecimal(r["BrutFiyat"])
+            }).ToList();
             switch (tip)
             {
-                case MaliyetTipi.SonNetGirisFiyat:
-                    return Convert.ToDecimal(girisler.Last()["NetFiyat"]);
-                case MaliyetTipi.SonBrutGirisFiyat:
-                    return Convert.ToDecimal(girisler.Last()["BrutFiyat"]);
-                case MaliyetTipi.Fifo:
-                    return Fifo(girisler, hareketler.Where(r => Convert.ToString(r["GCKod"]) == "C").Sum(r => Convert.ToDecimal(r["Miktar"])), miktar <= 0 ? 1 : miktar);
+                case MaliyetTipi.SonNetGirisFiyat: return g.Last().Net;
+                case MaliyetTipi.SonBrutGirisFiyat: return g.Last().Brut;
+                case MaliyetTipi.FifoMaliyet:
+                    object c = db.GetDataTable("SELECT SUM(h.Miktar + h.MalFazlasi)" + kosul + " AND h.GCKod = 'C'", prm).Rows[0][0];
+                    decimal cikan = c == DBNull.Value ? 0 : Convert.ToDecimal(c), istenen = miktar > 0 ? miktar : 1, toplam = 0, adet = 0;
+                    foreach (var x in g)
+                    {
+                        decimal kalan = x.Miktar - Math.Min(cikan, x.Miktar);
+                        cikan -= x.Miktar - kalan;
+                        decimal al = Math.Min(kalan, istenen - adet);
+                        toplam += al * x.Birim;
+                        adet += al;
+                        if (adet >= istenen) break;
+                    }
+                    return adet > 0 ? toplam / adet : g.Last().Birim;
                 default:
-                    decimal toplamMiktar = girisler.Sum(r => Convert.ToDecimal(r["Miktar"]));
-                    return toplamMiktar == 0 ? 0 : girisler.Sum(r => Convert.ToDecimal(r["Tutar"])) / toplamMiktar;
+                    decimal m = g.Sum(x => x.Miktar);
+                    return m == 0 ? g.Last().Birim : g.Sum(x => x.Miktar * x.Birim) / m;
             }
-        }
-
-        private static decimal Fifo(List<DataRow> girisler, decimal cikan, decimal miktar)
-        {
-            decimal kalan = miktar, tutar = 0, alinan = 0;
-            foreach (var g in girisler)
-            {
-                decimal m = Convert.ToDecimal(g["Miktar"]);
-                decimal fiyat = m == 0 ? 0 : Convert.ToDecimal(g["Tutar"]) / m;
-                decimal dus = Math.Min(cikan, m);
-                cikan -= dus;
-                m -= dus;
-                decimal al = Math.Min(m, kalan);
-                tutar += al * fiyat;
-                alinan += al;
-                kalan -= al;
-                if (kalan <= 0) break;
-            }
-            return alinan == 0 ? Convert.ToDecimal(girisler.Last()["NetFiyat"]) : tutar / alinan;
         }
     }
 }

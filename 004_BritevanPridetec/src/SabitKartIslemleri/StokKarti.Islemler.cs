@@ -251,8 +251,7 @@ namespace Britevan.Pridetec.SabitKartIslemleri
             }
             foreach (var barkod in new[] { txtBarkod1, txtBarkod2, txtBarkod3 }.Where(b => b.Text != ""))
             {
-                StokIslemler.StokKoduBul(barkod.Text, out string sahibi, out _);
-                if (sahibi != barkod.Text && sahibi != beStokKodu.Text || sahibi == barkod.Text && StokIslemler.StokKoduKontrol(sahibi) && sahibi != beStokKodu.Text)
+                if (StokIslemler.StokKoduBul(barkod.Text, out string sahibi, out _) && sahibi != beStokKodu.Text)
                 {
                     dxErrorProvider1.SetError(barkod, "Bu barkod " + sahibi + " stok kartında kullanılıyor!!!");
                     return false;
@@ -672,7 +671,7 @@ namespace Britevan.Pridetec.SabitKartIslemleri
             if (_stokKodu == "") return;
             var db = KartOrtak.Db();
             var kosul = new Hashtable { ["@StokKodu"] = _stokKodu };
-            DataTable dt = db.GetDataTable("SELECT Barkod, BirimIndex FROM Barkodlar WITH(NOLOCK) WHERE StokKodu = @StokKodu", kosul);
+            DataTable dt = db.GetDataTable("SELECT Barkod, BarkodTipi FROM Barkodlar WITH(NOLOCK) WHERE StokKodu = @StokKodu", kosul);
             using (var frm = new XtraForm { Text = _stokKodu + " barkodları", Size = new Size(420, 320), StartPosition = FormStartPosition.CenterParent })
             {
                 var view = new GridView();
@@ -682,7 +681,7 @@ namespace Britevan.Pridetec.SabitKartIslemleri
                 if (frm.ShowDialog(this) != DialogResult.OK) return;
                 view.CloseEditor();
                 var liste = dt.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && Convert.ToString(r["Barkod"]) != "")
-                    .Select(r => new InsertList { TableName = "Barkodlar", Data = new Hashtable { ["@StokKodu"] = _stokKodu, ["@Barkod"] = Convert.ToString(r["Barkod"]), ["@BirimIndex"] = (int)KartOrtak.Sayi(r["BirimIndex"]) } }).ToList();
+                    .Select(r => new InsertList { TableName = "Barkodlar", Data = new Hashtable { ["@StokKodu"] = _stokKodu, ["@Barkod"] = Convert.ToString(r["Barkod"]), ["@BarkodTipi"] = (int)KartOrtak.Sayi(r["BarkodTipi"]) } }).ToList();
                 db.Delete("Barkodlar", kosul);
                 if (liste.Count > 0) db.InsertTransaction(liste, false);
             }

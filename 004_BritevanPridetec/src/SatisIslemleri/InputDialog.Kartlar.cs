@@ -5,32 +5,35 @@ using DevExpress.XtraEditors;
 namespace Britevan.Pridetec.SatisIslemleri
 {
     /// <summary>
-    /// Tek satırlık değer sorma penceresi; kartların kullandığı üyeler (belgelerin sürümüyle birleşir):
-    /// String (bir metin), HizliStokSablon (şablon adı), IvtNewRecord (izin için gönderilen doğrulama kodu;
-    /// iki kodlu doğrulamada ikinci kod txtInput2'ye).
+    /// InputDialog'un kartların kullandığı biçimi: tek bir değer sorar. String (bir metin), HizliStokSablon
+    /// (şablon adı), IvtNewRecord (izin için telefona gönderilen doğrulama kodu; iki kodlu doğrulamada ikinci kod
+    /// txtInput2'ye; ivtDataId servisin kayıt numarasıdır).
     /// </summary>
-    public partial class InputDialog : XtraForm
+    public partial class InputDialog
     {
-        public enum DialogTipi { String, HizliStokSablon, IvtNewRecord, BelgeNoDegistir, CariKodDegistir }
-
-        public TextEdit txtInput = new TextEdit { Location = new Point(12, 32), Size = new Size(300, 20) };
-        public TextEdit txtInput2 = new TextEdit { Location = new Point(12, 60), Size = new Size(300, 20) };
+        public TextEdit txtInput2;
         public string ivtDataId;
-        private readonly LabelControl lblSoru = new LabelControl { Location = new Point(12, 12), AutoSize = true };
 
         public InputDialog(DialogTipi tip)
         {
-            Size = new Size(340, 160);
+            Text = tip == DialogTipi.HizliStokSablon ? "Şablon Adı" : tip == DialogTipi.IvtNewRecord ? "İzin Doğrulama" : "Değer Girişi";
             StartPosition = FormStartPosition.CenterParent;
             FormBorderStyle = FormBorderStyle.FixedDialog;
-            Text = tip == DialogTipi.HizliStokSablon ? "Şablon Adı" : tip == DialogTipi.IvtNewRecord ? "İzin Doğrulama" : "Değer Girişi";
-            lblSoru.Text = tip == DialogTipi.HizliStokSablon ? "Şablonun adı" : tip == DialogTipi.IvtNewRecord ? "Telefona gönderilen doğrulama kodu" : "Değer";
-            txtInput2.Visible = tip == DialogTipi.IvtNewRecord;
-            var ok = new SimpleButton { Text = "Tamam", Location = new Point(156, 88), DialogResult = DialogResult.OK };
-            var iptal = new SimpleButton { Text = "Vazgeç", Location = new Point(236, 88), DialogResult = DialogResult.Cancel };
-            Controls.AddRange(new Control[] { lblSoru, txtInput, txtInput2, ok, iptal });
-            AcceptButton = ok;
-            CancelButton = iptal;
+            MinimizeBox = MaximizeBox = false;
+            ShowInTaskbar = false;
+            ClientSize = new Size(360, tip == DialogTipi.IvtNewRecord ? 118 : 90);
+            Controls.Add(new Label { Text = tip == DialogTipi.HizliStokSablon ? "Şablon adı" : tip == DialogTipi.IvtNewRecord ? "Doğrulama kodu" : "Değer", Location = new Point(10, 14), AutoSize = true });
+            txtInput = new TextEdit { Location = new Point(110, 10), Width = 240 };
+            txtInput2 = new TextEdit { Location = new Point(110, 38), Width = 240, Visible = tip == DialogTipi.IvtNewRecord };
+            int y = tip == DialogTipi.IvtNewRecord ? 83 : 55;
+            var tamam = new Button { Text = "Tamam", DialogResult = DialogResult.OK, Location = new Point(110, y) };
+            var vazgec = new Button { Text = "Vazgeç", DialogResult = DialogResult.Cancel, Location = new Point(200, y) };
+            Controls.Add(txtInput);
+            Controls.Add(txtInput2);
+            Controls.Add(tamam);
+            Controls.Add(vazgec);
+            AcceptButton = tamam;
+            CancelButton = vazgec;
         }
     }
 }

@@ -1,6 +1,6 @@
 -- Kartlar: cari ve stok kartları, ek alanları, risk bilgisi, İYS izin geçmişi, grup/rapor kod tabloları,
--- şube hariç tutma tabloları, depolar, barkodlar, notlar, diğer iletişim bilgileri ve kartların okuduğu
--- küçük tablolar (ülke, plasiyer, proje, döviz, fiyat listesi, hızlı stok şablonu, grid şablonu).
+-- şube hariç tutma tabloları, notlar, diğer iletişim bilgileri, ülkeler, hızlı stok şablonu, grid şablonu.
+-- (Depo, barkod, resim, plasiyer, proje, döviz, fiyat listesi, hareket tabloları belgelerin dosyasındadır.)
 -- SirketKodu/SubeKodu -1: kart bütün şirket/şubelerde geçerli.
 
 CREATE TABLE CariKarti (
@@ -253,122 +253,6 @@ CREATE TABLE StokKartiEk (
     KullaniciTanimliNumericSaha9 decimal(18,4) NULL
 );
 
-CREATE TABLE Barkodlar (
-    Id int IDENTITY(1,1) PRIMARY KEY,
-    StokKodu nvarchar(35) NOT NULL,
-    Barkod nvarchar(50) NOT NULL,
-    BirimIndex int NOT NULL DEFAULT 0
-);
-
-CREATE TABLE StokResimleri (
-    Id int IDENTITY(1,1) PRIMARY KEY,
-    StokKodu nvarchar(35) NOT NULL,
-    ResimYolu nvarchar(500) NULL,
-    ResimAdi nvarchar(200) NULL,
-    Varsayilan bit NOT NULL DEFAULT 0
-);
-
-CREATE TABLE StokDepo (
-    Id int IDENTITY(1,1) PRIMARY KEY,
-    DepoKodu int NOT NULL,
-    DepoAdi nvarchar(100) NULL,
-    SirketKodu int NOT NULL DEFAULT -1,
-    SubeKodu int NOT NULL DEFAULT -1,
-    Aktif bit NOT NULL DEFAULT 1
-);
-
-CREATE TABLE StokHareket (
-    Id int IDENTITY(1,1) PRIMARY KEY,
-    StokKodu nvarchar(35) NOT NULL,
-    FisNo nvarchar(50) NULL,
-    FaturaTip int NULL,
-    Tarih datetime NULL,
-    GCKod nvarchar(1) NULL,
-    Miktar decimal(18,4) NULL DEFAULT 0,
-    MalFazlasi decimal(18,4) NULL DEFAULT 0,
-    NetFiyat decimal(18,4) NULL DEFAULT 0,
-    BrutFiyat decimal(18,4) NULL DEFAULT 0,
-    Kdv decimal(18,4) NULL DEFAULT 0,
-    Iskonto1 decimal(18,4) NULL DEFAULT 0,
-    Iskonto2 decimal(18,4) NULL DEFAULT 0,
-    Iskonto3 decimal(18,4) NULL DEFAULT 0,
-    Iskonto4 decimal(18,4) NULL DEFAULT 0,
-    Iskonto5 decimal(18,4) NULL DEFAULT 0,
-    Iskonto6 decimal(18,4) NULL DEFAULT 0,
-    DovizTipi int NULL DEFAULT 0,
-    DovizFiyat decimal(18,4) NULL DEFAULT 0,
-    DovizKur decimal(18,4) NULL DEFAULT 0,
-    DepoKodu int NULL DEFAULT 0,
-    GidenDepo int NULL DEFAULT 0,
-    CariKod nvarchar(35) NULL,
-    PlasiyerKodu nvarchar(20) NULL,
-    Aciklama nvarchar(200) NULL,
-    EkAlan nvarchar(200) NULL,
-    EkAlan2 nvarchar(200) NULL,
-    Tip nvarchar(1) NULL,
-    BelgeTipi nvarchar(1) NULL,
-    OlcuBirim int NULL DEFAULT 0,
-    IrsaliyeNo nvarchar(50) NULL,
-    IrsaliyeTarihi datetime NULL,
-    KampanyaKodu nvarchar(50) NULL,
-    VergiMuafiyet nvarchar(50) NULL,
-    TeslimTarihi datetime NULL,
-    SiparisHareketId int NULL DEFAULT 0,
-    FiyatKodu nvarchar(20) NULL,
-    Puan decimal(18,4) NULL DEFAULT 0,
-    VadeGunu int NULL DEFAULT 0,
-    TevkifatKodu nvarchar(20) NULL,
-    TevkifatOrani decimal(18,4) NULL DEFAULT 0,
-    TevkifatTutari decimal(18,4) NULL DEFAULT 0,
-    BiletSeansId int NULL,
-    RezervasyonTarih datetime NULL,
-    Onay bit NULL DEFAULT 1,
-    Red bit NULL DEFAULT 0,
-    SirketKodu int NULL,
-    SubeKodu int NULL,
-    KayitTarihi datetime NULL,
-    KayitYapan nvarchar(50) NULL
-);
-
-CREATE TABLE Fatura (
-    Id int IDENTITY(1,1) PRIMARY KEY,
-    FaturaNo nvarchar(50) NOT NULL,
-    FaturaTip int NOT NULL,
-    Tarih datetime NULL,
-    CariKodu nvarchar(35) NULL,
-    PlasiyerKodu nvarchar(20) NULL,
-    ProjeKodu nvarchar(20) NULL,
-    Aciklama nvarchar(200) NULL,
-    Tipi int NULL DEFAULT 0,
-    KdvDahilMi bit NULL DEFAULT 0,
-    BrutTutar decimal(18,4) NULL DEFAULT 0,
-    KdvTutar decimal(18,4) NULL DEFAULT 0,
-    GenelToplam decimal(18,4) NULL DEFAULT 0,
-    Donem int NULL,
-    SirketKodu int NULL,
-    SubeKodu int NULL,
-    KayitTarihi datetime NULL,
-    KayitYapan nvarchar(50) NULL
-);
-
-CREATE TABLE StokSeri (
-    Id int IDENTITY(1,1) PRIMARY KEY,
-    StokKodu nvarchar(35) NOT NULL,
-    SeriNo nvarchar(50) NULL,
-    GCKod nvarchar(1) NULL,
-    StokHareketId int NULL
-);
-
-CREATE TABLE CariHareket (
-    Id int IDENTITY(1,1) PRIMARY KEY,
-    CariKodu nvarchar(35) NOT NULL,
-    Tarih datetime NULL,
-    BelgeNo nvarchar(50) NULL,
-    Aciklama nvarchar(200) NULL,
-    Borc decimal(18,4) NULL DEFAULT 0,
-    Alacak decimal(18,4) NULL DEFAULT 0
-);
-
 CREATE TABLE CariGrupKodu (Id int IDENTITY(1,1) PRIMARY KEY, GrupKodu nvarchar(20) NOT NULL, GrupAciklama nvarchar(100) NULL, KayitTarihi datetime NULL, KayitYapan nvarchar(50) NULL);
 CREATE TABLE CariRaporKod1 (Id int IDENTITY(1,1) PRIMARY KEY, GrupKodu nvarchar(20) NOT NULL, GrupAciklama nvarchar(100) NULL, KayitTarihi datetime NULL, KayitYapan nvarchar(50) NULL);
 CREATE TABLE CariRaporKod2 (Id int IDENTITY(1,1) PRIMARY KEY, GrupKodu nvarchar(20) NOT NULL, GrupAciklama nvarchar(100) NULL, KayitTarihi datetime NULL, KayitYapan nvarchar(50) NULL);
@@ -382,6 +266,7 @@ CREATE TABLE StokRaporKod3 (Id int IDENTITY(1,1) PRIMARY KEY, GrupKodu nvarchar(
 CREATE TABLE StokRaporKod4 (Id int IDENTITY(1,1) PRIMARY KEY, GrupKodu nvarchar(20) NOT NULL, GrupAciklama nvarchar(100) NULL, KayitTarihi datetime NULL, KayitYapan nvarchar(50) NULL);
 CREATE TABLE StokRaporKod5 (Id int IDENTITY(1,1) PRIMARY KEY, GrupKodu nvarchar(20) NOT NULL, GrupAciklama nvarchar(100) NULL, KayitTarihi datetime NULL, KayitYapan nvarchar(50) NULL);
 
+CREATE TABLE CariHareketKodu (Id int IDENTITY(1,1) PRIMARY KEY, GrupKodu nvarchar(20) NOT NULL, GrupAciklama nvarchar(100) NULL, KayitTarihi datetime NULL, KayitYapan nvarchar(50) NULL);
 CREATE TABLE StokMarka (Id int IDENTITY(1,1) PRIMARY KEY, GrupKodu nvarchar(20) NOT NULL, GrupAciklama nvarchar(100) NULL, KayitTarihi datetime NULL, KayitYapan nvarchar(50) NULL);
 
 CREATE TABLE SubeCariGrupKoduHaricTutulacak (Id int IDENTITY(1,1) PRIMARY KEY, GrupKodu nvarchar(20) NOT NULL, SirketKodu int NOT NULL, SubeKodu int NOT NULL);
@@ -403,36 +288,6 @@ CREATE TABLE Ulke (
     UlkeAdi nvarchar(100) NULL
 );
 
-CREATE TABLE Plasiyer (
-    Id int IDENTITY(1,1) PRIMARY KEY,
-    PlasiyerKodu nvarchar(20) NOT NULL,
-    PlasiyerAciklama nvarchar(100) NULL,
-    Aktif bit NOT NULL DEFAULT 1
-);
-
-CREATE TABLE Proje (
-    Id int IDENTITY(1,1) PRIMARY KEY,
-    ProjeKodu nvarchar(20) NOT NULL,
-    ProjeAciklama nvarchar(100) NULL,
-    Sorumlu nvarchar(100) NULL,
-    Durum nvarchar(50) NULL,
-    Aktif bit NOT NULL DEFAULT 1,
-    BaslamaTarihi datetime NULL,
-    BitisTarihi datetime NULL
-);
-
-CREATE TABLE DovizIsim (
-    Id int NOT NULL PRIMARY KEY,
-    Birim nvarchar(10) NULL,
-    Isim nvarchar(50) NULL
-);
-
-CREATE TABLE FiyatListesi (
-    Id int IDENTITY(1,1) PRIMARY KEY,
-    FiyatKodu nvarchar(20) NOT NULL,
-    Aciklama nvarchar(100) NULL
-);
-
 CREATE TABLE HizliStokSablon (
     Id int IDENTITY(1,1) PRIMARY KEY,
     SablonKey nvarchar(100) NOT NULL,
@@ -448,4 +303,3 @@ CREATE TABLE GridSablon (
 );
 
 INSERT INTO Ulke (UlkeKodu, UlkeAdi) SELECT 'TR', 'Türkiye' WHERE NOT EXISTS (SELECT 1 FROM Ulke);
-INSERT INTO StokDepo (DepoKodu, DepoAdi, SirketKodu, SubeKodu, Aktif) SELECT 0, 'Merkez Depo', -1, -1, 1 WHERE NOT EXISTS (SELECT 1 FROM StokDepo);
