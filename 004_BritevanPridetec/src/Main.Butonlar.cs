@@ -86,8 +86,7 @@ namespace Britevan.Pridetec
 
         private void barBtnCariKarti_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new CariKarti()
-            EkranYok(e);
+            var frm = new SabitKartIslemleri.CariKarti(); frm.MdiParent = this; frm.Show();
         }
 
         private void barBtnStokKarti_ItemClick(object sender, ItemClickEventArgs e)
@@ -498,8 +497,7 @@ namespace Britevan.Pridetec
 
         private void barBtnKisilerCariKarti_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new CariKarti()
-            EkranYok(e);
+            var frm = new SabitKartIslemleri.CariKarti(); frm.MdiParent = this; frm.Show();
         }
 
         private void barBtnKisilerCariGrupKodu_ItemClick(object sender, ItemClickEventArgs e)

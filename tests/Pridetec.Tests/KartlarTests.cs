@@ -60,6 +60,58 @@ namespace Pridetec.Tests
 
         private static DataTable Sorgu(string sql, string kod) => Db().GetDataTable(sql, new Hashtable { ["@Kod"] = kod });
 
+        /// <summary>Cari kartı (Main'in düğmesinden): iki cari eklenir, biri koduyla bulunup değiştirilir, biri silinir; risk ve kullanıcı sahası yazılır; eksik alan ve kullanılan kod reddedilir.</summary>
+        [Fact]
+        public void CariKarti_ekle_bul_degistir_sil()
+        {
+            TestVeritabani.Hazirla();
+            Gui.Sta(() =>
+            {
+                var frm = Ac<CariKarti>("barBtnCariKarti");
+                var hata = Gui.Alan<DXErrorProvider>(frm, "dxErrorProvider1");
+                foreach (var (kod, ad) in new[] { ("C001", "Ahmet Yılmaz"), ("C002", "Ayşe Kaya") })
+                {
+                    Tikla(frm, "btnVazgec");
+                    Yaz(frm, "beCariKodu", kod);
+                    Yaz(frm, "txtCariAdi", ad);
+                    Yaz(frm, "txtCariVno", "1234567890");
+                    Yaz(frm, "beGrupKodu", "TOPTAN");
+                    Yaz(frm, "seRiskLimiti", 5000);
+                    Yaz(frm, "txtKulSahaAlfa1", "mavi");
+                    Gui.ModalYakala(() => Tikla(frm, "btnKaydet"), frm);
+                }
+                Assert.Equal(2, Sorgu("SELECT * FROM CariKarti WHERE CariKodu LIKE @Kod", "C00%").Rows.Count);
+                Assert.Equal(5000m, Convert.ToDecimal(Sorgu("SELECT RiskLimiti FROM CariRiskBilgisi WHERE CariKodu = @Kod", "C001").Rows[0][0]));
+                Assert.Equal("mavi", Sorgu("SELECT KullaniciTanimliAlfaSaha1 FROM CariKartiEk WHERE CariKodu = @Kod", "C002").Rows[0][0]);
+
+                // koduyla bulunur, değiştirilir
+                Tikla(frm, "btnVazgec");
+                Assert.True(((CariKarti)frm).CariOku("C001"));
+                Assert.Equal("Ahmet Yılmaz", Gui.Alan<Control>(frm, "txtCariAdi").Text);
+                Yaz(frm, "txtCariAdi", "Ahmet Yılmaz Ltd");
+                Gui.ModalYakala(() => Tikla(frm, "btnKaydet"), frm);
+                Assert.Equal("Ahmet Yılmaz Ltd", Sorgu("SELECT CariIsim FROM CariKarti WHERE CariKodu = @Kod", "C001").Rows[0][0]);
+
+                // eksik isim ve kullanılan kod reddedilir
+                Tikla(frm, "btnVazgec");
+                Yaz(frm, "beCariKodu", "C003");
+                Tikla(frm, "btnKaydet");
+                Assert.Contains("boş olamaz", hata.GetError(Gui.Alan<Control>(frm, "txtCariAdi")));
+                Yaz(frm, "beCariKodu", "C002");
+                Yaz(frm, "txtCariAdi", "Başka");
+                Tikla(frm, "btnKaydet");
+                Assert.Contains("kullanılıyor", hata.GetError(Gui.Alan<Control>(frm, "beCariKodu")));
+                Assert.Equal("Ayşe Kaya", Sorgu("SELECT CariIsim FROM CariKarti WHERE CariKodu = @Kod", "C002").Rows[0][0]);
+
+                // sil
+                ((CariKarti)frm).CariOku("C002");
+                EvetDe(() => Tikla(frm, "btnSil"), frm);
+                Assert.Empty(Sorgu("SELECT * FROM CariKarti WHERE CariKodu = @Kod", "C002").Rows);
+                Assert.Empty(Sorgu("SELECT * FROM CariKartiEk WHERE CariKodu = @Kod", "C002").Rows);
+                Assert.Equal(1, Gui.Alan<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gridView1").RowCount);
+            });
+        }
+
         /// <summary>Stok kartı (Main'in düğmesinden): birim, fiyat ve barkodla iki kart eklenir, biri değiştirilir, biri silinir; eksik alan ve kullanılan kod reddedilir.</summary>
         [Fact]
         public void StokKarti_ekle_degistir_sil()

@@ -13,6 +13,7 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using Britevan.Pridetec.Ayarlar;
 using Britevan.Pridetec.FinansIslemleri;
+using Britevan.Pridetec.KVKKIslemleri;
 
 namespace Britevan.Pridetec.SabitKartIslemleri
 {
@@ -680,7 +681,7 @@ namespace Britevan.Pridetec.SabitKartIslemleri
             else if (mp.IvtFirma == 1 && !string.IsNullOrEmpty(mp.FigenSoftApiKey))
             {
                 var c = Helper.FigenSoftReceiverQuery(mp.FigenSoftApiKey, gsm, txtEmail.Text);
-                var etk = c?.ETKPermissions ?? new FgETKPermission[0];
+                var etk = c?.ETKPermissions ?? new FgContact[0];
                 ceKvkk.Checked = c?.KVKPermissions != null && c.KVKPermissions.Length > 0;
                 ceEttk.Checked = etk.Length > 0;
                 ceEttkSms.Checked = etk.Any(q => q.PermissionChannel == "SMS");
