@@ -112,6 +112,35 @@ namespace Pridetec.Tests
             });
         }
 
+        /// <summary>Hızlı cari girişi (satış belgesinin açtığı gibi): seriden kod üretir, eksik adres reddedilir, cariyi kaydedip çağırana döner.</summary>
+        [Fact]
+        public void HizliCariGirisi_cariyi_kaydedip_doner()
+        {
+            TestVeritabani.Hazirla();
+            new Britevan.Pridetec.Ayarlar.ParametreIslemleri().Kaydet("Satis", new Britevan.Pridetec.Ayarlar.SatisParametre { MuhtelifFatCariKaydetSecenek = true, MuhtelifFatOtoCariKod = true, MuhtelifFatOtoCariKodSeri = "M" });
+            Gui.Sta(() =>
+            {
+                var frm = new HizliCariGirisi();
+                frm.Show();
+                var kod = Gui.Alan<ButtonEdit>(frm, "beCariKodu");
+                kod.PerformClick(kod.Properties.Buttons[1]);
+                Assert.Equal("M000001", kod.Text);
+                Yaz(frm, "txtCariAdi", "Ali Veli");
+                Yaz(frm, "txtCariIlce", "Kadıköy");
+                Yaz(frm, "txtCariIl", "İstanbul");
+                Yaz(frm, "txtCariAdres", "");
+                ((SimpleButton)Gui.Alan<Control>(frm, "btnKaydet")).PerformClick();
+                Assert.Contains("boş olamaz", Gui.Alan<DXErrorProvider>(frm, "dxErrorProvider1").GetError(Gui.Alan<Control>(frm, "txtCariAdres")));
+                Assert.Equal(DialogResult.None, frm.DialogResult);
+
+                Yaz(frm, "txtCariAdres", "Moda Cd. 1");
+                ((SimpleButton)Gui.Alan<Control>(frm, "btnKaydet")).PerformClick();
+                Assert.Equal(DialogResult.Yes, frm.DialogResult);
+                Assert.Equal(("M000001", "Ali Veli", "İstanbul"), (frm._cariKartiDto.CariKodu, frm._cariKartiDto.CariIsim, frm._cariKartiDto.CariIl));
+                Assert.Equal("Ali Veli", Sorgu("SELECT CariIsim FROM CariKarti WHERE CariKodu = @Kod", "M000001").Rows[0][0]);
+            });
+        }
+
         /// <summary>Stok kartı (Main'in düğmesinden): birim, fiyat ve barkodla iki kart eklenir, biri değiştirilir, biri silinir; eksik alan ve kullanılan kod reddedilir.</summary>
         [Fact]
         public void StokKarti_ekle_degistir_sil()

@@ -13,7 +13,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using Britevan.Pridetec.Ayarlar;
 using Britevan.Pridetec.FinansIslemleri;
-using Britevan.Pridetec.KVKKIslemleri;
 
 namespace Britevan.Pridetec.SabitKartIslemleri
 {

@@ -1564,7 +1564,6 @@ namespace Britevan.Pridetec.SabitKartIslemleri
         private DevExpress.XtraEditors.ButtonEdit beGrupKodu;
         private DevExpress.XtraEditors.SimpleButton btnKaydet;
         private DevExpress.XtraEditors.SimpleButton btnVazgec;
-        private DevExpress.XtraEditors.CheckEdit ceCariKaydet;
         private DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider dxErrorProvider1;
         private DevExpress.XtraEditors.LabelControl labelEfaturatag;
         private DevExpress.XtraEditors.LabelControl labelControl9;

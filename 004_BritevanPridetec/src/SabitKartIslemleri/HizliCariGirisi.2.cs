@@ -367,6 +367,12 @@ namespace Britevan.Pridetec.SabitKartIslemleri
             {
                 bool _uyari = false;
                 string _cariTipi = "A";
+                var _merkezType = Helper.GetCenterDbType();
+                SQLiteDatabase _sqliteDatabase = new SQLiteDatabase();
+                MsSQLDatabase _msDb = new MsSQLDatabase();
+                Hashtable hashtable;
+                string _cariSql;
+                DataTable _cariDataTable;
                 // Repeats until the code in beCariKodu is not found in CariKarti. Each time the
                 // code exists, the editor's second button is pressed and the lookup runs again on
                 // the resulting text. _uyari records that the code was changed, so the user can be
@@ -399,13 +405,8 @@ namespace Britevan.Pridetec.SabitKartIslemleri
                     {
                         _cariTipi = "T";
                     }
-                    var _merkezType = Helper.GetCenterDbType();
-                    SQLiteDatabase _sqliteDatabase = new SQLiteDatabase();
-                    MsSQLDatabase _msDb = new MsSQLDatabase();
-                    Hashtable hashtable = new Hashtable();
+                    hashtable = new Hashtable();
                     hashtable.Add("@CariKodu", beCariKodu.Text);
-                    string _cariSql;
-                    DataTable _cariDataTable;
                     _cariSql = @"SELECT CariKodu FROM CariKarti WITH(NOLOCK) WHERE CariKodu = @CariKodu";
                     _cariDataTable = (_merkezType == CenterDbDype.SQLite) ?
                         _sqliteDatabase.GetDataTable(_cariSql, hashtable) : _msDb.GetDataTable(_cariSql, hashtable);

@@ -10,7 +10,6 @@
  */
 using DevExpress.Utils;
 using DevExpress.XtraEditors.DXErrorProvider;
-using Britevan.Pridetec.CustomLoader;
 using Britevan.Pridetec.Utilities;
 using System;
 using System.Windows.Forms;

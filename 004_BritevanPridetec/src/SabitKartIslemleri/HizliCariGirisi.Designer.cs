@@ -6,9 +6,7 @@ using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Britevan.Pridetec.Ayarlar;
-using Britevan.Pridetec.ErpIslemleri;
 using Britevan.Pridetec.SatisIslemleri;
-using Britevan.SQLite;
 
 namespace Britevan.Pridetec.SabitKartIslemleri
 {

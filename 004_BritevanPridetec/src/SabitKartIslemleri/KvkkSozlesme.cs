@@ -8,7 +8,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using Britevan.Pridetec.Ayarlar;
 
-namespace Britevan.Pridetec.KVKKIslemleri
+namespace Britevan.Pridetec.SabitKartIslemleri
 {
     /// <summary>
     /// KVKK/İYS sözleşmesi yükleme: sözleşme no ve tarihi, kaynak, açıklama ve taranmış sözleşme dosyası
