@@ -80,14 +80,12 @@ namespace Britevan.Pridetec
 
         private void barBtnCariKarti_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new CariKarti()
-            EkranYok(e);
+            var frm = new SabitKartIslemleri.CariKarti(); frm.MdiParent = this; frm.Show();
         }
 
         private void barBtnStokKarti_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new StokKarti()
-            EkranYok(e);
+            var frm = new SabitKartIslemleri.StokKarti(); frm.MdiParent = this; frm.Show();
         }
 
         private void barBtnHizliOdeme_ItemClick(object sender, ItemClickEventArgs e)
@@ -491,8 +489,7 @@ namespace Britevan.Pridetec
 
         private void barBtnKisilerCariKarti_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new CariKarti()
-            EkranYok(e);
+            var frm = new SabitKartIslemleri.CariKarti(); frm.MdiParent = this; frm.Show();
         }
 
         private void barBtnKisilerCariGrupKodu_ItemClick(object sender, ItemClickEventArgs e)
@@ -798,8 +795,7 @@ namespace Britevan.Pridetec
 
         private void barBtnStoklarStokKarti_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new StokKarti()
-            EkranYok(e);
+            var frm = new SabitKartIslemleri.StokKarti(); frm.MdiParent = this; frm.Show();
         }
 
         private void barBtnStoklarStokHareketleri_ItemClick(object sender, ItemClickEventArgs e)

@@ -68,7 +68,7 @@ namespace Britevan.Pridetec.SatisIslemleri
     /// <summary>Belge numarası ya da cari kodu değiştirme penceresi; yeni değer txtInput'tadır.</summary>
     public partial class InputDialog : Form
     {
-        public enum DialogTipi { BelgeNoDegistir, CariKodDegistir }
+        public enum DialogTipi { BelgeNoDegistir, CariKodDegistir, String, HizliStokSablon, IvtNewRecord }
 
         public TextEdit txtInput;
 
