@@ -58,6 +58,24 @@ namespace Pridetec.Tests
             timer.Stop();
         }
 
+        /// <summary>tetik'in sırayla açtığı kalıcı pencereleri (ilk görünen yeni pencere) sırayla adımlara verir.</summary>
+        private static void Modallar(Action tetik, Form bilinen, params Action<Form>[] adimlar)
+        {
+            int sira = 0;
+            var islenen = new System.Collections.Generic.HashSet<Form>();
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                var f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x != bilinen && x.Visible && x.Modal && !islenen.Contains(x));
+                if (f == null || sira >= adimlar.Length) return;
+                islenen.Add(f);
+                adimlar[sira++](f);
+            };
+            timer.Start();
+            tetik();
+            timer.Stop();
+        }
+
         private static DataTable Sorgu(string sql, string kod) => Db().GetDataTable(sql, new Hashtable { ["@Kod"] = kod });
 
         /// <summary>Cari kartı (Main'in düğmesinden): iki cari eklenir, biri koduyla bulunup değiştirilir, biri silinir; risk ve kullanıcı sahası yazılır; eksik alan ve kullanılan kod reddedilir.</summary>
@@ -138,6 +156,55 @@ namespace Pridetec.Tests
                 Assert.Equal(DialogResult.Yes, frm.DialogResult);
                 Assert.Equal(("M000001", "Ali Veli", "İstanbul"), (frm._cariKartiDto.CariKodu, frm._cariKartiDto.CariIsim, frm._cariKartiDto.CariIl));
                 Assert.Equal("Ali Veli", Sorgu("SELECT CariIsim FROM CariKarti WHERE CariKodu = @Kod", "M000001").Rows[0][0]);
+            });
+        }
+
+        /// <summary>Hızlı stok çoğaltma (stok kartının menüsünün açtığı gibi): iki seçenek listesinin bütün birleşimleri kart olur, şablon saklanır, var olan kod tekrar eklenmez.</summary>
+        [Fact]
+        public void HizliStokCogalt_iki_secenek_listesinden_kartlar()
+        {
+            TestVeritabani.Hazirla();
+            Db().Insert("StokKarti", new Hashtable { ["@StokKodu"] = "TS-MAVI-S", ["@StokAdi"] = "Eski", ["@SirketKodu"] = -1, ["@SubeKodu"] = -1, ["@Aktif"] = true });
+            Gui.Sta(() =>
+            {
+                var frm = new HizliStokCogalt();
+                frm.Show();
+                Yaz(frm, "beStokKodu", "Sabit:TS-+AlfaSaha1+Sabit:-+AlfaSaha2");
+                Yaz(frm, "txtStokAdi", "Tişört+AlfaSaha1+AlfaSaha2");
+                Yaz(frm, "cbeOlcuBirimi1", "AD");
+                Yaz(frm, "seSatisFiyat1", 100);
+                Tikla(frm, "btnSablonIleri");
+                var secenek = Gui.Alan<ButtonEdit>(frm, "beSecenekDeger");
+                var panel = Gui.Alan<FlowLayoutPanel>(frm, "flpPanel");
+                foreach (var (ad, alan, degerler) in new[] { ("Renk", "AlfaSaha1", new[] { "KIRMIZI", "MAVI" }), ("Beden", "AlfaSaha2", new[] { "S", "M", "L" }) })
+                {
+                    secenek.Text = ad;
+                    secenek.PerformClick(secenek.Properties.Buttons[0]);
+                    var kutu = panel.Controls["gc" + ad].Controls["flp" + ad];
+                    kutu.Controls["cb" + ad].Text = alan;
+                    var be = (ButtonEdit)kutu.Controls["be" + ad];
+                    foreach (var d in degerler)
+                    {
+                        be.Text = d;
+                        Cagir(frm, "ButtonEdit_KeyDown", be, new KeyEventArgs(Keys.Return));
+                    }
+                }
+                Tikla(frm, "simpleButton1");
+                Application.DoEvents();
+                var sonuc = Gui.Alan<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gridView1");
+                var kodlar = Enumerable.Range(0, 6).Select(i => Convert.ToString(sonuc.GetRowCellValue(i, "StokKodu"))).ToList();
+                Assert.Equal(new[] { "TS-KIRMIZI-S", "TS-KIRMIZI-M", "TS-KIRMIZI-L", "TS-MAVI-S", "TS-MAVI-M", "TS-MAVI-L" }, kodlar);
+                Assert.Equal("Tişört KIRMIZI M", sonuc.GetRowCellValue(1, "StokAdi"));
+
+                Modallar(() => Tikla(frm, "btnOlustur"), frm,
+                    f => { ((Britevan.Pridetec.SatisIslemleri.InputDialog)f).txtInput.Text = "Tişört"; f.DialogResult = DialogResult.OK; },
+                    f => ((SimpleButton)f.Controls.Cast<Control>().First(c => c.Text == "Oluştur")).PerformClick());
+                Assert.Equal(6, Sorgu("SELECT * FROM StokKarti WHERE StokKodu LIKE @Kod", "TS-%").Rows.Count);
+                Assert.Equal("Eski", Sorgu("SELECT StokAdi FROM StokKarti WHERE StokKodu = @Kod", "TS-MAVI-S").Rows[0][0]);
+                var yeni = Sorgu("SELECT * FROM StokKarti WHERE StokKodu = @Kod", "TS-KIRMIZI-L").Rows[0];
+                Assert.Equal(("AD", 100m), (yeni["OlcuBirim1"], Convert.ToDecimal(yeni["SatisFiyat1"])));
+                Assert.Equal("KIRMIZI", Sorgu("SELECT KullaniciTanimliAlfaSaha1 FROM StokKartiEk WHERE StokKodu = @Kod", "TS-KIRMIZI-L").Rows[0][0]);
+                Assert.Contains("AlfaSaha2|Beden", Convert.ToString(Sorgu("SELECT SablonValue FROM HizliStokSablon WHERE SablonKey = @Kod", "Tişört").Rows[0][0]));
             });
         }
 

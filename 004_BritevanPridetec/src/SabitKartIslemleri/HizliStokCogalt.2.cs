@@ -133,9 +133,8 @@ namespace Britevan.Pridetec.SabitKartIslemleri
                 // the document dialog below.
                 if (inputDialog.ShowDialog() == DialogResult.OK)
                 {
-                    // Templates are always stored through MsSQLDatabase, whatever the central
-                    // database type used for the cards further down.
-                    MsSQLDatabase db = new MsSQLDatabase();
+                    // Templates are stored in the central database, like the cards further down.
+                    var db = KartOrtak.Db();
 
                     Hashtable huH = new Hashtable();
                     huH["@SablonKey"] = inputDialog.txtInput.Text;
@@ -147,7 +146,7 @@ namespace Britevan.Pridetec.SabitKartIslemleri
             }
             else
             {
-                MsSQLDatabase db = new MsSQLDatabase();
+                var db = KartOrtak.Db();
 
                 // Clearing the flag on every template first and then setting it on the selected
                 // one leaves at most that template marked as default.
@@ -490,8 +489,8 @@ namespace Britevan.Pridetec.SabitKartIslemleri
                     insertList.Add(new InsertList { TableName = "StokHareket", Data = huH });
                 }
 
-                // This branch writes through MsSQLDatabase whatever the central database type is.
-                var db = new MsSQLDatabase();
+                // This branch writes to the central database.
+                var db = KartOrtak.Db();
                 db.InsertTransaction(insertList, false);
 
             }
@@ -613,7 +612,7 @@ namespace Britevan.Pridetec.SabitKartIslemleri
             }
             else
             {
-                MsSQLDatabase db = new MsSQLDatabase();
+                var db = KartOrtak.Db();
 
                 Hashtable filterH = new Hashtable();
                 filterH["@SablonKey"] = cbSablon.Text;

@@ -587,7 +587,7 @@ namespace Britevan.Pridetec.SabitKartIslemleri
                 cbSablon.Properties.Items.Clear();
                 cbSablon.Properties.Items.Add("Yeni");
                 cbSablon.Text = "Yeni";
-                MsSQLDatabase msSQLDatabase = new MsSQLDatabase();
+                var msSQLDatabase = KartOrtak.Db();
                 // with(nolock) reads without taking shared locks, so rows from unfinished
                 // transactions can appear in the list.
                 string sqlQuery = $"select * from HizliStokSablon with(nolock)";
