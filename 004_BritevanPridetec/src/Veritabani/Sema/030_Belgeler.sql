@@ -175,7 +175,7 @@ CREATE TABLE FiyatListesi (
     Id int IDENTITY(1,1) PRIMARY KEY,
     FiyatKodu nvarchar(15) NOT NULL,
     Aciklama nvarchar(100) NULL,
-    StokKodu nvarchar(30) NOT NULL,
+    StokKodu nvarchar(30) NULL,
     Fiyat decimal(18,6) NOT NULL DEFAULT 0,
     DovizTipi int NOT NULL DEFAULT 0,
     Aktif bit NOT NULL DEFAULT 1
@@ -301,6 +301,15 @@ CREATE TABLE Proje (
     BaslamaTarihi datetime NULL,
     BitisTarihi datetime NULL,
     Aktif bit NOT NULL DEFAULT 1
+);
+
+-- e-Fatura mükellef listesi (Parametre ekranının indirdiği liste; CariIslemler.EFaturaMukellefKontrol okur).
+CREATE TABLE EFaturaMukellef (
+    Id int IDENTITY(1,1) PRIMARY KEY,
+    VergiNo nvarchar(20) NOT NULL,
+    Unvan nvarchar(250) NULL,
+    Alias nvarchar(250) NULL,
+    Tip nvarchar(20) NULL
 );
 
 -- Ayarlar alanının yetki tablosu (belge ekranlarının okuduğu kolonlar).
