@@ -1152,8 +1152,7 @@ namespace Britevan.Pridetec
 
         private void barBtnEntegrasyon_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new MuhasebeEntegrasyonu()
-            EkranYok(e);
+            var frm = new GenelMuhasebe.MuhasebeEntegrasyonu(); frm.MdiParent = this; frm.Show();
         }
 
         private void barBtnKullaniciGrup_ItemClick(object sender, ItemClickEventArgs e)

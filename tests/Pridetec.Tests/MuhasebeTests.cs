@@ -9,6 +9,8 @@ using Britevan.Pridetec;
 using Britevan.Pridetec.GenelMuhasebe;
 using Britevan.Pridetec.GenelMuhasebe.MuhasebeBildirimler;
 using Britevan.Pridetec.GenelMuhasebe.MuhasebeRapor;
+using Britevan.Pridetec.SatisIslemleri;
+using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting.Preview;
@@ -63,7 +65,11 @@ namespace Pridetec.Tests
                 var f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => !once.Contains(x) && x.Visible && x.Modal);
                 if (f == null) return;
                 timer.Stop();
-                metin = f.Text + "\n" + string.Join("\n", f.Controls.Cast<Control>().Select(c => c.Text));
+                var metinler = new List<string> { f.Text };
+                for (var tip = f.GetType(); tip != typeof(Form); tip = tip.BaseType)
+                    metinler.AddRange(tip.GetFields(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly)
+                        .Where(a => a.FieldType == typeof(string)).Select(a => a.GetValue(f) as string));
+                metin = string.Join("\n", metinler.Concat(f.Controls.Cast<Control>().Select(c => c.Text)).Where(m => !string.IsNullOrEmpty(m)));
                 hazirla?.Invoke(f);
                 f.DialogResult = cevap;
             };
@@ -352,6 +358,69 @@ namespace Pridetec.Tests
                 Assert.Equal(10000m.ToString("n2"), Kutu(r, "txtTicariKazancKar"));
                 Assert.Equal(4000m.ToString("n2"), Kutu(r, "txtMahsupEdilecekGecmisYilZararlariZarar"));
                 Assert.Equal(1500m.ToString("n2"), Kutu(r, "txtTablo02HesaplananGeciciVergi"));
+            });
+        }
+
+        private static void SatisFaturasi(string no, string cari, FaturaTips tip = FaturaTips.SatisFaturasi)
+        {
+            var fi = new FaturaIslemleri();
+            FaturaUst u = fi.Ust();
+            u.FaturaTip = tip;
+            u.FaturaNo = no;
+            u.CariKodu = cari;
+            u.Tarih = DateTime.Today;
+            FaturaKalem k = fi.YeniKalem("STK1", false, true);
+            k.Miktar = 10;
+            k.BrutFiyat = 10;
+            k.DepoKodu = 1;
+            k = fi.YeniKalem("STK2", false, true);
+            k.Miktar = 2;
+            k.BrutFiyat = 50;
+            k.DepoKodu = 1;
+            fi.HesaplamalariYap(false);
+            Assert.True(fi.Kaydet(0, "0", YazdirmaTip.Fis, true, null, false));
+        }
+
+        /// <summary>
+        /// Entegrasyon ayın satış faturalarını listeler; seçilenler fiş olur (cari borç, satış ve KDV oran oran alacak), belge
+        /// fişin anahtarını alır. Muhasebe kodu olmayan cari reddedilir, satırın mesajı sebebi söyler. Fiş silinince aktarım geri alınır.
+        /// </summary>
+        [Fact]
+        public void EntegrasyonSatisFaturalariniFiseAktarirVeGeriAlir()
+        {
+            BelgeVerisi.Hazirla();
+            MuhasebeOrtami.HesapPlaniKur();
+            MuhasebeEntegrasyonu.EslesmeKaydet("C", "M001", "120.01");
+            SatisFaturasi("A001", "M001");
+            SatisFaturasi("A002", "S001");
+            Gui.Sta(() =>
+            {
+                var main = new Main();
+                main.Show();
+                Gui.Alan<BarButtonItem>(main, "barBtnEntegrasyon").PerformClick();
+                var frm = main.MdiChildren.OfType<MuhasebeEntegrasyonu>().Single();
+                var view = Gui.Alan<GridView>(frm, "gridViewFisListesi");
+                Assert.Equal(2, view.RowCount);
+                Assert.StartsWith("Satış Fatura Listesi - " + new[] { "", "Ocak", "Şubat", "Mart", "Nisan", "Mayıs", "Haziran", "Temmuz", "Ağustos", "Eylül", "Ekim", "Kasım", "Aralık" }[DateTime.Today.Month], Gui.Alan<GroupControl>(frm, "gcSatisFaturaListesi").Text);
+                Assert.Equal("120.01", view.GetRowCellValue(0, "CariMuhasebeKodu"));
+                view.SelectRow(0);
+                view.SelectRow(1);
+                string ozet = MuhasebeOrtami.Cevapla(() => Gui.Alan<ToolStripMenuItem>(frm, "seçiliKayıtlarıAktarToolStripMenuItem").PerformClick(), DialogResult.OK);
+                Assert.Contains("1 kayıt aktarıldı, 1 kayıt aktarılamadı.", ozet);
+                Assert.Equal(2, view.GetRowCellValue(1, "AktarimDurumu"));
+                Assert.Equal("Muhasebe kodu boş: Cari S001", view.GetRowCellValue(1, "Mesaj"));
+
+                var satirlar = MuhasebeOrtami.Db.GetDataTable("select HesapKodu, BorcAlacak, Tutar, KdvOrani, KdvMatrahi from MuhasebeFisDetay order by SiraNo").Rows.Cast<DataRow>()
+                    .Select(r => r["HesapKodu"] + " " + r["BorcAlacak"] + " " + Convert.ToDecimal(r["Tutar"]).ToString("0.00") + " " + Convert.ToString(r["KdvOrani"])).ToList();
+                Assert.Equal(new[] { "600 A 200,00 ", "391 A 20,00 20", "391 A 10,00 10", "120.01 B 230,00 " }, satirlar);
+                Guid anahtar = (Guid)MuhasebeOrtami.Db.GetDataTable("select MuhasebeEntegreKey from Fatura where FaturaNo = 'A001'").Rows[0][0];
+                Assert.Equal(anahtar, view.GetRowCellValue(0, "MuhasebeEntegreKey"));
+
+                var fis = new YevmiyeFisi(anahtar);
+                fis.Show();
+                MuhasebeOrtami.Cevapla(() => ((Button)Gui.Kontrol(fis, "btnFisSil")).PerformClick(), DialogResult.Yes);
+                Assert.Empty(MuhasebeOrtami.DetayKodlari());
+                Assert.Equal(DBNull.Value, MuhasebeOrtami.Db.GetDataTable("select MuhasebeEntegreKey from Fatura where FaturaNo = 'A001'").Rows[0][0]);
             });
         }
     }

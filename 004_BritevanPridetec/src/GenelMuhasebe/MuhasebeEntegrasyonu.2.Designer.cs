@@ -855,7 +855,7 @@ namespace Britevan.Pridetec.GenelMuhasebe
             // colKasaHareketMuhasebeEntegeKey
             // 
             this.colKasaHareketMuhasebeEntegeKey.Caption = "Entege Key";
-            this.colKasaHareketMuhasebeEntegeKey.FieldName = "MuhasebeEntegeKey";
+            this.colKasaHareketMuhasebeEntegeKey.FieldName = "MuhasebeEntegreKey";
             this.colKasaHareketMuhasebeEntegeKey.Name = "colKasaHareketMuhasebeEntegeKey";
             // 
             // colKasaHareketTip

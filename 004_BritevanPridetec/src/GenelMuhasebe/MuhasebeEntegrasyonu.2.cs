@@ -37,7 +37,7 @@ namespace Britevan.Pridetec.GenelMuhasebe
             this.rilueAlisFaturaAktarimDurumu.Name = "rilueAlisFaturaAktarimDurumu";
             this.rilueAlisFaturaAktarimDurumu.NullText = "Seçiniz...";
             this.colAlisFaturaMuhasebeEntegeKey.Caption = "Entege Key";
-            this.colAlisFaturaMuhasebeEntegeKey.FieldName = "MuhasebeEntegeKey";
+            this.colAlisFaturaMuhasebeEntegeKey.FieldName = "MuhasebeEntegreKey";
             this.colAlisFaturaMuhasebeEntegeKey.Name = "colAlisFaturaMuhasebeEntegeKey";
             this.colAlisFaturaId.Caption = "Id";
             this.colAlisFaturaId.FieldName = "Id";
@@ -539,7 +539,7 @@ namespace Britevan.Pridetec.GenelMuhasebe
             this.rilueDatAktarimDurumu.Name = "rilueDatAktarimDurumu";
             this.rilueDatAktarimDurumu.NullText = "Seçiniz...";
             this.colDatMuhasebeEntegeKey.Caption = "Entege Key";
-            this.colDatMuhasebeEntegeKey.FieldName = "MuhasebeEntegeKey";
+            this.colDatMuhasebeEntegeKey.FieldName = "MuhasebeEntegreKey";
             this.colDatMuhasebeEntegeKey.Name = "colDatMuhasebeEntegeKey";
             this.colDatId.Caption = "Id";
             this.colDatId.FieldName = "Id";

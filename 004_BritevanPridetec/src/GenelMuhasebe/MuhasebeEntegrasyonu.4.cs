@@ -266,7 +266,7 @@ namespace Britevan.Pridetec.GenelMuhasebe
             // colBankaMuhasebeEntegreKey
             // 
             this.colBankaMuhasebeEntegreKey.Caption = "Entege Key";
-            this.colBankaMuhasebeEntegreKey.FieldName = "MuhasebeEntegeKey";
+            this.colBankaMuhasebeEntegreKey.FieldName = "MuhasebeEntegreKey";
             this.colBankaMuhasebeEntegreKey.Name = "colBankaMuhasebeEntegreKey";
             // 
             // colBankaFisTipi
@@ -733,7 +733,7 @@ namespace Britevan.Pridetec.GenelMuhasebe
             // colGiderMuhasebeEntegeKey
             // 
             this.colGiderMuhasebeEntegeKey.Caption = "Entege Key";
-            this.colGiderMuhasebeEntegeKey.FieldName = "MuhasebeEntegeKey";
+            this.colGiderMuhasebeEntegeKey.FieldName = "MuhasebeEntegreKey";
             this.colGiderMuhasebeEntegeKey.Name = "colGiderMuhasebeEntegeKey";
             // 
             // colGiderMesaj

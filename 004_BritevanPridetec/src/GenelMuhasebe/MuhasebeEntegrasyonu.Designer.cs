@@ -317,7 +317,7 @@ namespace Britevan.Pridetec.GenelMuhasebe
             this.rilueSatisFaturaAktarim.Name = "rilueSatisFaturaAktarim";
             this.rilueSatisFaturaAktarim.NullText = "Seçiniz...";
             this.colSatisFaturasiMuhasebeEntegeKey.Caption = "Entege Key";
-            this.colSatisFaturasiMuhasebeEntegeKey.FieldName = "MuhasebeEntegeKey";
+            this.colSatisFaturasiMuhasebeEntegeKey.FieldName = "MuhasebeEntegreKey";
             this.colSatisFaturasiMuhasebeEntegeKey.Name = "colSatisFaturasiMuhasebeEntegeKey";
             this.colSatisFaturaId.Caption = "Id";
             this.colSatisFaturaId.FieldName = "Id";

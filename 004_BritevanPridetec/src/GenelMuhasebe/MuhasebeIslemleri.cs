@@ -218,6 +218,18 @@ namespace Britevan.Pridetec.GenelMuhasebe
             return true;
         }
 
+        /// <summary>Entegrasyonun kaynak belge tabloları: belge, fişinin anahtarını MuhasebeEntegreKey'de taşır.</summary>
+        public static readonly string[] EntegreBelgeTablolari = { "Fatura", "KasaHareket", "BankaHareket", "CekSenet", "GiderFis" };
+
+        /// <summary>Aktarımı geri alır: fişi siler, belgenin anahtarını boşaltır.</summary>
+        public static void EntegrasyonGeriAl(Guid anahtar)
+        {
+            FisSil(anahtar);
+            var db = Veritabani();
+            foreach (string tablo in EntegreBelgeTablolari)
+                db.Update(tablo, new Hashtable { ["@MuhasebeEntegreKey"] = null }, new Hashtable { ["@MuhasebeEntegreKey"] = anahtar });
+        }
+
         /// <summary>Listeyi, özelliklerini kolon yaparak verilen adla bir DataTable'a çevirir.</summary>
         public static DataTable ToDataTable<T>(this List<T> liste, string tabloAdi)
         {

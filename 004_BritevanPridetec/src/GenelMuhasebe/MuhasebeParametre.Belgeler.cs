@@ -20,29 +20,4 @@ namespace Britevan.Pridetec.GenelMuhasebe
     {
         public MuhasebeParametre Oku() => new ParametreIslemleri().Oku<MuhasebeParametre>("Muhasebe");
     }
-
-    /// <summary>Belgenin muhasebe fişi: entegrasyon anahtarıyla yazılmış fiş satırları.</summary>
-    public partial class YevmiyeFisi : Form
-    {
-        public YevmiyeFisi(Guid muhasebeEntegreKey)
-        {
-            Text = "Yevmiye Fişi";
-            StartPosition = FormStartPosition.CenterParent;
-            Size = new Size(900, 480);
-            var grid = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells };
-            Controls.Add(grid);
-            Load += (s, e) =>
-            {
-                try
-                {
-                    var db = Helper.GetCenterDbType() == Helper.CenterDbDype.SQLite ? new SQLiteDatabase() : (Veritabani)new MsSQLDatabase();
-                    grid.DataSource = db.GetDataTable("select * from MuhasebeFisDetay with(nolock) where MuhasebeEntegreKey = @Key", new Hashtable { ["@Key"] = muhasebeEntegreKey });
-                }
-                catch (Exception ex)
-                {
-                    Msg.Err("Muhasebe fişi okunamadı.", ex, "YevmiyeFisi");
-                }
-            };
-        }
-    }
 }

@@ -88,3 +88,95 @@ INSERT INTO MuhasebeEvrakTuru (Id, Adi, MDefter) SELECT 3, 'Senet', 'Senet' WHER
 INSERT INTO MuhasebeEvrakTuru (Id, Adi, MDefter) SELECT 4, 'Kasa Makbuzu', 'Makbuz' WHERE NOT EXISTS (SELECT 1 FROM MuhasebeEvrakTuru WHERE Id = 4);
 INSERT INTO MuhasebeEvrakTuru (Id, Adi, MDefter) SELECT 5, 'Banka Dekontu', 'Dekont' WHERE NOT EXISTS (SELECT 1 FROM MuhasebeEvrakTuru WHERE Id = 5);
 INSERT INTO MuhasebeEvrakTuru (Id, Adi, MDefter) SELECT 6, 'Diğer', 'Diğer' WHERE NOT EXISTS (SELECT 1 FROM MuhasebeEvrakTuru WHERE Id = 6);
+
+-- Muhasebe entegrasyonunun listelediği kasa, banka, çek/senet ve gider belgeleri. Bu kurulumda bunları yazan ekran yoktur;
+-- tablolar entegrasyon ekranının okuduğu kolonlarla buradadır. MuhasebeEntegreKey: belgenin muhasebe fişinin anahtarı.
+-- KasaHareket.Tip: G tahsil, C tediye; Kod: cari kodu.
+CREATE TABLE KasaHareket (
+    Id int IDENTITY(1,1) PRIMARY KEY,
+    SirketKodu int NOT NULL,
+    SubeKodu int NOT NULL,
+    Donem int NOT NULL,
+    Tip nvarchar(1) NOT NULL,
+    FisNo nvarchar(20) NULL,
+    Tarih datetime NOT NULL,
+    KasaKodu nvarchar(50) NULL,
+    Kod nvarchar(35) NULL,
+    Aciklama nvarchar(250) NULL,
+    Tutar decimal(18,2) NOT NULL DEFAULT 0,
+    MuhasebeEntegreKey uniqueidentifier NULL
+);
+
+-- Tip: C havale/EFT (cari), B havale/EFT (bankalar arası), V virman, H POS (cari). BorcAlacak: B bankaya giren, A bankadan çıkan.
+-- HesapKodu: bankanın hesabı; Kod: karşı taraf (cari kodu ya da diğer banka hesabı).
+CREATE TABLE BankaHareket (
+    Id int IDENTITY(1,1) PRIMARY KEY,
+    SirketKodu int NOT NULL,
+    SubeKodu int NOT NULL,
+    Donem int NOT NULL,
+    Tip nvarchar(1) NOT NULL,
+    BorcAlacak nvarchar(1) NOT NULL,
+    BelgeNo nvarchar(20) NULL,
+    Tarih datetime NOT NULL,
+    HesapKodu nvarchar(50) NULL,
+    Kod nvarchar(50) NULL,
+    Aciklama nvarchar(250) NULL,
+    Tutar decimal(18,2) NOT NULL DEFAULT 0,
+    IslemMasrafi decimal(18,2) NOT NULL DEFAULT 0,
+    MuhasebeEntegreKey uniqueidentifier NULL
+);
+
+CREATE TABLE BankaHesap (
+    Id int IDENTITY(1,1) PRIMARY KEY,
+    SirketKodu int NOT NULL,
+    HesapKodu nvarchar(50) NOT NULL,
+    HesapAdi nvarchar(200) NULL
+);
+
+-- Tur: MC müşteri çeki, BC borç çeki, MS müşteri senedi, BS borç senedi. Durum: P alınan (portföy), C ciro/verilen, I iade.
+CREATE TABLE CekSenet (
+    Id int IDENTITY(1,1) PRIMARY KEY,
+    SirketKodu int NOT NULL,
+    SubeKodu int NOT NULL,
+    Donem int NOT NULL,
+    Tur nvarchar(2) NOT NULL,
+    Durum nvarchar(1) NOT NULL,
+    BelgeNo nvarchar(30) NULL,
+    SeriNo nvarchar(30) NULL,
+    Banka nvarchar(100) NULL,
+    GirisTarihi datetime NULL,
+    CikisTarihi datetime NULL,
+    VadeTarihi datetime NULL,
+    VerenKod nvarchar(35) NULL,
+    VerilenKod nvarchar(35) NULL,
+    Tutar decimal(18,2) NOT NULL DEFAULT 0,
+    MuhasebeEntegreKey uniqueidentifier NULL
+);
+
+-- AlacakliTipi / BorcluTipi: C cari, K kasa, B banka hesabı.
+CREATE TABLE GiderFis (
+    Id int IDENTITY(1,1) PRIMARY KEY,
+    SirketKodu int NOT NULL,
+    SubeKodu int NOT NULL,
+    Donem int NOT NULL,
+    FisNo nvarchar(20) NULL,
+    Tarih datetime NOT NULL,
+    GiderKodu nvarchar(50) NULL,
+    AlacakliTipi nvarchar(1) NULL,
+    AlacakliKodu nvarchar(50) NULL,
+    BorcluTipi nvarchar(1) NULL,
+    BorcluKodu nvarchar(50) NULL,
+    Aciklama nvarchar(250) NULL,
+    KdvDahilTutar decimal(18,2) NOT NULL DEFAULT 0,
+    KdvOran decimal(5,2) NOT NULL DEFAULT 0,
+    KdvTutar decimal(18,2) NOT NULL DEFAULT 0,
+    KdvHaricTutar decimal(18,2) NOT NULL DEFAULT 0,
+    MuhasebeEntegreKey uniqueidentifier NULL
+);
+
+CREATE TABLE GiderKarti (
+    Id int IDENTITY(1,1) PRIMARY KEY,
+    SirketKodu int NOT NULL,
+    GiderKodu nvarchar(50) NOT NULL,
+    GiderIsmi nvarchar(200) NULL
+);
