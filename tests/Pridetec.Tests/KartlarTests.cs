@@ -1,0 +1,237 @@
+using System;
+using System.Collections;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Britevan.Pridetec;
+using Britevan.Pridetec.FinansIslemleri;
+using Britevan.Pridetec.SabitKartIslemleri;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.DXErrorProvider;
+using Xunit;
+
+namespace Pridetec.Tests
+{
+    /// <summary>Cari/stok kartları, hızlı giriş ekranları ve ortak kart işlemleri (CariIslemler, StokIslemler).</summary>
+    public class KartlarTests
+    {
+        private static SQLiteDatabase Db() => new SQLiteDatabase();
+
+        private static T Ac<T>(string dugme) where T : Form
+        {
+            var main = new Main();
+            main.Show();
+            Gui.Alan<BarButtonItem>(main, dugme).PerformClick();
+            return main.MdiChildren.OfType<T>().Single();
+        }
+
+        private static void Yaz(Form f, string alan, object deger)
+        {
+            var k = Gui.Alan<Control>(f, alan);
+            if (k is SpinEdit se) se.Value = Convert.ToDecimal(deger);
+            else k.Text = Convert.ToString(deger);
+        }
+
+        private static void Tikla(Form f, string dugme) => ((SimpleButton)Gui.Alan<Control>(f, dugme)).PerformClick();
+
+        private static void Cagir(Form f, string metot, params object[] arg) =>
+            f.GetType().GetMethod(metot, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).Invoke(f, arg);
+
+        /// <summary>tetik'in açtığı kalıcı pencerede (onay sorusu) Evet'e basar.</summary>
+        private static void EvetDe(Action tetik, Form bilinen)
+        {
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f != bilinen && f.Visible).ToList())
+                {
+                    var evet = f.Controls.OfType<Button>().FirstOrDefault(b => b.DialogResult == DialogResult.Yes || b.Text == "Yes" || b.Text == "Evet");
+                    if (evet == null) continue;
+                    timer.Stop();
+                    evet.PerformClick();
+                }
+            };
+            timer.Start();
+            tetik();
+            timer.Stop();
+        }
+
+        private static DataTable Sorgu(string sql, string kod) => Db().GetDataTable(sql, new Hashtable { ["@Kod"] = kod });
+
+        /// <summary>Cari kartı (Main'in düğmesinden): iki cari eklenir, biri koduyla bulunup değiştirilir, biri silinir; risk ve kullanıcı sahası yazılır; eksik alan ve kullanılan kod reddedilir.</summary>
+        [Fact]
+        public void CariKarti_ekle_bul_degistir_sil()
+        {
+            TestVeritabani.Hazirla();
+            Gui.Sta(() =>
+            {
+                var frm = Ac<CariKarti>("barBtnCariKarti");
+                var hata = Gui.Alan<DXErrorProvider>(frm, "dxErrorProvider1");
+                foreach (var (kod, ad) in new[] { ("C001", "Ahmet Yılmaz"), ("C002", "Ayşe Kaya") })
+                {
+                    Tikla(frm, "btnVazgec");
+                    Yaz(frm, "beCariKodu", kod);
+                    Yaz(frm, "txtCariAdi", ad);
+                    Yaz(frm, "txtCariVno", "1234567890");
+                    Yaz(frm, "beGrupKodu", "TOPTAN");
+                    Yaz(frm, "seRiskLimiti", 5000);
+                    Yaz(frm, "txtKulSahaAlfa1", "mavi");
+                    Gui.ModalYakala(() => Tikla(frm, "btnKaydet"), frm);
+                }
+                Assert.Equal(2, Sorgu("SELECT * FROM CariKarti WHERE CariKodu LIKE @Kod", "C00%").Rows.Count);
+                Assert.Equal(5000m, Convert.ToDecimal(Sorgu("SELECT RiskLimiti FROM CariRiskBilgisi WHERE CariKodu = @Kod", "C001").Rows[0][0]));
+                Assert.Equal("mavi", Sorgu("SELECT KullaniciTanimliAlfaSaha1 FROM CariKartiEk WHERE CariKodu = @Kod", "C002").Rows[0][0]);
+
+                // koduyla bulunur, değiştirilir
+                Tikla(frm, "btnVazgec");
+                Assert.True(((CariKarti)frm).CariOku("C001"));
+                Assert.Equal("Ahmet Yılmaz", Gui.Alan<Control>(frm, "txtCariAdi").Text);
+                Yaz(frm, "txtCariAdi", "Ahmet Yılmaz Ltd");
+                Gui.ModalYakala(() => Tikla(frm, "btnKaydet"), frm);
+                Assert.Equal("Ahmet Yılmaz Ltd", Sorgu("SELECT CariIsim FROM CariKarti WHERE CariKodu = @Kod", "C001").Rows[0][0]);
+
+                // eksik isim ve kullanılan kod reddedilir
+                Tikla(frm, "btnVazgec");
+                Yaz(frm, "beCariKodu", "C003");
+                Tikla(frm, "btnKaydet");
+                Assert.Contains("boş olamaz", hata.GetError(Gui.Alan<Control>(frm, "txtCariAdi")));
+                Yaz(frm, "beCariKodu", "C002");
+                Yaz(frm, "txtCariAdi", "Başka");
+                Tikla(frm, "btnKaydet");
+                Assert.Contains("kullanılıyor", hata.GetError(Gui.Alan<Control>(frm, "beCariKodu")));
+                Assert.Equal("Ayşe Kaya", Sorgu("SELECT CariIsim FROM CariKarti WHERE CariKodu = @Kod", "C002").Rows[0][0]);
+
+                // sil
+                ((CariKarti)frm).CariOku("C002");
+                EvetDe(() => Tikla(frm, "btnSil"), frm);
+                Assert.Empty(Sorgu("SELECT * FROM CariKarti WHERE CariKodu = @Kod", "C002").Rows);
+                Assert.Empty(Sorgu("SELECT * FROM CariKartiEk WHERE CariKodu = @Kod", "C002").Rows);
+                Assert.Equal(1, Gui.Alan<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gridView1").RowCount);
+            });
+        }
+
+        /// <summary>Hızlı cari girişi (satış belgesinin açtığı gibi): seriden kod üretir, eksik adres reddedilir, cariyi kaydedip çağırana döner.</summary>
+        [Fact]
+        public void HizliCariGirisi_cariyi_kaydedip_doner()
+        {
+            TestVeritabani.Hazirla();
+            new Britevan.Pridetec.Ayarlar.ParametreIslemleri().Kaydet("Satis", new Britevan.Pridetec.Ayarlar.SatisParametre { MuhtelifFatCariKaydetSecenek = true, MuhtelifFatOtoCariKod = true, MuhtelifFatOtoCariKodSeri = "M" });
+            Gui.Sta(() =>
+            {
+                var frm = new HizliCariGirisi();
+                frm.Show();
+                var kod = Gui.Alan<ButtonEdit>(frm, "beCariKodu");
+                kod.PerformClick(kod.Properties.Buttons[1]);
+                Assert.Equal("M000001", kod.Text);
+                Yaz(frm, "txtCariAdi", "Ali Veli");
+                Yaz(frm, "txtCariIlce", "Kadıköy");
+                Yaz(frm, "txtCariIl", "İstanbul");
+                Yaz(frm, "txtCariAdres", "");
+                ((SimpleButton)Gui.Alan<Control>(frm, "btnKaydet")).PerformClick();
+                Assert.Contains("boş olamaz", Gui.Alan<DXErrorProvider>(frm, "dxErrorProvider1").GetError(Gui.Alan<Control>(frm, "txtCariAdres")));
+                Assert.Equal(DialogResult.None, frm.DialogResult);
+
+                Yaz(frm, "txtCariAdres", "Moda Cd. 1");
+                ((SimpleButton)Gui.Alan<Control>(frm, "btnKaydet")).PerformClick();
+                Assert.Equal(DialogResult.Yes, frm.DialogResult);
+                Assert.Equal(("M000001", "Ali Veli", "İstanbul"), (frm._cariKartiDto.CariKodu, frm._cariKartiDto.CariIsim, frm._cariKartiDto.CariIl));
+                Assert.Equal("Ali Veli", Sorgu("SELECT CariIsim FROM CariKarti WHERE CariKodu = @Kod", "M000001").Rows[0][0]);
+            });
+        }
+
+        /// <summary>Stok kartı (Main'in düğmesinden): birim, fiyat ve barkodla iki kart eklenir, biri değiştirilir, biri silinir; eksik alan ve kullanılan kod reddedilir.</summary>
+        [Fact]
+        public void StokKarti_ekle_degistir_sil()
+        {
+            TestVeritabani.Hazirla();
+            Gui.Sta(() =>
+            {
+                var frm = Ac<StokKarti>("barBtnStokKarti");
+                var hata = Gui.Alan<DXErrorProvider>(frm, "dxErrorProvider1");
+                foreach (var (kod, ad, barkod, fiyat) in new[] { ("ST001", "Kalem", "8690001", 12.5m), ("ST002", "Silgi", "8690002", 4m) })
+                {
+                    Tikla(frm, "btnVazgec");
+                    Yaz(frm, "beStokKodu", kod);
+                    Yaz(frm, "txtStokAdi", ad);
+                    Yaz(frm, "cbeOlcuBirimi1", "AD");
+                    Yaz(frm, "txtBarkod1", barkod);
+                    Yaz(frm, "seSatisFiyat1", fiyat);
+                    Yaz(frm, "seSatisKdvOrani", 20);
+                    Gui.ModalYakala(() => Tikla(frm, "btnKaydet"), frm);
+                }
+                var st = Sorgu("SELECT * FROM StokKarti WHERE StokKodu = @Kod", "ST001").Rows[0];
+                Assert.Equal(("Kalem", "AD", "8690001", 12.5m, 20m), (st["StokAdi"], st["OlcuBirim1"], st["Barkod1"], Convert.ToDecimal(st["SatisFiyat1"]), Convert.ToDecimal(st["SatisKdvOran"])));
+
+                // barkodla okunur, değiştirilir
+                Tikla(frm, "btnVazgec");
+                Assert.True(((StokKarti)frm).StokOku("8690002"));
+                Yaz(frm, "seSatisFiyat1", 5);
+                Gui.ModalYakala(() => Tikla(frm, "btnKaydet"), frm);
+                Assert.Equal(5m, Convert.ToDecimal(Sorgu("SELECT SatisFiyat1 FROM StokKarti WHERE StokKodu = @Kod", "ST002").Rows[0][0]));
+
+                // eksik ad, kullanılan kod ve başka kartın barkodu reddedilir
+                Tikla(frm, "btnVazgec");
+                Yaz(frm, "beStokKodu", "ST003");
+                Yaz(frm, "cbeOlcuBirimi1", "AD");
+                Tikla(frm, "btnKaydet");
+                Assert.Contains("boş olamaz", hata.GetError(Gui.Alan<Control>(frm, "txtStokAdi")));
+                Yaz(frm, "beStokKodu", "ST001");
+                Yaz(frm, "txtStokAdi", "Yeni");
+                Tikla(frm, "btnKaydet");
+                Assert.Contains("kullanılıyor", hata.GetError(Gui.Alan<Control>(frm, "beStokKodu")));
+                Yaz(frm, "beStokKodu", "ST003");
+                Yaz(frm, "txtBarkod1", "8690001");
+                Tikla(frm, "btnKaydet");
+                Assert.Contains("ST001", hata.GetError(Gui.Alan<Control>(frm, "txtBarkod1")));
+                Assert.Empty(Sorgu("SELECT * FROM StokKarti WHERE StokKodu = @Kod", "ST003").Rows);
+
+                // sil
+                ((StokKarti)frm).StokOku("ST001");
+                EvetDe(() => Tikla(frm, "btnSil"), frm);
+                Assert.Empty(Sorgu("SELECT * FROM StokKarti WHERE StokKodu = @Kod", "ST001").Rows);
+                Assert.Equal(1, Gui.Alan<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gridView1").RowCount);
+            });
+        }
+
+        [Fact]
+        public void Cari_ve_stok_islemleri_sube_kisitina_kod_ve_barkoda_uyar()
+        {
+            TestVeritabani.Hazirla();
+            var db = Db();
+            db.Insert("CariKarti", new Hashtable { ["@CariKodu"] = "C1", ["@CariIsim"] = "Bir", ["@SirketKodu"] = -1, ["@SubeKodu"] = -1, ["@Aktif"] = true });
+            db.Insert("CariKarti", new Hashtable { ["@CariKodu"] = "C2", ["@CariIsim"] = "İki", ["@SirketKodu"] = 1, ["@SubeKodu"] = 2, ["@Aktif"] = true });
+            db.Insert("CariKarti", new Hashtable { ["@CariKodu"] = "C3", ["@CariIsim"] = "Üç", ["@SirketKodu"] = 1, ["@SubeKodu"] = 1, ["@Aktif"] = false });
+            db.Insert("SubeCariHaricTutulacak", new Hashtable { ["@CariKodu"] = "C1", ["@SirketKodu"] = 1, ["@SubeKodu"] = 1 });
+            Func<bool, int> say = aktif => db.GetDataTable("SELECT CariKodu FROM CariKarti WITH(NOLOCK) WHERE 1=1 " + CariIslemler.GetCariGenelFilter(aktif)).Rows.Count;
+            Assert.Equal(1, say(false));
+            Assert.Equal(0, say(true));
+            Assert.Equal("İki", CariIslemler.CariAdiBul("C2", ""));
+            Assert.Equal("yok", CariIslemler.CariAdiBul("C9", "yok"));
+
+            Assert.True(CariIslemler.TcKimlikDogrula("11111111111"));
+            Assert.True(CariIslemler.TcKimlikDogrula("10000000146"));
+            Assert.False(CariIslemler.TcKimlikDogrula("10000000147"));
+            Assert.False(CariIslemler.TcKimlikDogrula("1234"));
+
+            db.Insert("StokKarti", new Hashtable { ["@StokKodu"] = "ST0009", ["@StokAdi"] = "Kalem", ["@Barkod2"] = "869000", ["@SirketKodu"] = -1, ["@SubeKodu"] = -1, ["@Aktif"] = true });
+            db.Insert("StokKarti", new Hashtable { ["@StokKodu"] = "ST0012", ["@StokAdi"] = "Silgi", ["@SirketKodu"] = -1, ["@SubeKodu"] = -1, ["@Aktif"] = true });
+            db.Insert("StokKarti", new Hashtable { ["@StokKodu"] = "STX", ["@StokAdi"] = "Diğer", ["@SirketKodu"] = -1, ["@SubeKodu"] = -1, ["@Aktif"] = true });
+            Assert.Equal("ST0012", StokIslemler.SonStokKodu("ST"));
+            Assert.Equal("KZ0", StokIslemler.SonStokKodu("KZ"));
+            StokIslemler.StokKoduBul("869000", out string stok, out int birim);
+            Assert.Equal(("ST0009", 1), (stok, birim));
+
+            foreach (var (gc, miktar, fiyat) in new[] { ("G", 10m, 5m), ("G", 10m, 7m), ("C", 12m, 0m) })
+                db.Insert("StokHareket", new Hashtable { ["@StokKodu"] = "ST0009", ["@GCKod"] = gc, ["@Miktar"] = miktar, ["@NetFiyat"] = fiyat, ["@NetTutar"] = miktar * fiyat, ["@DepoKodu"] = 0,
+                    ["@Onay"] = true, ["@Tarih"] = DateTime.Today, ["@FaturaTip"] = (int)(gc == "G" ? Britevan.Pridetec.SatisIslemleri.FaturaTips.AlisFaturasi : Britevan.Pridetec.SatisIslemleri.FaturaTips.SatisFaturasi), ["@SirketKodu"] = 1, ["@SubeKodu"] = 1 });
+            Assert.Equal(8m, StokIslemler.StokBakiye("ST0009", false, null));
+            Assert.Equal(8m, StokIslemler.StokBakiye("ST0009", 0, DateTime.Now, false));
+            Assert.Equal(6m, StokIslemler.MaliyetHesapla(StokIslemler.MaliyetTipi.AgirlikliOrtalama, "ST0009", DateTime.Now, null, false, 1, ""));
+            Assert.Equal(7m, StokIslemler.MaliyetHesapla(StokIslemler.MaliyetTipi.FifoMaliyet, "ST0009", DateTime.Now, null, false, 1, ""));
+            db.Insert("StokDepo", new Hashtable { ["@DepoKodu"] = 0, ["@DepoAdi"] = "Merkez", ["@SirketKodu"] = -1, ["@SubeKodu"] = -1, ["@Aktif"] = true });
+            Assert.True(StokIslemler.SubeDepo0VarMi(1, 1));
+        }
+    }
+}
