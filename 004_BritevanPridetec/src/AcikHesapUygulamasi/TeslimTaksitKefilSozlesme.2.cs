@@ -19,7 +19,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using static Britevan.Pridetec.AcikHesapUygulamasi.HizliSatisTeslim;
 using Helper = Britevan.Pridetec.Utilities.Helper;
 
 

@@ -9,7 +9,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using Britevan.Pridetec.Ayarlar.DizaynIslemleri;
-using Britevan.Pridetec.ErpIslemleri;
 using Britevan.Pridetec.FinansIslemleri;
 using Britevan.Pridetec.Utilities;
 using System;

@@ -18,8 +18,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraRichEdit.API.Native;
 using DevExpress.XtraRichEdit.Services;
 using DevExpress.XtraRichEdit.Services.Implementation;
-using WindowsFormsApp1;
-using Resolution;
 namespace Britevan.Pridetec.AcikHesapUygulamasi
 {
     public partial class TeslimTaksitKefilSozlesme : Form

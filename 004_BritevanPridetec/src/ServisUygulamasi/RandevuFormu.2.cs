@@ -13,13 +13,8 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPrinting.Native;
 using Britevan.Pridetec.Ayarlar;
-using Britevan.Pridetec.CariTipiIslemleri;
 using Britevan.Pridetec.FinansIslemleri;
-using Britevan.Pridetec.FinansIslemleri.DataSources;
-using Britevan.Pridetec.ParaBirimiIslemleri;
-using Britevan.Pridetec.SubeOdemeSekiliIslemleri;
 using Britevan.Pridetec.Utilities;
-using IndikatorCozumleyici;
 using Newtonsoft.Json;
 using System;
 using System.Collections;
@@ -27,7 +22,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using static ConstantPairs;
 
 namespace Britevan.Pridetec.ServisUygulamasi
 {

@@ -23,8 +23,6 @@ using Britevan.Pridetec.ServisUygulamasi.Model;
 using Britevan.Pridetec.Utilities;
 using Britevan.Pridetec.SatisIslemleri;
 using Britevan.Pridetec.Ayarlar;
-using Britevan.Pridetec.GenelModeller.DTOs;
-using ePayment;
 
 namespace Britevan.Pridetec.ServisUygulamasi
 {

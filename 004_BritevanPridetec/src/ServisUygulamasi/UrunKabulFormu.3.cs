@@ -13,7 +13,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Base;
 using Britevan.Pridetec.SatisIslemleri;
 using Britevan.Pridetec.ServisUygulamasi.Model;
-using Britevan.Pridetec.ServisUygulamasi.Ort;
 using Britevan.Pridetec.Utilities;
 using System;
 using System.Collections;

@@ -13,7 +13,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using Britevan.Pridetec.SharedClasses;
 using Britevan.Pridetec.Utilities;
 using Britevan.Pridetec.Ayarlar.DizaynIslemleri;
 using Britevan.Pridetec.SatisIslemleri;

@@ -28,14 +28,11 @@ using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors.Controls;
 using Britevan.Pridetec.FinansIslemleri;
 using Britevan.Pridetec.ServisUygulamasi.Model;
-using AForge.Video.DirectShow;
 using Britevan.Pridetec.Ayarlar;
 using Britevan.Pridetec.SatisIslemleri;
 using System.Security.Cryptography;
-using Britevan.Pridetec.SatisIslemleri.Model;
 using Britevan.Pridetec.Utilities;
 using DevExpress.XtraEditors.Repository;
-using IndikatorCozumleyici;
 
 
 namespace Britevan.Pridetec.ServisUygulamasi

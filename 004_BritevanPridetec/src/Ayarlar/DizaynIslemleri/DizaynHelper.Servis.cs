@@ -1,0 +1,116 @@
+// Servis ve açık hesap ekranlarının kullandığı dizayn (baskı tasarımı) üyeleri. DizaynHelper ve HizliSatisDizayn
+// belgeler alanınındır; birleşmede tam sürümleriyle birleşir.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using DevExpress.XtraReports.UI;
+using Britevan.Pridetec.AcikHesapUygulamasi;
+
+namespace Britevan.Pridetec.Ayarlar.DizaynIslemleri
+{
+    /// <summary>Dizayn tablosundaki bir baskı tasarımı: tasarım dosyası, kopya sayısı, önizleme ya da doğrudan yazıcı.</summary>
+    public partial class DizaynDTO
+    {
+        public int Id { get; set; }
+        public string DizaynAdi { get; set; }
+        public string DizaynYolu { get; set; }
+        public int KopyaSayisi { get; set; }
+        public bool BaskiOnizleme { get; set; }
+        public string YaziciAdi { get; set; }
+    }
+
+    public partial class DizaynHelper
+    {
+        public enum DizaynTipi
+        {
+            ServisBelgesi,
+            AcikHesapSozlesme
+        }
+
+        /// <summary>Dizayn tablosunda DizaynTipi kolonunda tutulan ad.</summary>
+        static string TipAdi(DizaynTipi tip) => tip == DizaynTipi.ServisBelgesi ? "Servis Belgesi" : "Açık Hesap Sözleşme";
+
+        static DataTable Sorgu(string sql, Hashtable prm) =>
+            Helper.GetCenterDbType() == Helper.CenterDbDype.SQLite ? new SQLiteDatabase().GetDataTable(sql, prm) : new MsSQLDatabase().GetDataTable(sql, prm);
+
+        static DizaynDTO Dto(DataRow r) => new DizaynDTO
+        {
+            Id = Convert.ToInt32(r["Id"]),
+            DizaynAdi = Convert.ToString(r["DizaynAdi"]),
+            DizaynYolu = Convert.ToString(r["DizaynYolu"]),
+            KopyaSayisi = r["KopyaSayisi"] == DBNull.Value ? 1 : Convert.ToInt32(r["KopyaSayisi"]),
+            BaskiOnizleme = r["BaskiOnizleme"] != DBNull.Value && Convert.ToBoolean(r["BaskiOnizleme"]),
+            YaziciAdi = Convert.ToString(r["YaziciAdi"])
+        };
+
+        /// <summary>Tipin bütün tasarımları.</summary>
+        public List<DizaynDTO> DizaynOku(DizaynTipi tip)
+        {
+            return Sorgu("SELECT * FROM Dizayn WITH(NOLOCK) WHERE DizaynTipi = @DizaynTipi ORDER BY Id", new Hashtable { ["@DizaynTipi"] = TipAdi(tip) })
+                .Rows.Cast<DataRow>().Select(Dto).ToList();
+        }
+
+        /// <summary>Tipin adı verilen tasarımı (oturumun şirket ve şubesinde); yoksa null.</summary>
+        public DizaynDTO DizaynOku(DizaynTipi tip, string dizaynAdi)
+        {
+            var prm = new Hashtable { ["@DizaynTipi"] = TipAdi(tip), ["@DizaynAdi"] = dizaynAdi, ["@SirketKodu"] = Security.SirketKodu, ["@SubeKodu"] = Security.SubeKodu };
+            return Sorgu("SELECT * FROM Dizayn WITH(NOLOCK) WHERE DizaynTipi = @DizaynTipi AND DizaynAdi = @DizaynAdi AND SirketKodu = @SirketKodu AND SubeKodu = @SubeKodu", prm)
+                .Rows.Cast<DataRow>().Select(Dto).FirstOrDefault();
+        }
+
+        /// <summary>Servis belgesinin baskı verisi: belgenin her kalemi için bir satır, başlık ve cari bilgileriyle.</summary>
+        public DataTable ServisBelgesiSource(long servisId)
+        {
+            return Sorgu(@"SELECT S.BelgeNo, S.Tarih, S.Durumu, S.TeslimTarihi, S.TeslimAlanKisi, S.TeslimAlanTelefon,
+                                  C.CariKodu, C.CariIsim, C.CariTelefon, C.CariAdres, C.CariIl, C.CariIlce,
+                                  K.UrunModeli, K.Imei, K.UrunSeriNo, K.BataryaSeriNo, K.KilitKodu, K.CihazlaTeslimEdilenParcalar,
+                                  K.GarantiHariciBirakilanDurum, K.CihazArizaBilgisi, K.CihazOnarimBilgisi, K.Diger, K.Durumu AS KalemDurumu
+                             FROM ServisBelgeleri S WITH(NOLOCK)
+                             LEFT JOIN CariKarti C WITH(NOLOCK) ON C.CariKodu = S.CariKodu
+                             LEFT JOIN ServisBelgeKalemleri K WITH(NOLOCK) ON K.ServisId = S.ServisId
+                            WHERE S.ServisId = @ServisId
+                            ORDER BY K.ServisKalemId", new Hashtable { ["@ServisId"] = servisId });
+        }
+
+        /// <summary>
+        /// Açık hesap (taksitli satış) sözleşmesinin baskı verisi. İlk tablo her taksit için bir satırdır ve sözleşme
+        /// başlığını (müşteri, tutar) taşır; ardından Urunler ve Kefiller tabloları gelir.
+        /// </summary>
+        public DataSet AcikHesapSozlesmeSource(decimal odemeTutari, int tahsilatId, int sozlesmeId, CariKartiDTO musteri, List<CariKartiDTO> kefiller,
+            List<HizliSatisUrunSatisList> urunler, List<TaksitDTO> taksitler, string belgeNo)
+        {
+            var ds = new DataSet();
+            var sozlesme = ds.Tables.Add("Sozlesme");
+            foreach (string k in new[] { "BelgeNo", "Tarih", "MusteriKodu", "MusteriIsim", "MusteriAdres", "MusteriTelefon", "TcKimlikNo", "VergiNumarasi", "OdemeTutari", "TaksitSayisi", "VadeTarihi", "TaksitTutari" })
+                sozlesme.Columns.Add(k);
+            musteri = musteri ?? new CariKartiDTO();
+            foreach (TaksitDTO t in taksitler)
+                sozlesme.Rows.Add(belgeNo, DateTime.Now.ToString("dd.MM.yyyy"), musteri.CariKodu, musteri.CariIsim, musteri.CariAdres, musteri.CariTelefon, musteri.TcKimlikNo,
+                    musteri.VergiNumarasi, odemeTutari.ToString("n2"), t.TaksitSayisi, t.VadeTarihi.ToString("dd.MM.yyyy"), t.TaksitTutari.ToString("n2"));
+
+            var urun = ds.Tables.Add("Urunler");
+            foreach (string k in new[] { "StokKodu", "StokAdi", "Miktar", "Fiyat", "Tutar", "TeslimTarihi" }) urun.Columns.Add(k);
+            foreach (var u in urunler)
+                urun.Rows.Add(u.StokKodu, u.StokAdi, u.Miktar, u.Fiyat, u.Tutar, u.TeslimTarihi?.ToString("dd.MM.yyyy"));
+
+            var kefil = ds.Tables.Add("Kefiller");
+            foreach (string k in new[] { "CariKodu", "CariIsim", "CariAdres", "CariTelefon", "TcKimlikNo" }) kefil.Columns.Add(k);
+            foreach (var k in kefiller.Where(k => k != null))
+                kefil.Rows.Add(k.CariKodu, k.CariIsim, k.CariAdres, k.CariTelefon, k.TcKimlikNo);
+            return ds;
+        }
+    }
+
+    /// <summary>Dizayn dosyasından yüklenen satış/belge raporu; kopya sayısıyla basılır.</summary>
+    public partial class HizliSatisDizayn : XtraReport
+    {
+        public int KopyaSayisi { get; }
+
+        public HizliSatisDizayn(int kopyaSayisi)
+        {
+            KopyaSayisi = kopyaSayisi;
+        }
+    }
+}

@@ -1,0 +1,51 @@
+// Servis alanının kullandığı Helper üyeleri (helper-members.md: kartlar/servis).
+using System;
+using System.Collections;
+using System.Linq;
+
+namespace Britevan.Pridetec
+{
+    public partial class Helper
+    {
+        /// <summary>Aktif şirketlerin rehberi; seçilen SirketKodu.</summary>
+        public static string SirketRehber()
+        {
+            return Rehber.GenelRehber("Şirket Rehberi", "SELECT SirketKodu, FirmaAdi FROM Sirket WITH(NOLOCK) WHERE Aktif = 1", "SirketKodu");
+        }
+
+        /// <summary>Şirketin aktif şubelerinin rehberi; seçilen SubeKodu.</summary>
+        public static string SubeRehber(string sirketKodu)
+        {
+            int.TryParse(sirketKodu, out int sirket);
+            return Rehber.GenelRehber("Şube Rehberi", "SELECT SubeKodu, SubeAdi FROM Sube WITH(NOLOCK) WHERE Aktif = 1 AND SirketKodu = " + sirket, "SubeKodu");
+        }
+
+        /// <summary>
+        /// Telefonu gösterim biçimine getirir: rakamlar 3-3-2-2 gruplanır (5321234567 → "532 123 45 67"); başta 0 varsa
+        /// 4-3-2-2 ("0532 123 45 67"). Rakam dışı karakterler atılır, fazla rakamlar son gruba eklenir.
+        /// </summary>
+        public static string FormatPhoneDisplay(string telefon)
+        {
+            string rakam = new string((telefon ?? "").Where(char.IsDigit).ToArray());
+            int[] gruplar = rakam.StartsWith("0") ? new[] { 4, 3, 2, 2 } : new[] { 3, 3, 2, 2 };
+            var parcalar = new System.Collections.Generic.List<string>();
+            int i = 0;
+            for (int g = 0; g < gruplar.Length && i < rakam.Length; g++)
+            {
+                int uzunluk = g == gruplar.Length - 1 ? rakam.Length - i : Math.Min(gruplar[g], rakam.Length - i);
+                parcalar.Add(rakam.Substring(i, uzunluk));
+                i += uzunluk;
+            }
+            return string.Join(" ", parcalar);
+        }
+    }
+}
+
+namespace Britevan.Pridetec.Utilities
+{
+    public static class TarihUzantilari
+    {
+        /// <summary>Tarihin ayının son günü (saat 00:00).</summary>
+        public static DateTime AyinSonGunu(this DateTime tarih) => new DateTime(tarih.Year, tarih.Month, DateTime.DaysInMonth(tarih.Year, tarih.Month));
+    }
+}
