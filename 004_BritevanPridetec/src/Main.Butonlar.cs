@@ -429,8 +429,7 @@ namespace Britevan.Pridetec
 
         private void barBtnServisListesi_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new UrunKabulFormu()
-            EkranYok(e);
+            var frm = new ServisUygulamasi.UrunKabulFormu(); frm.MdiParent = this; frm.Show();
         }
 
         private void barBtnVardiyaAcKapat_ItemClick(object sender, ItemClickEventArgs e)
@@ -604,8 +603,7 @@ namespace Britevan.Pridetec
 
         private void barBtnRandevu_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new RandevuFormu()
-            EkranYok(e);
+            var frm = new ServisUygulamasi.RandevuFormu(); frm.MdiParent = this; frm.Show();
         }
 
         private void barBtnMagazaHizliSatis_ItemClick(object sender, ItemClickEventArgs e)
