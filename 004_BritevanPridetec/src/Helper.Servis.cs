@@ -7,19 +7,6 @@ namespace Britevan.Pridetec
 {
     public partial class Helper
     {
-        /// <summary>Aktif şirketlerin rehberi; seçilen SirketKodu.</summary>
-        public static string SirketRehber()
-        {
-            return Rehber.GenelRehber("Şirket Rehberi", "SELECT SirketKodu, FirmaAdi FROM Sirket WITH(NOLOCK) WHERE Aktif = 1", "SirketKodu");
-        }
-
-        /// <summary>Şirketin aktif şubelerinin rehberi; seçilen SubeKodu.</summary>
-        public static string SubeRehber(string sirketKodu)
-        {
-            int.TryParse(sirketKodu, out int sirket);
-            return Rehber.GenelRehber("Şube Rehberi", "SELECT SubeKodu, SubeAdi FROM Sube WITH(NOLOCK) WHERE Aktif = 1 AND SirketKodu = " + sirket, "SubeKodu");
-        }
-
         /// <summary>
         /// Telefonu gösterim biçimine getirir: rakamlar 3-3-2-2 gruplanır (5321234567 → "532 123 45 67"); başta 0 varsa
         /// 4-3-2-2 ("0532 123 45 67"). Rakam dışı karakterler atılır, fazla rakamlar son gruba eklenir.

@@ -40,26 +40,22 @@ namespace Britevan.Pridetec
 
         private void barButtonItem5_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new SatisFaturasi()
-            EkranYok(e);
+            var frm = new SatisIslemleri.SatisFaturasi(); frm.MdiParent = this; frm.Show();
         }
 
         private void barBtnSatisIrsaliyesi_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new SatisIrsaliyesi()
-            EkranYok(e);
+            var frm = new SatisIslemleri.SatisIrsaliyesi(); frm.MdiParent = this; frm.Show();
         }
 
         private void barBtnMusteriSiparisi_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new MusteriSiparisi()
-            EkranYok(e);
+            var frm = new SatisIslemleri.MusteriSiparisi(); frm.MdiParent = this; frm.Show();
         }
 
         private void barBtnDat_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new DepolarArasiTransfer()
-            EkranYok(e);
+            var frm = new SatisIslemleri.DepolarArasiTransfer(); frm.MdiParent = this; frm.Show();
         }
 
         private void barBtnDatOnay_ItemClick(object sender, ItemClickEventArgs e)
@@ -69,32 +65,27 @@ namespace Britevan.Pridetec
 
         private void batBtnAlisFaturasi_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new AlisFaturasi()
-            EkranYok(e);
+            var frm = new SatisIslemleri.AlisFaturasi(); frm.MdiParent = this; frm.Show();
         }
 
         private void barBtnAlisIrsaliyesi_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new AlisIrsaliyesi()
-            EkranYok(e);
+            var frm = new SatisIslemleri.AlisIrsaliyesi(); frm.MdiParent = this; frm.Show();
         }
 
         private void barBtnSaticiSiparisi_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new SaticiSiparisi()
-            EkranYok(e);
+            var frm = new SatisIslemleri.SaticiSiparisi(); frm.MdiParent = this; frm.Show();
         }
 
         private void barBtnCariKarti_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new CariKarti()
-            EkranYok(e);
+            var frm = new SabitKartIslemleri.CariKarti(); frm.MdiParent = this; frm.Show();
         }
 
         private void barBtnStokKarti_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new StokKarti()
-            EkranYok(e);
+            var frm = new SabitKartIslemleri.StokKarti(); frm.MdiParent = this; frm.Show();
         }
 
         private void barBtnHizliOdeme_ItemClick(object sender, ItemClickEventArgs e)
@@ -124,8 +115,7 @@ namespace Britevan.Pridetec
 
         private void barBtnParametre_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new Parametre()
-            EkranYok(e);
+            var frm = new Ayarlar.Parametre(); frm.MdiParent = this; frm.Show();
         }
 
         private void barBtnRecete_ItemClick(object sender, ItemClickEventArgs e)
@@ -285,14 +275,12 @@ namespace Britevan.Pridetec
 
         private void barBtnTopluIrs_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new TopluIrsFatInputDialog(FaturaTips.SatisFaturasi, cariKodu)
-            EkranYok(e);
+            SatisIslemleri.BelgeEkrani.TopluFaturala(this, SatisIslemleri.FaturaTips.SatisFaturasi);
         }
 
         private void barBtnTopluAlisIrsFat_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new TopluIrsFatInputDialog(FaturaTips.AlisFaturasi, cariKodu)
-            EkranYok(e);
+            SatisIslemleri.BelgeEkrani.TopluFaturala(this, SatisIslemleri.FaturaTips.AlisFaturasi);
         }
 
         private void barBtnFiyatGoster_ItemClick(object sender, ItemClickEventArgs e)
@@ -500,8 +488,7 @@ namespace Britevan.Pridetec
 
         private void barBtnKisilerCariKarti_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new CariKarti()
-            EkranYok(e);
+            var frm = new SabitKartIslemleri.CariKarti(); frm.MdiParent = this; frm.Show();
         }
 
         private void barBtnKisilerCariGrupKodu_ItemClick(object sender, ItemClickEventArgs e)
@@ -639,8 +626,7 @@ namespace Britevan.Pridetec
 
         private void barBtnDepoDat_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new DepolarArasiTransfer()
-            EkranYok(e);
+            var frm = new SatisIslemleri.DepolarArasiTransfer(); frm.MdiParent = this; frm.Show();
         }
 
         private void barBtnDepoDatOnay_ItemClick(object sender, ItemClickEventArgs e)
@@ -807,8 +793,7 @@ namespace Britevan.Pridetec
 
         private void barBtnStoklarStokKarti_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new StokKarti()
-            EkranYok(e);
+            var frm = new SabitKartIslemleri.StokKarti(); frm.MdiParent = this; frm.Show();
         }
 
         private void barBtnStoklarStokHareketleri_ItemClick(object sender, ItemClickEventArgs e)
@@ -973,8 +958,10 @@ namespace Britevan.Pridetec
 
         private void barBtnHesapPlanBakim_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new HesapKodDegisikligi()
-            EkranYok(e);
+            var menu = new ContextMenuStrip();
+            menu.Items.Add("Hesap Kod Değişikliği", null, (s, a) => new GenelMuhasebe.HesapKodDegisikligi().ShowDialog(this));
+            menu.Items.Add("Hesap Kodu(ları) Biçimlendir", null, (s, a) => new GenelMuhasebe.HesapKoduBicimlendir().ShowDialog(this));
+            menu.Show(Cursor.Position);
         }
 
         private void barBtnFisDegerToplam_ItemClick(object sender, ItemClickEventArgs e)
@@ -1034,8 +1021,7 @@ namespace Britevan.Pridetec
 
         private void barBtnMizan_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new MizanRaporKisit()
-            EkranYok(e);
+            var frm = new GenelMuhasebe.MuhasebeRapor.MizanRaporKisit(); frm.MdiParent = this; frm.Show();
         }
 
         private void barBtnGelirTablosu_ItemClick(object sender, ItemClickEventArgs e)
@@ -1060,8 +1046,8 @@ namespace Britevan.Pridetec
 
         private void barBtnYevmiyeDefteri_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new YevmiyeDefteriStandartDizayn(kisit)
-            EkranYok(e);
+            var kisit = new GenelMuhasebe.YevmiyeDefterKisitDTO { Tarih1 = new System.DateTime(Security.Donem, 1, 1), Tarih2 = new System.DateTime(Security.Donem, 12, 31) };
+            new GenelMuhasebe.MuhasebeRapor.YevmiyeDefteriStandartDizayn(kisit).ShowPreview();
         }
 
         private void barBtnTersBakiyeKontrolRaporu_ItemClick(object sender, ItemClickEventArgs e)
@@ -1076,32 +1062,33 @@ namespace Britevan.Pridetec
 
         private void barBtnKdv1Beyanname_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new Kdv1Beyannamesi1Dizayn(ay, matrahlar)
-            EkranYok(e);
+            int ay = GenelMuhasebe.MuhasebeBeyannameler.BeyannameDonemi.Sec(this, e.Item.Caption, false);
+            if (ay > 0) new GenelMuhasebe.MuhasebeBeyannameler.Kdv1Beyannamesi1Dizayn(ay, GenelMuhasebe.MuhasebeBeyannameler.BeyannameHesaplama.Kdv1(Security.Donem, ay)).ShowPreview();
         }
 
         private void barBtnKdv2Beyanname_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new Kdv2Beyannamesi1Dizayn(tarih1, tarih2, satirlar)
-            EkranYok(e);
+            int ay = GenelMuhasebe.MuhasebeBeyannameler.BeyannameDonemi.Sec(this, e.Item.Caption, false);
+            var tarih1 = new System.DateTime(Security.Donem, System.Math.Max(ay, 1), 1);
+            if (ay > 0) new GenelMuhasebe.MuhasebeBeyannameler.Kdv2Beyannamesi1Dizayn(tarih1, tarih1.AddMonths(1).AddDays(-1), GenelMuhasebe.MuhasebeBeyannameler.BeyannameHesaplama.Kdv2(tarih1, tarih1.AddMonths(1).AddDays(-1))).ShowPreview();
         }
 
         private void barBtnMuhtasarBeyanname_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new MuhtasarBeyannameDizayn(ay, sonrakiDonem, islemler, calisanlar)
-            EkranYok(e);
+            int ay = GenelMuhasebe.MuhasebeBeyannameler.BeyannameDonemi.Sec(this, e.Item.Caption, false);
+            if (ay > 0) new GenelMuhasebe.MuhasebeBeyannameler.MuhtasarBeyannameDizayn(ay, false, GenelMuhasebe.MuhasebeBeyannameler.BeyannameHesaplama.Muhtasar(Security.Donem, ay), GenelMuhasebe.MuhasebeBeyannameler.BeyannameHesaplama.MuhtasarCalisanlar()).ShowPreview();
         }
 
         private void barBtnGeciciVergiBeyannamesi_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new GeciciVergiBeyannamesiDizayn(donem, matrahlar)
-            EkranYok(e);
+            int ceyrek = GenelMuhasebe.MuhasebeBeyannameler.BeyannameDonemi.Sec(this, e.Item.Caption, true);
+            if (ceyrek > 0) new GenelMuhasebe.MuhasebeBeyannameler.GeciciVergiBeyannamesiDizayn(ceyrek, GenelMuhasebe.MuhasebeBeyannameler.BeyannameHesaplama.GeciciVergi(Security.Donem, ceyrek)).ShowPreview();
         }
 
         private void barBtnKurumlarVergisiBeyannamesi_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new GeciciVergiBeyannamesiKurumDizayn(...)
-            EkranYok(e);
+            int ceyrek = GenelMuhasebe.MuhasebeBeyannameler.BeyannameDonemi.Sec(this, e.Item.Caption, true);
+            if (ceyrek > 0) new GenelMuhasebe.MuhasebeBeyannameler.GeciciVergiBeyannamesiKurumDizayn(ceyrek, GenelMuhasebe.MuhasebeBeyannameler.BeyannameHesaplama.GeciciVergiKurum(Security.Donem, ceyrek)).ShowPreview();
         }
 
         private void barBtnGelirVergisiBeyannamesi_ItemClick(object sender, ItemClickEventArgs e)
@@ -1111,8 +1098,7 @@ namespace Britevan.Pridetec
 
         private void barBtnBaBsBildirim_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new BaBsTanimlamalari()
-            EkranYok(e);
+            new GenelMuhasebe.MuhasebeBildirimler.BaBsTanimlamalari().ShowDialog(this);
         }
 
         private void barBtnKesinMizan_ItemClick(object sender, ItemClickEventArgs e)

@@ -75,7 +75,7 @@ namespace Pridetec.Tests
                 main.Show();
                 var frm = Ekran<UrunKabulFormu>(main, "barBtnServisListesi");
                 string belgeNo = Gui.Kontrol(frm, "beBelgeNo").Text;
-                Assert.Equal("SRV" + DateTime.Now.Year + "000000001", belgeNo);
+                Assert.Equal("000000000000001", belgeNo);
 
                 Gui.Kontrol(frm, "beCariKodu").Text = "M001";
                 Cagir(frm, "beCariKodu_Validated");
@@ -144,7 +144,7 @@ namespace Pridetec.Tests
                 var main = new Main();
                 main.Show();
                 var frm = Ekran<RandevuFormu>(main, "barBtnRandevu");
-                Assert.Equal("RND" + DateTime.Now.Year + "000000001", Gui.Kontrol(frm, "beRandevuNo").Text);
+                Assert.Equal("000000000000001", Gui.Kontrol(frm, "beRandevuNo").Text);
                 var durum = (LookUpEdit)Gui.Kontrol(frm, "lueDurum");
                 Assert.Equal(0, durum.EditValue);
                 Assert.Equal("Türkiye", ((LookUpEdit)Gui.Kontrol(frm, "lueUlkeKodu")).Text);

@@ -11,6 +11,7 @@
  */
 using DevExpress.XtraPrinting;
 using DevExpress.XtraRichEdit;
+using Britevan.Pridetec.Ayarlar;
 using Britevan.Pridetec.FinansIslemleri;
 using Britevan.Pridetec.Utilities;
 using System;

@@ -10,6 +10,7 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using Britevan.Pridetec.Ayarlar.DizaynIslemleri;
 using Britevan.Pridetec.FinansIslemleri;
+using Britevan.Pridetec.SatisIslemleri;
 using Britevan.Pridetec.Utilities;
 using System;
 using System.Collections.Generic;

@@ -1,63 +1,28 @@
-// Servis ve açık hesap ekranlarının kullandığı dizayn (baskı tasarımı) üyeleri. DizaynHelper ve HizliSatisDizayn
-// belgeler alanınındır; birleşmede tam sürümleriyle birleşir.
+// DizaynHelper'ın servis belgesi ve açık hesap sözleşmesi baskısı için üyeleri.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using DevExpress.XtraReports.UI;
 using Britevan.Pridetec.AcikHesapUygulamasi;
 
 namespace Britevan.Pridetec.Ayarlar.DizaynIslemleri
 {
-    /// <summary>Dizayn tablosundaki bir baskı tasarımı: tasarım dosyası, kopya sayısı, önizleme ya da doğrudan yazıcı.</summary>
-    public partial class DizaynDTO
-    {
-        public int Id { get; set; }
-        public string DizaynAdi { get; set; }
-        public string DizaynYolu { get; set; }
-        public int KopyaSayisi { get; set; }
-        public bool BaskiOnizleme { get; set; }
-        public string YaziciAdi { get; set; }
-    }
-
     public partial class DizaynHelper
     {
-        public enum DizaynTipi
-        {
-            ServisBelgesi,
-            AcikHesapSozlesme
-        }
-
-        /// <summary>Dizayn tablosunda DizaynTipi kolonunda tutulan ad.</summary>
-        static string TipAdi(DizaynTipi tip) => tip == DizaynTipi.ServisBelgesi ? "Servis Belgesi" : "Açık Hesap Sözleşme";
-
         static DataTable Sorgu(string sql, Hashtable prm) =>
             Helper.GetCenterDbType() == Helper.CenterDbDype.SQLite ? new SQLiteDatabase().GetDataTable(sql, prm) : new MsSQLDatabase().GetDataTable(sql, prm);
-
-        static DizaynDTO Dto(DataRow r) => new DizaynDTO
-        {
-            Id = Convert.ToInt32(r["Id"]),
-            DizaynAdi = Convert.ToString(r["DizaynAdi"]),
-            DizaynYolu = Convert.ToString(r["DizaynYolu"]),
-            KopyaSayisi = r["KopyaSayisi"] == DBNull.Value ? 1 : Convert.ToInt32(r["KopyaSayisi"]),
-            BaskiOnizleme = r["BaskiOnizleme"] != DBNull.Value && Convert.ToBoolean(r["BaskiOnizleme"]),
-            YaziciAdi = Convert.ToString(r["YaziciAdi"])
-        };
-
-        /// <summary>Tipin bütün tasarımları.</summary>
-        public List<DizaynDTO> DizaynOku(DizaynTipi tip)
-        {
-            return Sorgu("SELECT * FROM Dizayn WITH(NOLOCK) WHERE DizaynTipi = @DizaynTipi ORDER BY Id", new Hashtable { ["@DizaynTipi"] = TipAdi(tip) })
-                .Rows.Cast<DataRow>().Select(Dto).ToList();
-        }
 
         /// <summary>Tipin adı verilen tasarımı (oturumun şirket ve şubesinde); yoksa null.</summary>
         public DizaynDTO DizaynOku(DizaynTipi tip, string dizaynAdi)
         {
-            var prm = new Hashtable { ["@DizaynTipi"] = TipAdi(tip), ["@DizaynAdi"] = dizaynAdi, ["@SirketKodu"] = Security.SirketKodu, ["@SubeKodu"] = Security.SubeKodu };
+            var prm = new Hashtable { ["@DizaynTipi"] = DizaynTipiAdi(tip), ["@DizaynAdi"] = dizaynAdi, ["@SirketKodu"] = Security.SirketKodu, ["@SubeKodu"] = Security.SubeKodu };
             return Sorgu("SELECT * FROM Dizayn WITH(NOLOCK) WHERE DizaynTipi = @DizaynTipi AND DizaynAdi = @DizaynAdi AND SirketKodu = @SirketKodu AND SubeKodu = @SubeKodu", prm)
-                .Rows.Cast<DataRow>().Select(Dto).FirstOrDefault();
+                .Rows.Cast<DataRow>().Select(r => new DizaynDTO
+                {
+                    Id = Convert.ToInt32(r["Id"]), DizaynAdi = Convert.ToString(r["DizaynAdi"]), DizaynYolu = Convert.ToString(r["DizaynYolu"]),
+                    KopyaSayisi = Convert.ToInt32(r["KopyaSayisi"]), BaskiOnizleme = Convert.ToBoolean(r["BaskiOnizleme"]), YaziciAdi = Convert.ToString(r["YaziciAdi"])
+                }).FirstOrDefault();
         }
 
         /// <summary>Servis belgesinin baskı verisi: belgenin her kalemi için bir satır, başlık ve cari bilgileriyle.</summary>
@@ -100,17 +65,6 @@ namespace Britevan.Pridetec.Ayarlar.DizaynIslemleri
             foreach (var k in kefiller.Where(k => k != null))
                 kefil.Rows.Add(k.CariKodu, k.CariIsim, k.CariAdres, k.CariTelefon, k.TcKimlikNo);
             return ds;
-        }
-    }
-
-    /// <summary>Dizayn dosyasından yüklenen satış/belge raporu; kopya sayısıyla basılır.</summary>
-    public partial class HizliSatisDizayn : XtraReport
-    {
-        public int KopyaSayisi { get; }
-
-        public HizliSatisDizayn(int kopyaSayisi)
-        {
-            KopyaSayisi = kopyaSayisi;
         }
     }
 }
