@@ -8,6 +8,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using Britevan.Pridetec;
 using Britevan.Pridetec.AcikHesapUygulamasi;
+using Britevan.Pridetec.Properties;
 using Britevan.Pridetec.Ayarlar;
 using Britevan.Pridetec.ServisUygulamasi;
 using Britevan.Pridetec.ServisUygulamasi.Model;
@@ -131,38 +132,66 @@ namespace Pridetec.Tests
         }
 
         /// <summary>
-        /// Randevu Listesi butonu randevu formunu açar: yeni numara ve beş durum gelir, iptal durumu iptal tarihini ister.
-        /// Randevular her ayarda SQL Server'a yazılır; burada SQL Server olmadığından kayıt hatası kullanıcıya gösterilir.
+        /// Randevu Listesi butonu randevu formunu açar: müşteriye randevu SQL Server'a (burada SQL Server stand-in'i) kaydedilir,
+        /// numarasıyla yeniden açılıp durumu değiştirilir ve yeni durumuyla okunur; iptal durumu iptal tarihi ister.
         /// </summary>
         [Fact]
-        public void RandevuFormuDurumlariVeSqlServerYazimi()
+        public void RandevuKaydedilirDurumuDegisirYenidenAcilir()
         {
-            TestVeritabani.Hazirla();
+            string db = TestVeritabani.Hazirla();
             CariEkle("M001", "Ayşe Yılmaz");
-            Gui.Sta(() =>
+            new SQLiteDatabase().Insert("StokKarti", new Hashtable { ["@StokKodu"] = "HZM1", ["@StokAdi"] = "Muayene" });
+            using (var sunucu = new SqlServerStandIn.TdsSunucu(0, Path.Combine(Path.GetDirectoryName(db), "sqlserver.db")))
             {
-                var main = new Main();
-                main.Show();
-                var frm = Ekran<RandevuFormu>(main, "barBtnRandevu");
-                Assert.Equal("000000000000001", Gui.Kontrol(frm, "beRandevuNo").Text);
-                var durum = (LookUpEdit)Gui.Kontrol(frm, "lueDurum");
-                Assert.Equal(0, durum.EditValue);
-                Assert.Equal("Türkiye", ((LookUpEdit)Gui.Kontrol(frm, "lueUlkeKodu")).Text);
+                Settings.Default.hizlisatisMsSQL = "Data Source=127.0.0.1," + sunucu.Port + ";Initial Catalog=Pridetec;User ID=sa;Password=sa;Encrypt=false";
+                var ms = new MsSQLDatabase();
+                ms.Insert("Uzman", new Hashtable { ["@AdiSoyadi"] = "Zeynep Kaya", ["@Unvan"] = "Dr.", ["@Alan"] = "Diş" });
+                ms.Insert("Kurum", new Hashtable { ["@KurumAdi"] = "Merkez Klinik" });
+                try
+                {
+                    Gui.Sta(() =>
+                    {
+                        var main = new Main();
+                        main.Show();
+                        var frm = Ekran<RandevuFormu>(main, "barBtnRandevu");
+                        string no = Gui.Kontrol(frm, "beRandevuNo").Text;
+                        Assert.Equal("000000000000001", no);
+                        foreach (var (alan, deger) in new[] { ("beUzman", "1"), ("beKurum", "1"), ("beHizmet", "HZM1"), ("beCariKodu", "M001") })
+                        {
+                            Gui.Kontrol(frm, alan).Text = deger;
+                            Cagir(frm, alan + "_Validated");
+                        }
+                        Assert.Equal("Dr. Zeynep Kaya - Diş", Gui.Kontrol(frm, "txtUzman").Text);
+                        Assert.Equal("Ayşe Yılmaz", Gui.Kontrol(frm, "txtCariAdi").Text);
+                        var durum = (LookUpEdit)Gui.Kontrol(frm, "lueDurum");
+                        durum.EditValue = 4;
+                        Assert.Contains("Lütfen iptal tarihini belirtiniz...", ModalIsle(((SimpleButton)Gui.Kontrol(frm, "btnRandevuKaydet")).PerformClick, f => { }, main));
+                        durum.EditValue = 0;
+                        ((SimpleButton)Gui.Kontrol(frm, "btnRandevuKaydet")).PerformClick();
+                        Assert.True(frm.IsDisposed);
 
-                Gui.Kontrol(frm, "beCariKodu").Text = "M001";
-                Cagir(frm, "beCariKodu_Validated");
-                Assert.Equal("Ayşe Yılmaz", Gui.Kontrol(frm, "txtCariAdi").Text);
+                        frm = Ekran<RandevuFormu>(main, "barBtnRandevu");
+                        Assert.Equal("000000000000002", Gui.Kontrol(frm, "beRandevuNo").Text);
+                        Gui.Kontrol(frm, "beRandevuNo").Text = no;
+                        Cagir(frm, "beRandevuNo_Validated");
+                        Assert.Equal("Randevu Güncelleme Girişi", frm.Text);
+                        Assert.Equal("Muayene", Gui.Kontrol(frm, "txtHizmet").Text);
+                        ((LookUpEdit)Gui.Kontrol(frm, "lueDurum")).EditValue = 1;
+                        ((SimpleButton)Gui.Kontrol(frm, "btnRandevuKaydet")).PerformClick();
 
-                durum.EditValue = 4;
-                Assert.True(Gui.Kontrol(frm, "deIptalTarihi").Visible);
-                string mesaj = ModalIsle(((SimpleButton)Gui.Kontrol(frm, "btnRandevuKaydet")).PerformClick, f => { }, main);
-                Assert.Contains("Lütfen iptal tarihini belirtiniz...", mesaj);
-
-                durum.EditValue = 1;
-                Assert.False(Gui.Kontrol(frm, "deIptalTarihi").Visible);
-                mesaj = ModalIsle(((SimpleButton)Gui.Kontrol(frm, "btnRandevuKaydet")).PerformClick, f => { }, main);
-                Assert.Contains("İşlem tamamlanamadı.", mesaj);
-            });
+                        frm = Ekran<RandevuFormu>(main, "barBtnRandevu");
+                        Gui.Kontrol(frm, "beRandevuNo").Text = no;
+                        Cagir(frm, "beRandevuNo_Validated");
+                        Assert.Equal(1, ((LookUpEdit)Gui.Kontrol(frm, "lueDurum")).EditValue);
+                        Assert.Equal("M001", Gui.Kontrol(frm, "beCariKodu").Text);
+                    });
+                    DataTable randevu = ms.GetDataTable("select RandevuNo, Durum, CariKodu, IptalTarihi from Randevu", null);
+                    Assert.Equal(1, randevu.Rows.Count);
+                    Assert.Equal(1L, randevu.Rows[0]["Durum"]);
+                    Assert.Equal(DBNull.Value, randevu.Rows[0]["IptalTarihi"]);
+                }
+                finally { Settings.Default.hizlisatisMsSQL = ""; }
+            }
         }
 
         static TeslimTaksitKefilSozlesme Sozlesme(decimal tutar, params int[] maksimumTaksitler)

@@ -340,7 +340,9 @@ namespace Britevan.Pridetec.SatisIslemleri
             else if (faturaTip == FaturaTips.ServisBelgesi) { tablo = "ServisBelgeleri"; kolon = "BelgeNo"; kosul = ""; }
             var prm = new Hashtable { ["@OnEk"] = onEk + "%", ["@FaturaTip"] = (int)faturaTip, ["@SirketKodu"] = Security.SirketKodu, ["@SubeKodu"] = Security.SubeKodu };
             DataTable dt;
-            try { dt = Db().GetDataTable("select " + kolon + " from " + tablo + " with(nolock) where " + kolon + " like @OnEk" + kosul, prm); }
+            // Randevular her ayarda SQL Server'dadır (RandevuFormu oraya yazar); numaraları da oradan okunur.
+            Veritabani db = faturaTip == FaturaTips.RandevuBelgesi ? new MsSQLDatabase() : Db();
+            try { dt = db.GetDataTable("select " + kolon + " from " + tablo + " with(nolock) where " + kolon + " like @OnEk" + kosul, prm); }
             catch (Exception) { return 0; }
             long enBuyuk = 0;
             foreach (DataRow r in dt.Rows)

@@ -480,15 +480,15 @@ namespace Britevan.Pridetec.ServisUygulamasi
                     hashRandevu["@ProjeKodu"] = beProje.Text;
                     hashRandevu["@KayitTarihi"] = DateTime.Now;
                     hashRandevu["@KayitYapan"] = Security.KullaniciAdi;
-                    // Only status 4 stores deIptalTarihi; every other status stores an empty
-                    // string in IptalTarihi.
+                    // Only status 4 stores deIptalTarihi; every other status stores no date
+                    // (NULL) in IptalTarihi.
                     if (Convert.ToInt32(lueDurum.EditValue) == 4)
                     {
                         hashRandevu["@IptalTarihi"] = deIptalTarihi.DateTime;
                     }
                     else
                     {
-                        hashRandevu["@IptalTarihi"] = string.Empty;
+                        hashRandevu["@IptalTarihi"] = DBNull.Value;
                     }
 
                     mssqldb.Insert("Randevu", hashRandevu, false);
@@ -564,7 +564,7 @@ namespace Britevan.Pridetec.ServisUygulamasi
                 hashRandevu["@ProjeKodu"] = beProje.Text;
                 hashRandevu["@DuzeltmeTarihi"] = DateTime.Now;
                 hashRandevu["@DuzeltmeYapan"] = Security.KullaniciAdi;
-                // Same rule as the insert: a status other than 4 writes an empty string into
+                // Same rule as the insert: a status other than 4 writes no date (NULL) into
                 // IptalTarihi, replacing any earlier date.
                 if (Convert.ToInt32(lueDurum.EditValue) == 4)
                 {
@@ -572,7 +572,7 @@ namespace Britevan.Pridetec.ServisUygulamasi
                 }
                 else
                 {
-                    hashRandevu["@IptalTarihi"] = string.Empty;
+                    hashRandevu["@IptalTarihi"] = DBNull.Value;
                 }
 
                 mssqldb.Update("Randevu", hashRandevu, whereRandevu);
