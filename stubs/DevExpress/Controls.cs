@@ -51,6 +51,8 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public bool AllowFocus { get { return GetStyle(ControlStyles.Selectable); } set { SetStyle(ControlStyles.Selectable, value); } }
         public SimpleButtonImageOptions ImageOptions { get; } = new SimpleButtonImageOptions();
+        /// <summary>Clicks the button; one that takes no focus is clicked too (WinForms clicks only a selectable button).</summary>
+        public new void PerformClick() { if (!AllowFocus && Enabled) OnClick(EventArgs.Empty); else base.PerformClick(); }
     }
 
     /// <summary>A label that sizes itself to its text unless AutoSizeMode says otherwise.</summary>

@@ -60,6 +60,7 @@ namespace DevExpress.XtraGrid
         public List<NavigatorCustomButton> CustomButtons { get; } = new List<NavigatorCustomButton>();
         public Padding Margin { get; set; }
         public event NavigatorButtonClickEventHandler ButtonClick;
+        internal void RaiseButtonClick(NavigatorCustomButton button) { ButtonClick?.Invoke(this, new NavigatorButtonClickEventArgs(NavigatorButtonType.Custom, button)); }
     }
 
     /// <summary>The grid control: shows its MainView and holds the data source and in-cell editor settings.</summary>
@@ -69,8 +70,11 @@ namespace DevExpress.XtraGrid
         public const int NewItemRowHandle = -2147483647;
         BaseView mainView;
         object dataSource;
+        bool useNavigator;
+        // The embedded navigator: a bar under the view with one button per custom button (the standard ones are not shown).
+        readonly FlowLayoutPanel navigator = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 26, Visible = false, WrapContents = false };
 
-        public GridControl() { Size = new Size(400, 200); }
+        public GridControl() { Size = new Size(400, 200); Controls.Add(navigator); }
 
         public object DataSource
         {
@@ -91,6 +95,7 @@ namespace DevExpress.XtraGrid
                 {
                     view.Host.Dock = DockStyle.Fill;
                     Controls.Add(view.Host);
+                    view.Host.BringToFront();
                     if (dataSource != null) view.Bind(dataSource);
                 }
             }
@@ -99,7 +104,22 @@ namespace DevExpress.XtraGrid
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
         public GridLevelTree LevelTree { get; } = new GridLevelTree();
         public ControlNavigator EmbeddedNavigator { get; } = new ControlNavigator();
-        public bool UseEmbeddedNavigator { get; set; }
+        public bool UseEmbeddedNavigator { get { return useNavigator; } set { useNavigator = value; ShowNavigator(); } }
+
+        protected override void OnCreateControl() { base.OnCreateControl(); ShowNavigator(); }
+
+        void ShowNavigator()
+        {
+            foreach (Control c in navigator.Controls.Cast<Control>().ToList()) c.Dispose();
+            navigator.Visible = useNavigator;
+            if (!useNavigator) return;
+            foreach (NavigatorCustomButton b in EmbeddedNavigator.CustomButtons)
+            {
+                var button = new Button { Text = b.Hint, AutoSize = true, Height = 22, Margin = new Padding(1) };
+                button.Click += (s, e) => EmbeddedNavigator.RaiseButtonClick(b);
+                navigator.Controls.Add(button);
+            }
+        }
         public object MenuManager { get; set; }
 
         public void RefreshDataSource() { (mainView as GridView)?.RefreshData(); }
