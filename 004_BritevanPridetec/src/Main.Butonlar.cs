@@ -34,8 +34,7 @@ namespace Britevan.Pridetec
 
         private void barBtnHizliSatis_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new HizliSatis()
-            EkranYok(e);
+            var frm = new SatisIslemleri.HizliSatis(); frm.MdiParent = this; frm.Show();
         }
 
         private void barButtonItem5_ItemClick(object sender, ItemClickEventArgs e)
@@ -610,8 +609,7 @@ namespace Britevan.Pridetec
 
         private void barBtnMagazaHizliSatis_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new HizliSatis()
-            EkranYok(e);
+            var frm = new SatisIslemleri.HizliSatis(); frm.MdiParent = this; frm.Show();
         }
 
         private void barBtnMagazaFiyatGor_ItemClick(object sender, ItemClickEventArgs e)

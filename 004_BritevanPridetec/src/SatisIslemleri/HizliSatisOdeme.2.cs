@@ -14,8 +14,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraPrinting;
-using HtmlAgilityPack;
-using IndikatorCozumleyici;
 
 
 namespace Britevan.Pridetec.SatisIslemleri

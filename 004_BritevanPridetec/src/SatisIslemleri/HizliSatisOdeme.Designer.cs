@@ -18,17 +18,6 @@ namespace Britevan.Pridetec.SatisIslemleri
 
         #region Windows Form Designer generated code
 
-        /// <summary>
-        /// Required method for Designer support - do not modify
-        /// the contents of this method with the code editor.
-        /// </summary>
-        private void InitializeComponent()
-        {
-            this.InitializeComponentPart1();
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-        }
-
         private void InitializeComponentPart3()
         {
             #region Duzenleme Alani

@@ -4,39 +4,6 @@
  * boxes use an n2 numeric mask and report edits through Validated handlers. The VAT-included
  * checkbox starts checked and reports through CheckedChanged.
  */
-using Britevan.Pridetec.Anasayfa;
-using Britevan.Pridetec.CariIslemleri;
-using Britevan.Pridetec.CariIslemleri.CariKartlar;
-using Britevan.Pridetec.DataProcess;
-using Britevan.Pridetec.DegiskenProcess;
-using Britevan.Pridetec.DialogForms;
-using Britevan.Pridetec.DovizProcess;
-using Britevan.Pridetec.DovizProcess.Models;
-using Britevan.Pridetec.EIslemEntegrator;
-using Britevan.Pridetec.HeseplarProcess;
-using Britevan.Pridetec.KasaBankaIslemleri.KasalarProcess;
-using Britevan.Pridetec.KasaBankaProcess;
-using Britevan.Pridetec.PosIslemleri.PoslarProcess;
-using Britevan.Pridetec.PosIslemleri.PosProcess.PosTable;
-using Britevan.Pridetec.RaporIslemleri.ExcelIslemleri;
-using Britevan.Pridetec.SanalPosIslemleri.SanalPosIslemleri;
-using Britevan.Pridetec.SanalPosIslemleri.SanalPosIslemleri.SanalPosClasses;
-using Britevan.Pridetec.SatisIslemleri.AnaizinProcess;
-using Britevan.Pridetec.SatisIslemleri.FisProcess;
-using Britevan.Pridetec.SatisIslemleri.FisProcess.Models;
-using Britevan.Pridetec.SatisIslemleri.PerakendeFisAktarim;
-using Britevan.Pridetec.SatisIslemleri.SatilanlarProcess;
-using Britevan.Pridetec.SatisIslemleri.SatilanlarProcess.Model;
-using Britevan.Pridetec.SatisIslemleri.SatisIslemleriProcess.PerakendeSatisProcess;
-using Britevan.Pridetec.SecenekIslemleri.YazarKasalarIslemleri.YazarKasalarProcess;
-using Britevan.Pridetec.StokIslemleri.StokKartiProcess;
-using Britevan.Pridetec.StokIslemleri.StokKartiProcess.Models;
-using Britevan.Pridetec.Yardimcilar;
-using IndikatorCozumleyici;
-using MailKit;
-using MailKit.Net.Smtp;
-using MailKit.Security;
-using MimeKit;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

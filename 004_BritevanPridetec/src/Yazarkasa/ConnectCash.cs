@@ -30,11 +30,17 @@ namespace Britevan.Pridetec.Yazarkasa
         }
 
         /// <summary>Köprüye bir komut gönderir ve cevabını döner; bağlantı kapanırsa null.</summary>
-        public static BridgeCevap Gonder(string komut, string data = null)
+        public static BridgeCevap Gonder(string komut, string data = null) => Gonder(KopruPort, komut, data);
+
+        /// <summary>
+        /// Bu makinede port'u dinleyen yazarkasa köprüsüne (001 Ingenico, 002 Beko, 003 Inpos; hepsi BridgeProtocol
+        /// çerçevesiyle konuşur) bir komut gönderir ve cevabını döner; bağlantı kapanırsa null.
+        /// </summary>
+        public static BridgeCevap Gonder(int port, string komut, string data)
         {
             using (var client = new TcpClient())
             {
-                client.Connect(IPAddress.Loopback, KopruPort);
+                client.Connect(IPAddress.Loopback, port);
                 using (var ns = client.GetStream())
                 {
                     BridgeProtocol.FrameWrite(ns, JsonConvert.SerializeObject(new BridgeIstek { Komut = komut, Data = data }));

@@ -1,0 +1,153 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Net.Sockets;
+using System.Threading;
+using Britevan.Pridetec.Ayarlar;
+using Britevan.Pridetec.Yazarkasa;
+using Britevan.TokenBridge;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+namespace Britevan.Pridetec.Yazarkasa.IngenicoModel
+{
+    /// <summary>Ingenico köprüsünün (001) GetDepartment cevabındaki departman ve KDV oranı: 001'in DepartmanKdv'si.</summary>
+    public class DepartmanKdvDTO : Britevan.Center.Ingenico.DepartmanKdv { }
+}
+
+namespace Britevan.Pridetec.SatisIslemleri
+{
+    /// <summary>
+    /// Hızlı satışın fişini Yazarkasa parametrelerinin seçtiği yazarkasaya gönderir. Her model kendi köprü programıyla
+    /// bu makinede TCP üzerinden, 002'nin BridgeProtocol çerçevesiyle (ConnectCash.Gonder) konuşur: Ingenico modelleri
+    /// 001'le ("Pridetec Ingenico Servis Port"), Beko X30 modelleri 002'yle (ConnectCash'in köprüsü), Inpos 003'le
+    /// (aynı servis portu; cihazın IP/port ve sicil numarası parametrelerden). Fiş, satırların iskontolar sonrası KDV
+    /// dahil tutarlarıyla ve ödeme parçalarıyla gider; bir komut başarısız olursa köprünün hata metniyle hata atılır.
+    /// </summary>
+    public partial class HizliSatis
+    {
+        internal static void YazarkasayaGonder(YazarkasaParametreleri p, IList<FaturaKalem> kalemler, IList<HizliSatisTahsilat> odemeler)
+        {
+            string model = p.YazarkasaModeli ?? "";
+            if (model.StartsWith("Ingenico")) IngenicoyaGonder(p, model.Substring("Ingenico ".Length), kalemler, odemeler);
+            else if (model.StartsWith("Beko")) BekoyaGonder(kalemler, odemeler);
+            else if (model.StartsWith("Inpos")) InposaGonder(p, kalemler, odemeler);
+            else throw new InvalidOperationException("\"" + model + "\" yazarkasa modeline gönderim yok.");
+        }
+
+        private static void IngenicoyaGonder(YazarkasaParametreleri p, string cihazModeli, IList<FaturaKalem> kalemler, IList<HizliSatisTahsilat> odemeler)
+        {
+            int port = p.PridetecIngenicoServisPort;
+            Komut(port, "YazarkasaEsles", new { ingenicoEsleDto = new { DeviceBrand = "INGENICO", DeviceModel = cihazModeli, DeviceSerialNum = p.FiscalId } });
+            // Departmanlar (KDV oranlarıyla) Z raporu başına bir kez okunur.
+            if (!_ingenicoDepartmanOkundu)
+            {
+                yazarkasaDepartmanList = JsonConvert.DeserializeObject<List<Britevan.Pridetec.Yazarkasa.IngenicoModel.DepartmanKdvDTO>>(Komut(port, "GetDepartment", null));
+                _ingenicoDepartmanOkundu = true;
+            }
+            var sepet = kalemler.Select(k =>
+            {
+                var dep = yazarkasaDepartmanList.FirstOrDefault(d => d.TaxRate == k.Kdv);
+                return new { DeptIndex = dep == null ? 1 : dep.DeptId, InputData = MiktarTutar(k, "X"), Name = k.StokAdi ?? k.StokKodu, Barcode = k.StokKodu };
+            }).ToList();
+            JObject fis = JObject.Parse(Komut(port, "SepetGonder", new { sepet = new { TicketType = 0, Kalemler = sepet } }));
+            int zNo = fis.Properties().Select(f => (int?)f.Value["ZNo"]).FirstOrDefault() ?? -1;
+            if (_ingenicoDepartmanZNo >= 0 && zNo != _ingenicoDepartmanZNo) _ingenicoDepartmanOkundu = false;
+            _ingenicoDepartmanZNo = zNo;
+            foreach (HizliSatisTahsilat o in odemeler)
+            {
+                string tutar = Kurus(o.Tutar).ToString(CultureInfo.InvariantCulture);
+                if (o.OdemeTipi == HizliSatisOdeme.KrediKarti || o.OdemeTipi == HizliSatisOdeme.OzelKart) Komut(port, "KrediV2", new { inputData = tutar, bankId = 0 });
+                else if (o.OdemeTipi == HizliSatisOdeme.Cihazda) Komut(port, "Kredi", new { inputData = tutar });
+                else if (o.OdemeTipi == HizliSatisOdeme.Puan) Komut(port, "Puan", new { inputData = tutar });
+                else Komut(port, "Nakit", new { inputData = tutar });
+            }
+        }
+
+        private static void BekoyaGonder(IList<FaturaKalem> kalemler, IList<HizliSatisTahsilat> odemeler)
+        {
+            BridgeCevap baglan;
+            try { baglan = ConnectCash.Gonder("Baglan"); }
+            catch (SocketException)
+            {
+                // Köprü çalışmıyorsa bu programın altında başlatılır ve dinlemeye başlaması beklenir.
+                ConnectCash.KopruyuBaslat();
+                baglan = null;
+                for (int i = 0; i < 50 && baglan == null; i++)
+                {
+                    Thread.Sleep(200);
+                    try { baglan = ConnectCash.Gonder("Baglan"); } catch (SocketException) { }
+                }
+            }
+            Cevap(baglan, "Baglan");
+            var sepet = new { Kalemler = kalemler.Select(k => new { Ad = k.StokAdi ?? k.StokKodu, Barkod = k.StokKodu, Miktar = k.Miktar, KdvOrani = k.Kdv, Tutar = Tutar(k) }) };
+            SonucKodu(Cevap(ConnectCash.Gonder("SepetGonder", JsonConvert.SerializeObject(sepet)), "SepetGonder"), "SepetGonder");
+            var odeme = new { Odemeler = odemeler.Select(o => new { Tip = o.OdemeTipi, o.Tutar }) };
+            SonucKodu(Cevap(ConnectCash.Gonder("OdemeGonder", JsonConvert.SerializeObject(odeme)), "OdemeGonder"), "OdemeGonder");
+        }
+
+        private static void InposaGonder(YazarkasaParametreleri p, IList<FaturaKalem> kalemler, IList<HizliSatisTahsilat> odemeler)
+        {
+            int port = p.PridetecIngenicoServisPort;
+            Komut(port, "Baglan", new { Ip = p.IPAdres, Port = p.TcpPort, CihazSicilNo = p.FiscalId });
+            Komut(port, "SatisBaslat", null);
+            Komut(port, "CokluKalemEkle", kalemler.Select(k =>
+            {
+                string[] mt = MiktarTutar(k, "|").Split('|');
+                return new { Ad = k.StokAdi ?? k.StokKodu, BirimFiyat = ulong.Parse(mt[1]), Carpan = (uint)(decimal.Parse(mt[0].Replace(',', '.'), CultureInfo.InvariantCulture) * 1000) };
+            }).ToList());
+            // Son parça dışındakiler OdemeEkle ile eklenir; son parça satışı kalan tutarla kendi tipinde bitirir.
+            for (int i = 0; i < odemeler.Count; i++)
+            {
+                string tip = InposTipi(odemeler[i].OdemeTipi);
+                if (i < odemeler.Count - 1) Komut(port, "OdemeEkle", new { Tip = tip, Tutar = Kurus(odemeler[i].Tutar) });
+                else Komut(port, "SatisBitir", new { Tip = tip });
+            }
+        }
+
+        private static string InposTipi(string odemeTipi)
+        {
+            if (odemeTipi == HizliSatisOdeme.KrediKarti || odemeTipi == HizliSatisOdeme.OzelKart || odemeTipi == HizliSatisOdeme.Cihazda) return "KrediKarti";
+            if (odemeTipi == HizliSatisOdeme.AcikHesap) return "AcikHesap";
+            if (odemeTipi == HizliSatisOdeme.HavaleEft) return "HavaleEft";
+            return "Nakit";
+        }
+
+        /// <summary>Köprüye komutu gönderir; başarılı cevabın verisini döner, değilse hata atar.</summary>
+        private static string Komut(int port, string komut, object veri)
+        {
+            return Cevap(ConnectCash.Gonder(port, komut, veri == null ? null : JsonConvert.SerializeObject(veri)), komut);
+        }
+
+        private static string Cevap(BridgeCevap cevap, string komut)
+        {
+            if (cevap == null) throw new InvalidOperationException("Yazarkasa köprüsü " + komut + " komutuna cevap vermedi.");
+            if (!cevap.Basarili) throw new InvalidOperationException("Yazarkasa " + komut + ": " + cevap.Hata);
+            return cevap.Data;
+        }
+
+        /// <summary>002'nin cihaz kütüphanesi sonucu bir koddur; 0 başarıdır.</summary>
+        private static void SonucKodu(string data, string komut)
+        {
+            if (data != "0") throw new InvalidOperationException("Yazarkasa " + komut + " sonuç kodu: " + data);
+        }
+
+        /// <summary>Satırın iskontolar sonrası KDV dahil tutarı.</summary>
+        private static decimal Tutar(FaturaKalem k) => Math.Round(k.NetTutar + k.KdvTutar, 2, MidpointRounding.AwayFromZero);
+
+        private static long Kurus(decimal tutar) => (long)Math.Round(tutar * 100, MidpointRounding.AwayFromZero);
+
+        /// <summary>
+        /// "miktar{ayraç}birim fiyat (kuruş)"; birim fiyat kuruşa tam bölünmüyorsa satır 1 miktarla satır tutarı olarak gider,
+        /// böylece fişin toplamı satışın toplamına eşit kalır.
+        /// </summary>
+        private static string MiktarTutar(FaturaKalem k, string ayrac)
+        {
+            long kurus = Kurus(Tutar(k));
+            decimal birim = k.Miktar == 0 ? 0 : kurus / k.Miktar;
+            if (k.Miktar <= 0 || birim != decimal.Truncate(birim)) return "1" + ayrac + kurus;
+            return k.Miktar.ToString("0.###", CultureInfo.InvariantCulture).Replace('.', ',') + ayrac + (long)birim;
+        }
+    }
+}
