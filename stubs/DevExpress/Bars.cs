@@ -202,7 +202,7 @@ namespace DevExpress.XtraBars.Ribbon
         internal void Rebuild()
         {
             if (!IsHandleCreated) return;
-            foreach (BarItem item in AllItems()) item.Links.Clear();
+            foreach (BarItem item in AllItems()) item.Links.RemoveAll(IsMine);
             base.Items.Clear();
             foreach (RibbonPage page in Pages)
             {
@@ -228,6 +228,13 @@ namespace DevExpress.XtraBars.Ribbon
             }
         }
 
+        /// <summary>Whether a link is one of this menu bar's entries (and not, say, a status bar label).</summary>
+        bool IsMine(ToolStripItem link)
+        {
+            while (link.OwnerItem != null) link = link.OwnerItem;
+            return link.Owner == this;
+        }
+
         IEnumerable<BarItem> AllItems()
         {
             return Pages.SelectMany(p => p.Groups).SelectMany(g => g.ItemLinks).Concat(PageHeaderItemLinks).Concat(Items)
@@ -235,6 +242,13 @@ namespace DevExpress.XtraBars.Ribbon
         }
 
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); Rebuild(); }
+
+        /// <summary>The designer's ribbon height does not apply to the menu bar.</summary>
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            base.SetBoundsCore(x, y, width, Math.Min(height, GetPreferredSize(Size.Empty).Height), specified);
+        }
+
         public void BeginInit() { }
         public void EndInit() { Rebuild(); }
     }
@@ -382,7 +396,8 @@ namespace DevExpress.XtraBars.Alerter
 namespace DevExpress.XtraTabbedMdi
 {
     /// <summary>Shows the MDI children of MdiParent as tabs above the MDI area: choosing a tab activates its child,
-    /// a child's tab goes when it closes, children open maximized.</summary>
+    /// a child's tab goes when it closes, children open maximized. While children are open the MDI area comes in front
+    /// of the parent's other filling controls (a background picture, say), and goes back behind them after.</summary>
     public class XtraTabbedMdiManager : Component, ISupportInitialize
     {
         Form parent;
@@ -424,14 +439,34 @@ namespace DevExpress.XtraTabbedMdi
                         page = new TabPage(child.Text) { Tag = child };
                         strip.TabPages.Add(page);
                         child.TextChanged += (s, a) => page.Text = child.Text;
-                        child.FormClosed += (s, a) => { strip.TabPages.Remove(page); strip.Visible = strip.TabPages.Count > 0; };
+                        child.FormClosed += (s, a) => { strip.TabPages.Remove(page); ShowArea(strip.TabPages.Count > 0); };
                         if (child.WindowState != FormWindowState.Maximized && child.FormBorderStyle == FormBorderStyle.Sizable) child.WindowState = FormWindowState.Maximized;
                     }
                     strip.SelectedTab = page;
                 }
-                strip.Visible = strip.TabPages.Count > 0;
+                ShowArea(strip.TabPages.Count > 0);
             }
             finally { syncing = false; }
+        }
+
+        int areaIndex = -1;
+
+        void ShowArea(bool show)
+        {
+            MdiClient client = parent.Controls.OfType<MdiClient>().FirstOrDefault();
+            strip.Visible = show;
+            if (client == null || show == (areaIndex >= 0)) return;
+            if (show)
+            {
+                areaIndex = parent.Controls.GetChildIndex(client);
+                client.BringToFront();
+                strip.BringToFront();
+            }
+            else
+            {
+                parent.Controls.SetChildIndex(client, areaIndex);
+                areaIndex = -1;
+            }
         }
 
         void ActivateSelected()
