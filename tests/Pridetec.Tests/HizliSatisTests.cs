@@ -23,14 +23,14 @@ namespace Pridetec.Tests
     /// <summary>Hızlı satış ekranı, ödeme ekranı, tutar penceresi ve yazarkasaya fiş gönderimi.</summary>
     public class HizliSatisTests
     {
-        /// <summary>İki stok (KDV dahil 10 TL %20, 50 TL %10) ve ödeme düğmelerini açan satış parametreleri.</summary>
+        /// <summary>İki stok (KDV dahil 12 TL %20, 55 TL %10) ve ödeme düğmelerini açan satış parametreleri.</summary>
         private static void Hazirla(object yazarkasa = null)
         {
             TestVeritabani.Hazirla();
             var db = new SQLiteDatabase();
             db.Insert("CariKarti", new Hashtable { ["@CariKodu"] = "M001", ["@CariIsim"] = "Ayşe Müşteri" });
-            db.Insert("StokKarti", new Hashtable { ["@StokKodu"] = "STK1", ["@StokAdi"] = "Kalem", ["@OlcuBirim1"] = "AD", ["@SatisFiyat1"] = 10m, ["@SatisKdvOran"] = 20m, ["@Barkod1"] = "8690000000011" });
-            db.Insert("StokKarti", new Hashtable { ["@StokKodu"] = "STK2", ["@StokAdi"] = "Defter", ["@OlcuBirim1"] = "AD", ["@SatisFiyat1"] = 50m, ["@SatisKdvOran"] = 10m });
+            db.Insert("StokKarti", new Hashtable { ["@StokKodu"] = "STK1", ["@StokAdi"] = "Kalem", ["@OlcuBirim1"] = "AD", ["@SatisFiyat1"] = 12m, ["@SatisKdvOran"] = 20m, ["@Barkod1"] = "8690000000011" });
+            db.Insert("StokKarti", new Hashtable { ["@StokKodu"] = "STK2", ["@StokAdi"] = "Defter", ["@OlcuBirim1"] = "AD", ["@SatisFiyat1"] = 55m, ["@SatisKdvOran"] = 10m });
             var p = new ParametreIslemleri();
             p.Kaydet("Satis", new { NakitSatisYapilsin = true, KrediKartiSatisiYapilsin = true, GenelIskonto1 = true, TevkifatVarMi = true, HizliSatisCariKodu = "M001" });
             if (yazarkasa != null) p.Kaydet("Yazarkasa", yazarkasa);
@@ -55,7 +55,12 @@ namespace Pridetec.Tests
             return frm;
         }
 
-        private static void Tikla(Form f, string dugme) => Gui.Alan<SimpleButton>(f, dugme).PerformClick();
+        /// <summary>Düğmeye fareyle tıklar (ödeme düğmeleri odak almadığından PerformClick'i tıklamaz); kapalı düğme tıklanmaz.</summary>
+        private static void Tikla(Form f, string dugme)
+        {
+            var b = Gui.Alan<SimpleButton>(f, dugme);
+            if (b.Enabled) typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(b, new object[] { EventArgs.Empty });
+        }
         private static string Yazi(Form f, string alan) => Gui.Alan<Control>(f, alan).Text;
         private static decimal Tahsilat(Form f) => Gui.Alan<SpinEdit>(f, "seTahsilat").Value;
 
@@ -110,16 +115,16 @@ namespace Pridetec.Tests
                 Assert.Contains("Ürün Bulunamadı", Gui.ModalYakala(() => ekle("YOK-123", 1), main));
                 ekle("STK2", 1);
                 Assert.Equal(new[] { "STK1", "STK2" }, hs.Kalemler.Select(k => k.StokKodu));
-                Assert.StartsWith("Toplam : 80,00", Yazi(hs, "lblToplam"));
+                Assert.StartsWith("Toplam : 91,00", Yazi(hs, "lblToplam"));
 
                 Modalda<HizliSatisOdeme>(() => Tikla(hs, "btnOdeme"), f => Tikla(f, "btnNakit"));
                 Assert.Empty(hs.Kalemler);
             });
             DataTable fatura = Sorgu("select CariKodu, GenelToplam, KdvTutar from Fatura");
             Assert.Equal("M001", fatura.Rows[0]["CariKodu"]);
-            Assert.Equal(80m, Convert.ToDecimal(fatura.Rows[0]["GenelToplam"]));
+            Assert.Equal(91m, Convert.ToDecimal(fatura.Rows[0]["GenelToplam"]));
             Assert.Equal(2, Sorgu("select Id from StokHareket where GCKod = 'C'").Rows.Count);
-            Assert.Equal(80m, Convert.ToDecimal(Sorgu("select Tutar from HizliSatisTahsilat where OdemeTipi = 'NAKİT'").Rows[0][0]));
+            Assert.Equal(91m, Convert.ToDecimal(Sorgu("select Tutar from HizliSatisTahsilat where OdemeTipi = 'NAKİT'").Rows[0][0]));
         }
 
         /// <summary>
@@ -132,27 +137,27 @@ namespace Pridetec.Tests
             Hazirla();
             Gui.Sta(() =>
             {
-                var frm = OdemeAc(Satirlar("STK1", 3, 10, 20, "STK2", 1, 50, 10));
-                Assert.Equal("80,00", Yazi(frm, "txtTotal"));
+                var frm = OdemeAc(Satirlar("STK1", 3, 12, 20, "STK2", 1, 55, 10));
+                Assert.Equal("91,00", Yazi(frm, "txtTotal"));
                 Assert.Equal(new[] { "%20", "%10" }, new[] { Yazi(frm, "lblKdv1"), Yazi(frm, "lblKdv2") });
-                Assert.Equal(new[] { "5,00", "4,55", "9,55" }, new[] { Yazi(frm, "txtKdv1"), Yazi(frm, "txtKdv2"), Yazi(frm, "txtToplamKdv") });
+                Assert.Equal(new[] { "6,00", "5,00", "11,00" }, new[] { Yazi(frm, "txtKdv1"), Yazi(frm, "txtKdv2"), Yazi(frm, "txtToplamKdv") });
 
                 Tuslar(frm, "30");
                 Tikla(frm, "btnNakit");
-                Assert.Equal("50,00", Yazi(frm, "txtTotalOdeme"));
+                Assert.Equal("61,00", Yazi(frm, "txtTotalOdeme"));
                 Assert.Equal(0, Sorgu("select Id from Fatura").Rows.Count);
 
-                Tuslar(frm, "60");
+                Tuslar(frm, "70");
                 Assert.Contains("büyük olamaz", Gui.ModalYakala(() => Tikla(frm, "btnKrediKarti"), frm));
-                Assert.Equal(50m, frm.Kalan);
+                Assert.Equal(61m, frm.Kalan);
                 Tikla(frm, "btnClear");
                 Tikla(frm, "btnKrediKarti");
                 Assert.False(frm.Visible);
                 Assert.Equal(DialogResult.OK, frm.DialogResult);
             });
-            Assert.Equal(80m, Convert.ToDecimal(Sorgu("select GenelToplam from Fatura").Rows[0][0]));
+            Assert.Equal(91m, Convert.ToDecimal(Sorgu("select GenelToplam from Fatura").Rows[0][0]));
             DataTable t = Sorgu("select OdemeTipi, Tutar from HizliSatisTahsilat order by Id");
-            Assert.Equal(new[] { "NAKİT:30", "KREDİ KARTI:50" }, t.Rows.Cast<DataRow>().Select(r => r[0] + ":" + Convert.ToDecimal(r[1]).ToString("0")));
+            Assert.Equal(new[] { "NAKİT:30", "KREDİ KARTI:61" }, t.Rows.Cast<DataRow>().Select(r => r[0] + ":" + Convert.ToDecimal(r[1]).ToString("0")));
         }
 
         /// <summary>
@@ -165,18 +170,18 @@ namespace Pridetec.Tests
             Hazirla();
             Gui.Sta(() =>
             {
-                var frm = OdemeAc(Satirlar("STK2", 2, 50, 10, "STK1", 1, 10, 20));
+                var frm = OdemeAc(Satirlar("STK2", 2, 55, 10, "STK1", 1, 12, 20));
                 Gui.Alan<SpinEdit>(frm, "txtGenelIskontoOran1").Value = 10;
                 Dogrula(frm, "txtGenelIskontoOran1");
-                Assert.Equal("99,00", Yazi(frm, "txtTotal"));
+                Assert.Equal("109,80", Yazi(frm, "txtTotal"));
                 Gui.Alan<TextEdit>(frm, "txtTevkifat").EditValue = "4,00";
                 Dogrula(frm, "txtTevkifat");
-                Assert.Equal("95,00", Yazi(frm, "txtTotal"));
+                Assert.Equal("105,80", Yazi(frm, "txtTotal"));
 
                 Tikla(frm, "btn12");
-                Assert.Equal(47.5m, Tahsilat(frm));
+                Assert.Equal(52.9m, Tahsilat(frm));
                 Tikla(frm, "btnTumu");
-                Assert.Equal(95m, Tahsilat(frm));
+                Assert.Equal(105.8m, Tahsilat(frm));
                 Tuslar(frm, "12,5");
                 Assert.Equal(12.5m, Tahsilat(frm));
 
@@ -184,12 +189,12 @@ namespace Pridetec.Tests
                 Tuslar(frm, "100");
                 Tikla(frm, "btnNakit");
                 Assert.Equal("Para Üstü :", Yazi(frm, "lblKalanText"));
-                Assert.Equal("17,50", Yazi(frm, "txtTotalOdeme"));
+                Assert.Equal("6,70", Yazi(frm, "txtTotalOdeme"));
                 Assert.True(Gui.Alan<SimpleButton>(frm, "btnParaUstu").Visible);
                 Tikla(frm, "btnParaUstu");
                 Assert.False(frm.Visible);
             });
-            Assert.Equal(new[] { 12.5m, 82.5m }, Sorgu("select Tutar from HizliSatisTahsilat order by Id").Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r[0])));
+            Assert.Equal(new[] { 12.5m, 93.3m }, Sorgu("select Tutar from HizliSatisTahsilat order by Id").Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r[0])));
         }
 
         /// <summary>1/n tutar penceresi: Evet'te kalan girilen kişi sayısına bölünür, Vazgeç'te tutar değişmez.</summary>
@@ -199,19 +204,19 @@ namespace Pridetec.Tests
             Hazirla();
             Gui.Sta(() =>
             {
-                var frm = OdemeAc(Satirlar("STK1", 3, 10, 20));
+                var frm = OdemeAc(Satirlar("STK1", 3, 12, 20));
                 Modalda<HizliSatisInputForm>(() => Tikla(frm, "btn1n"), f =>
                 {
                     f.calcEditDeger.Value = 4;
                     Tikla(f, "btnTamam");
                 });
-                Assert.Equal(7.5m, Tahsilat(frm));
+                Assert.Equal(9m, Tahsilat(frm));
                 Modalda<HizliSatisInputForm>(() => Tikla(frm, "btn1n"), f =>
                 {
                     f.calcEditDeger.Value = 2;
                     Tikla(f, "btnVazgeç");
                 });
-                Assert.Equal(7.5m, Tahsilat(frm));
+                Assert.Equal(9m, Tahsilat(frm));
             });
         }
 
@@ -236,7 +241,7 @@ namespace Pridetec.Tests
                 int oncekiFis = (int)JToken.Parse(ConnectCash.Gonder(port, "MaliSayaclariOku", null).Data)["FisNo"];
                 Gui.Sta(() =>
                 {
-                    var frm = OdemeAc(Satirlar("STK1", 2, 10, 20, "STK2", 1, 50, 10));
+                    var frm = OdemeAc(Satirlar("STK1", 2, 12, 20, "STK2", 1, 55, 10));
                     Assert.True(Gui.Alan<SimpleButton>(frm, "btnCihazdaOde").Visible);
                     Tuslar(frm, "20");
                     Tikla(frm, "btnNakit");
@@ -245,7 +250,7 @@ namespace Pridetec.Tests
                 });
                 Assert.Equal(2, (int)JToken.Parse(ConnectCash.Gonder(port, "FisKesildiMi", null).Data)["Kanit"]);
                 Assert.Equal(oncekiFis + 1, (int)JToken.Parse(ConnectCash.Gonder(port, "MaliSayaclariOku", null).Data)["FisNo"]);
-                Assert.Equal(70m, Convert.ToDecimal(Sorgu("select GenelToplam from Fatura").Rows[0][0]));
+                Assert.Equal(79m, Convert.ToDecimal(Sorgu("select GenelToplam from Fatura").Rows[0][0]));
             }
             finally
             {

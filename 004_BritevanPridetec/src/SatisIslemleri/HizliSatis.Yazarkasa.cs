@@ -23,33 +23,37 @@ namespace Britevan.Pridetec.SatisIslemleri
     /// bu makinede TCP üzerinden, 002'nin BridgeProtocol çerçevesiyle (ConnectCash.Gonder) konuşur: Ingenico modelleri
     /// 001'le ("Pridetec Ingenico Servis Port"), Beko X30 modelleri 002'yle (ConnectCash'in köprüsü), Inpos 003'le
     /// (aynı servis portu; cihazın IP/port ve sicil numarası parametrelerden). Fiş, satırların iskontolar sonrası KDV
-    /// dahil tutarlarıyla ve ödeme parçalarıyla gider; bir komut başarısız olursa köprünün hata metniyle hata atılır.
+    /// dahil tutarlarıyla (yuvarlama farkı son satıra eklenir, fişin toplamı satışın genel toplamıdır) ve ödeme parçalarıyla
+    /// gider; bir komut başarısız olursa köprünün hata metniyle hata atılır.
     /// </summary>
     public partial class HizliSatis
     {
-        internal static void YazarkasayaGonder(YazarkasaParametreleri p, IList<FaturaKalem> kalemler, IList<HizliSatisTahsilat> odemeler)
+        internal static void YazarkasayaGonder(YazarkasaParametreleri p, IList<FaturaKalem> kalemler, decimal genelToplam, IList<HizliSatisTahsilat> odemeler)
         {
             string model = p.YazarkasaModeli ?? "";
-            if (model.StartsWith("Ingenico")) IngenicoyaGonder(p, model.Substring("Ingenico ".Length), kalemler, odemeler);
-            else if (model.StartsWith("Beko")) BekoyaGonder(kalemler, odemeler);
-            else if (model.StartsWith("Inpos")) InposaGonder(p, kalemler, odemeler);
+            var tutarlar = kalemler.Select(k => Math.Round(k.NetTutar + k.KdvTutar, 2, MidpointRounding.AwayFromZero)).ToArray();
+            if (tutarlar.Length > 0) tutarlar[tutarlar.Length - 1] += genelToplam - tutarlar.Sum();
+            if (model.StartsWith("Ingenico")) IngenicoyaGonder(p, model.Substring("Ingenico ".Length), kalemler, tutarlar, odemeler);
+            else if (model.StartsWith("Beko")) BekoyaGonder(kalemler, tutarlar, odemeler);
+            else if (model.StartsWith("Inpos")) InposaGonder(p, kalemler, tutarlar, odemeler);
             else throw new InvalidOperationException("\"" + model + "\" yazarkasa modeline gönderim yok.");
         }
 
-        private static void IngenicoyaGonder(YazarkasaParametreleri p, string cihazModeli, IList<FaturaKalem> kalemler, IList<HizliSatisTahsilat> odemeler)
+        private static void IngenicoyaGonder(YazarkasaParametreleri p, string cihazModeli, IList<FaturaKalem> kalemler, decimal[] tutarlar, IList<HizliSatisTahsilat> odemeler)
         {
             int port = p.PridetecIngenicoServisPort;
-            Komut(port, "YazarkasaEsles", new { ingenicoEsleDto = new { DeviceBrand = "INGENICO", DeviceModel = cihazModeli, DeviceSerialNum = p.FiscalId } });
+            if (Komut(port, "YazarkasaEsles", new { ingenicoEsleDto = new { DeviceBrand = "INGENICO", DeviceModel = cihazModeli, DeviceSerialNum = p.FiscalId } }) != "true")
+                throw new InvalidOperationException("Yazarkasa eşleşmesi yapılamadı (" + p.FiscalId + ").");
             // Departmanlar (KDV oranlarıyla) Z raporu başına bir kez okunur.
             if (!_ingenicoDepartmanOkundu)
             {
                 yazarkasaDepartmanList = JsonConvert.DeserializeObject<List<Britevan.Pridetec.Yazarkasa.IngenicoModel.DepartmanKdvDTO>>(Komut(port, "GetDepartment", null));
                 _ingenicoDepartmanOkundu = true;
             }
-            var sepet = kalemler.Select(k =>
+            var sepet = kalemler.Select((k, i) =>
             {
                 var dep = yazarkasaDepartmanList.FirstOrDefault(d => d.TaxRate == k.Kdv);
-                return new { DeptIndex = dep == null ? 1 : dep.DeptId, InputData = MiktarTutar(k, "X"), Name = k.StokAdi ?? k.StokKodu, Barcode = k.StokKodu };
+                return new { DeptIndex = dep == null ? 1 : dep.DeptId, InputData = MiktarTutar(k.Miktar, tutarlar[i], "X"), Name = k.StokAdi ?? k.StokKodu, Barcode = k.StokKodu };
             }).ToList();
             JObject fis = JObject.Parse(Komut(port, "SepetGonder", new { sepet = new { TicketType = 0, Kalemler = sepet } }));
             int zNo = fis.Properties().Select(f => (int?)f.Value["ZNo"]).FirstOrDefault() ?? -1;
@@ -65,7 +69,7 @@ namespace Britevan.Pridetec.SatisIslemleri
             }
         }
 
-        private static void BekoyaGonder(IList<FaturaKalem> kalemler, IList<HizliSatisTahsilat> odemeler)
+        private static void BekoyaGonder(IList<FaturaKalem> kalemler, decimal[] tutarlar, IList<HizliSatisTahsilat> odemeler)
         {
             BridgeCevap baglan;
             try { baglan = ConnectCash.Gonder("Baglan"); }
@@ -81,20 +85,20 @@ namespace Britevan.Pridetec.SatisIslemleri
                 }
             }
             Cevap(baglan, "Baglan");
-            var sepet = new { Kalemler = kalemler.Select(k => new { Ad = k.StokAdi ?? k.StokKodu, Barkod = k.StokKodu, Miktar = k.Miktar, KdvOrani = k.Kdv, Tutar = Tutar(k) }) };
+            var sepet = new { Kalemler = kalemler.Select((k, i) => new { Ad = k.StokAdi ?? k.StokKodu, Barkod = k.StokKodu, k.Miktar, KdvOrani = k.Kdv, Tutar = tutarlar[i] }) };
             SonucKodu(Cevap(ConnectCash.Gonder("SepetGonder", JsonConvert.SerializeObject(sepet)), "SepetGonder"), "SepetGonder");
             var odeme = new { Odemeler = odemeler.Select(o => new { Tip = o.OdemeTipi, o.Tutar }) };
             SonucKodu(Cevap(ConnectCash.Gonder("OdemeGonder", JsonConvert.SerializeObject(odeme)), "OdemeGonder"), "OdemeGonder");
         }
 
-        private static void InposaGonder(YazarkasaParametreleri p, IList<FaturaKalem> kalemler, IList<HizliSatisTahsilat> odemeler)
+        private static void InposaGonder(YazarkasaParametreleri p, IList<FaturaKalem> kalemler, decimal[] tutarlar, IList<HizliSatisTahsilat> odemeler)
         {
             int port = p.PridetecIngenicoServisPort;
             Komut(port, "Baglan", new { Ip = p.IPAdres, Port = p.TcpPort, CihazSicilNo = p.FiscalId });
             Komut(port, "SatisBaslat", null);
-            Komut(port, "CokluKalemEkle", kalemler.Select(k =>
+            Komut(port, "CokluKalemEkle", kalemler.Select((k, i) =>
             {
-                string[] mt = MiktarTutar(k, "|").Split('|');
+                string[] mt = MiktarTutar(k.Miktar, tutarlar[i], "|").Split('|');
                 return new { Ad = k.StokAdi ?? k.StokKodu, BirimFiyat = ulong.Parse(mt[1]), Carpan = (uint)(decimal.Parse(mt[0].Replace(',', '.'), CultureInfo.InvariantCulture) * 1000) };
             }).ToList());
             // Son parça dışındakiler OdemeEkle ile eklenir; son parça satışı kalan tutarla kendi tipinde bitirir.
@@ -133,21 +137,18 @@ namespace Britevan.Pridetec.SatisIslemleri
             if (data != "0") throw new InvalidOperationException("Yazarkasa " + komut + " sonuç kodu: " + data);
         }
 
-        /// <summary>Satırın iskontolar sonrası KDV dahil tutarı.</summary>
-        private static decimal Tutar(FaturaKalem k) => Math.Round(k.NetTutar + k.KdvTutar, 2, MidpointRounding.AwayFromZero);
-
         private static long Kurus(decimal tutar) => (long)Math.Round(tutar * 100, MidpointRounding.AwayFromZero);
 
         /// <summary>
         /// "miktar{ayraç}birim fiyat (kuruş)"; birim fiyat kuruşa tam bölünmüyorsa satır 1 miktarla satır tutarı olarak gider,
         /// böylece fişin toplamı satışın toplamına eşit kalır.
         /// </summary>
-        private static string MiktarTutar(FaturaKalem k, string ayrac)
+        private static string MiktarTutar(decimal miktar, decimal tutar, string ayrac)
         {
-            long kurus = Kurus(Tutar(k));
-            decimal birim = k.Miktar == 0 ? 0 : kurus / k.Miktar;
-            if (k.Miktar <= 0 || birim != decimal.Truncate(birim)) return "1" + ayrac + kurus;
-            return k.Miktar.ToString("0.###", CultureInfo.InvariantCulture).Replace('.', ',') + ayrac + (long)birim;
+            long kurus = Kurus(tutar);
+            decimal birim = miktar == 0 ? 0 : kurus / miktar;
+            if (miktar <= 0 || birim != decimal.Truncate(birim)) return "1" + ayrac + kurus;
+            return miktar.ToString("0.###", CultureInfo.InvariantCulture).Replace('.', ',') + ayrac + (long)birim;
         }
     }
 }

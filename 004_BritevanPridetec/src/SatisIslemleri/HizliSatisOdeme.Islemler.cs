@@ -254,7 +254,7 @@ namespace Britevan.Pridetec.SatisIslemleri
             try
             {
                 if (_yazarkasa.YazarKasaBaglantisiVarMi && !siparis)
-                    HizliSatis.YazarkasayaGonder(_yazarkasa, _fatura.fatKalems, Tahsilatlar);
+                    HizliSatis.YazarkasayaGonder(_yazarkasa, _fatura.fatKalems, GenelToplam, Tahsilatlar);
             }
             catch (Exception ex)
             {
@@ -391,13 +391,11 @@ namespace Britevan.Pridetec.SatisIslemleri
 
         private void HizliSatisOdeme_KeyDown(object sender, KeyEventArgs e)
         {
-            switch (e.KeyCode)
-            {
-                case Keys.F5: btnNakit.PerformClick(); break;
-                case Keys.F6: btnKrediKarti.PerformClick(); break;
-                case Keys.F7: btnKapat.PerformClick(); break;
-                default: return;
-            }
+            // Düğmeler odak almaz (AllowFocus = false); kısayol, düğme açıksa olayını çalıştırır.
+            if (e.KeyCode == Keys.F5 && btnNakit.Enabled) btnNakit_Click(sender, e);
+            else if (e.KeyCode == Keys.F6 && btnKrediKarti.Enabled) btnKrediKarti_Click(sender, e);
+            else if (e.KeyCode == Keys.F7) btnKapat_Click(sender, e);
+            else return;
             e.Handled = true;
         }
 
