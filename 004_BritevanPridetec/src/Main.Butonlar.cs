@@ -416,8 +416,7 @@ namespace Britevan.Pridetec
 
         private void barBtnServisListesi_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new UrunKabulFormu()
-            EkranYok(e);
+            var frm = new ServisUygulamasi.UrunKabulFormu(); frm.MdiParent = this; frm.Show();
         }
 
         private void barBtnVardiyaAcKapat_ItemClick(object sender, ItemClickEventArgs e)
@@ -590,8 +589,7 @@ namespace Britevan.Pridetec
 
         private void barBtnRandevu_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new RandevuFormu()
-            EkranYok(e);
+            var frm = new ServisUygulamasi.RandevuFormu(); frm.MdiParent = this; frm.Show();
         }
 
         private void barBtnMagazaHizliSatis_ItemClick(object sender, ItemClickEventArgs e)
@@ -1138,8 +1136,7 @@ namespace Britevan.Pridetec
 
         private void barBtnEntegrasyon_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new MuhasebeEntegrasyonu()
-            EkranYok(e);
+            var frm = new GenelMuhasebe.MuhasebeEntegrasyonu(); frm.MdiParent = this; frm.Show();
         }
 
         private void barBtnKullaniciGrup_ItemClick(object sender, ItemClickEventArgs e)

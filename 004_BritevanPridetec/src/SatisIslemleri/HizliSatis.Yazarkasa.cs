@@ -95,11 +95,24 @@ namespace Britevan.Pridetec.SatisIslemleri
         {
             int port = p.PridetecIngenicoServisPort;
             Komut(port, "Baglan", new { Ip = p.IPAdres, Port = p.TcpPort, CihazSicilNo = p.FiscalId });
+            // Kısımlar cihazdan sırayla (tanımsız kısma kadar) okunur; satır, KDV oranını taşıyan ilk kısma gider.
+            var kisimlar = new Dictionary<decimal, byte>();
+            for (byte kisim = 1; kisim < 100; kisim++)
+            {
+                BridgeCevap cevap = ConnectCash.Gonder(port, "KisimBilgisi", JsonConvert.SerializeObject(new { Kisim = kisim }));
+                if (cevap == null || !cevap.Basarili) break;
+                decimal oran = (decimal)JObject.Parse(cevap.Data)["KdvOrani"];
+                if (!kisimlar.ContainsKey(oran)) kisimlar[oran] = kisim;
+            }
             Komut(port, "SatisBaslat", null);
             Komut(port, "CokluKalemEkle", kalemler.Select((k, i) =>
             {
                 string[] mt = MiktarTutar(k.Miktar, tutarlar[i], "|").Split('|');
-                return new { Ad = k.StokAdi ?? k.StokKodu, BirimFiyat = ulong.Parse(mt[1]), Carpan = (uint)(decimal.Parse(mt[0].Replace(',', '.'), CultureInfo.InvariantCulture) * 1000) };
+                return new
+                {
+                    Ad = k.StokAdi ?? k.StokKodu, BirimFiyat = ulong.Parse(mt[1]), Carpan = (uint)(decimal.Parse(mt[0].Replace(',', '.'), CultureInfo.InvariantCulture) * 1000),
+                    Kisim = kisimlar.TryGetValue(k.Kdv, out byte kisim) ? kisim : (byte)1
+                };
             }).ToList());
             // Son parça dışındakiler OdemeEkle ile eklenir; son parça satışı kalan tutarla kendi tipinde bitirir.
             for (int i = 0; i < odemeler.Count; i++)
