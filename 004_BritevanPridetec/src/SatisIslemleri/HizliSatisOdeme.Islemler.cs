@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
 using System.Drawing;
 using System.Globalization;
 using System.Linq;
@@ -128,7 +127,7 @@ namespace Britevan.Pridetec.SatisIslemleri
                 etiketler[i].Text = i < kdvler.Count ? "%" + kdvler[i].Oran.ToString("0.##") : "%0";
                 kutular[i].EditValue = (i < kdvler.Count ? kdvler[i].Tutar : 0).ToString("n2");
             }
-            puanGoster();
+            PuanGoster();
             KalanGoster();
         }
 
@@ -154,7 +153,7 @@ namespace Britevan.Pridetec.SatisIslemleri
             return Math.Round(kalem.NetTutar + kalem.KdvTutar, 2, MidpointRounding.AwayFromZero);
         }
 
-        private void puanGoster()
+        private void PuanGoster()
         {
             txtPuan.EditValue = _kalemler.Sum(k => k.Puan).ToString("0.##");
             txtPuanBakiye.EditValue = _puanBakiye.ToString("n2");
@@ -594,7 +593,7 @@ namespace Britevan.Pridetec.SatisIslemleri
             _cariKodu = cari;
             btnUyeKodu.Text = cari;
             if (panelPuan.Visible) _puanBakiye = PuanBakiyesi(cari);
-            puanGoster();
+            PuanGoster();
         }
 
         /// <summary>Satırlar depolar arası transfer ekranına aktarılır.</summary>
