@@ -284,6 +284,63 @@ namespace Pridetec.Tests
             });
         }
 
+        /// <summary>E-Fatura mükellef güncellemesi numarası olan carileri mükellef servisine sorar, mükellefleri listeye yazar.</summary>
+        [Fact]
+        public void MukellefGuncellemesiCarileriSorarMukellefleriListeyeYazar()
+        {
+            TestVeritabani.Hazirla();
+            Ekle("CariKarti", new Hashtable { ["@CariKodu"] = "C1", ["@VergiNumarasi"] = "1111111111" });
+            Ekle("CariKarti", new Hashtable { ["@CariKodu"] = "C2", ["@TcKimlikNo"] = "22222222222" });
+            Ekle("CariKarti", new Hashtable { ["@CariKodu"] = "C3" });
+            var bos = new TcpListener(IPAddress.Loopback, 0);
+            bos.Start();
+            int port = ((IPEndPoint)bos.LocalEndpoint).Port;
+            bos.Stop();
+            var servis = new HttpListener();
+            servis.Prefixes.Add("http://127.0.0.1:" + port + "/");
+            servis.Start();
+            new Thread(() =>
+            {
+                try
+                {
+                    while (true)
+                    {
+                        var c = servis.GetContext();
+                        bool mukellef = c.Request.QueryString["no"] == "1111111111";
+                        byte[] cevap = Encoding.UTF8.GetBytes("{\"mukellef\":" + (mukellef ? "true" : "false") + ",\"unvan\":\"A Ltd\",\"alias\":\"urn:mail:defaultpk@a\",\"tip\":\"OZEL\"}");
+                        c.Response.OutputStream.Write(cevap, 0, cevap.Length);
+                        c.Response.Close();
+                    }
+                }
+                catch (HttpListenerException) { }
+                catch (ObjectDisposedException) { }
+            }) { IsBackground = true }.Start();
+            Britevan.Pridetec.Properties.Settings.Default.EFaturaMukellefServisi = "http://127.0.0.1:" + port;
+            try
+            {
+                Gui.Sta(() =>
+                {
+                    var frm = new Parametre();
+                    frm.Show();
+                    Sekme(frm, "tabEFatura");
+                    A<CheckEdit>(frm, "ceEFatura").Checked = true;
+                    string mesaj = Gui.ModalYakala(() =>
+                    {
+                        A<SimpleButton>(frm, "btnEFaturaCariGuncelle").PerformClick();
+                        while (!A<SimpleButton>(frm, "btnEFaturaCariGuncelle").Enabled) { Application.DoEvents(); Thread.Sleep(20); }
+                    }, frm);
+                    Assert.Contains("2 cari sorgulandı, 1 mükellef", mesaj);
+                });
+                var liste = new SQLiteDatabase().GetDataTable("select VergiNo, Alias from EFaturaMukellef");
+                Assert.Equal("1111111111", liste.Rows.Cast<System.Data.DataRow>().Single()["VergiNo"]);
+            }
+            finally
+            {
+                Britevan.Pridetec.Properties.Settings.Default.EFaturaMukellefServisi = "";
+                servis.Stop();
+            }
+        }
+
         /// <summary>Parametreler şube başınadır: bir şubeye kaydedilen diğerinde görünmez, kopyalanınca görünür.</summary>
         [Fact]
         public void ParametrelerSubeBasinaTutulurVeKopyalanir()
