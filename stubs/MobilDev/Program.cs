@@ -1,0 +1,99 @@
+// Stand-in for the MobilDev consent (IVT) web service, which is not reachable here. A small HTTP server on this machine
+// (004's setting MobilDevServisi points at it) that keeps the consents it is sent:
+//   POST /ivt                {collectorId, gsm, name, email, personId, kvkk, etk, call, sms, emailPermission} -> {id};
+//                            a verification code is "sent" to the phone (written to the console).
+//   POST /ivt/{id}/verify    {gsm, code} -> {verified}; a verified record becomes the phone's consent.
+//   GET  /ivt?gsm=...        the phone's consent (kvkk.process.id, etkShare, msisdn.status/call.id, email.status.id,
+//                            email.email; 1 = given) or 404.
+// Every request needs an Authorization bearer token (the access token 004 holds); nothing is kept after it stops.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Text;
+using System.Web.Script.Serialization;
+
+namespace MobilDev
+{
+    public static class Program
+    {
+        static readonly JavaScriptSerializer Json = new JavaScriptSerializer();
+        static readonly Dictionary<string, Dictionary<string, object>> Bekleyen = new Dictionary<string, Dictionary<string, object>>();
+        static readonly Dictionary<string, Dictionary<string, object>> Izinler = new Dictionary<string, Dictionary<string, object>>();
+        static readonly Random Rastgele = new Random();
+
+        public static void Main(string[] args)
+        {
+            string adres = args.Length > 0 ? args[0] : "http://localhost:41972/";
+            var dinleyici = new HttpListener();
+            dinleyici.Prefixes.Add(adres);
+            dinleyici.Start();
+            Console.WriteLine("MobilDev stand-in: " + adres);
+            while (true)
+            {
+                var ctx = dinleyici.GetContext();
+                int durum = 200;
+                object cevap;
+                try { cevap = Isle(ctx.Request, ref durum); }
+                catch (Exception ex) { durum = 400; cevap = new { hata = ex.Message }; }
+                byte[] veri = Encoding.UTF8.GetBytes(Json.Serialize(cevap));
+                ctx.Response.StatusCode = durum;
+                ctx.Response.ContentType = "application/json; charset=utf-8";
+                ctx.Response.OutputStream.Write(veri, 0, veri.Length);
+                ctx.Response.Close();
+            }
+        }
+
+        static object Isle(HttpListenerRequest istek, ref int durum)
+        {
+            if (string.IsNullOrWhiteSpace((istek.Headers["Authorization"] ?? "").Replace("Bearer", "")))
+            {
+                durum = 401;
+                return new { hata = "token yok" };
+            }
+            string[] yol = istek.Url.AbsolutePath.Trim('/').Split('/');
+            if (istek.HttpMethod == "GET" && yol[0] == "ivt")
+            {
+                if (Izinler.TryGetValue(istek.QueryString["gsm"] ?? "", out var izin)) return Cevap(izin);
+                durum = 404;
+                return new { hata = "kayıt yok" };
+            }
+            Dictionary<string, object> govde;
+            using (var r = new StreamReader(istek.InputStream, Encoding.UTF8))
+                govde = Json.Deserialize<Dictionary<string, object>>(r.ReadToEnd()) ?? new Dictionary<string, object>();
+            if (yol.Length == 1 && yol[0] == "ivt")
+            {
+                if (string.IsNullOrEmpty(Metin(govde, "collectorId")) || string.IsNullOrEmpty(Metin(govde, "gsm"))) throw new ArgumentException("collectorId ve gsm gerekli");
+                string id = Guid.NewGuid().ToString("N");
+                govde["kod"] = Rastgele.Next(100000, 1000000).ToString();
+                Bekleyen[id] = govde;
+                Console.WriteLine("SMS -> " + govde["gsm"] + ": İzin doğrulama kodunuz " + govde["kod"]);
+                return new { id };
+            }
+            if (yol.Length == 3 && yol[0] == "ivt" && yol[2] == "verify" && Bekleyen.TryGetValue(yol[1], out var kayit))
+            {
+                bool dogru = Metin(kayit, "gsm") == Metin(govde, "gsm") && Metin(kayit, "kod") == Metin(govde, "code");
+                if (dogru)
+                {
+                    Bekleyen.Remove(yol[1]);
+                    Izinler[Metin(kayit, "gsm")] = kayit;
+                }
+                return new { verified = dogru };
+            }
+            durum = 404;
+            return new { hata = "bilinmeyen istek" };
+        }
+
+        static string Metin(Dictionary<string, object> d, string ad) => d.TryGetValue(ad, out var v) ? Convert.ToString(v) : "";
+
+        static int Var(Dictionary<string, object> d, string ad) => d.TryGetValue(ad, out var v) && v is bool b && b ? 1 : 0;
+
+        static object Cevap(Dictionary<string, object> izin) => new
+        {
+            kvkk = new { process = new { id = Var(izin, "kvkk") } },
+            etkShare = Var(izin, "etk"),
+            msisdn = new { status = new { id = Var(izin, "sms") }, call = new { id = Var(izin, "call") } },
+            email = new { status = new { id = Var(izin, "emailPermission") }, email = Metin(izin, "email") }
+        };
+    }
+}
