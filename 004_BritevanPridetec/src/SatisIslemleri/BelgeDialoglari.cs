@@ -124,7 +124,7 @@ namespace Britevan.Pridetec.SatisIslemleri
             stokSeris = new BindingList<StokSeri>(seriler ?? new List<StokSeri>());
             var db = FaturaIslemleri.Db();
             DataTable kart = db.GetDataTable("select GirisSeri, CikisSeri from StokKarti with(nolock) where StokKodu = @StokKodu", new Hashtable { ["@StokKodu"] = stokKodu ?? "" });
-            if (kart.Rows.Count == 0 || !Convert.ToBoolean(kart.Rows[0][tip == SeriTipi.Giris ? "GirisSeri" : "CikisSeri"])) return;
+            if (kart.Rows.Count == 0 || !SabitKartIslemleri.KartOrtak.Evet(kart.Rows[0][tip == SeriTipi.Giris ? "GirisSeri" : "CikisSeri"])) return;
             _cikisSeri = "E";
             if (!string.IsNullOrEmpty(seriNo) && !stokSeris.Any(s => s.SeriNo == seriNo) && stokSeris.Sum(s => s.Miktar) < miktar)
                 stokSeris.Add(new StokSeri { SeriNo = seriNo, Miktar = 1 });
