@@ -414,7 +414,10 @@ namespace Britevan.Pridetec.GenelMuhasebe
         /// <summary>Faturayı ya da transferi kendi ekranında açar (ana pencere varsa onun içinde).</summary>
         private void BelgeyiAc(Sekme s, DataRow r)
         {
-            Form frm = new DepolarArasiTransfer(Convert.ToString(r["FaturaNo"]), true, Convert.ToInt32(r["BelgeSirketKodu"]), Convert.ToInt32(r["BelgeSubeKodu"]));
+            string no = Convert.ToString(r["FaturaNo"]);
+            Form frm = s.FaturaTip == FaturaTips.SatisFaturasi ? new SatisFaturasi { BelgeNo = no }
+                : s.FaturaTip == FaturaTips.AlisFaturasi ? new AlisFaturasi { BelgeNo = no }
+                : (Form)new DepolarArasiTransfer(no, true, Convert.ToInt32(r["BelgeSirketKodu"]), Convert.ToInt32(r["BelgeSubeKodu"]));
             frm.MdiParent = MdiParent;
             frm.Show();
         }
