@@ -130,32 +130,32 @@ namespace Pridetec.Tests
             });
         }
 
-        /// <summary>Hızlı cari girişi (satış belgesinin açtığı gibi): seriden kod üretir, eksik adres reddedilir, cariyi kaydedip çağırana döner.</summary>
+        /// <summary>Hızlı cari girişi (satış faturasında tip Muhtelif seçilince açılır): seriden kod üretir, eksik adres reddedilir, cariyi kaydedip faturaya döner.</summary>
         [Fact]
-        public void HizliCariGirisi_cariyi_kaydedip_doner()
+        public void HizliCariGirisi_cariyi_kaydedip_faturaya_doner()
         {
             TestVeritabani.Hazirla();
-            new Britevan.Pridetec.Ayarlar.ParametreIslemleri().Kaydet("Satis", new Britevan.Pridetec.Ayarlar.SatisParametre { MuhtelifFatCariKaydetSecenek = true, MuhtelifFatOtoCariKod = true, MuhtelifFatOtoCariKodSeri = "M" });
+            new Britevan.Pridetec.Ayarlar.ParametreIslemleri().Kaydet("Satis", new Britevan.Pridetec.Ayarlar.SatisParametre { MuhtelifFatCariGiris = true, MuhtelifFatCariKaydetSecenek = true, MuhtelifFatOtoCariKod = true, MuhtelifFatOtoCariKodSeri = "M" });
             Gui.Sta(() =>
             {
-                var frm = new HizliCariGirisi();
-                frm.Show();
-                var kod = Gui.Alan<ButtonEdit>(frm, "beCariKodu");
-                kod.PerformClick(kod.Properties.Buttons[1]);
-                Assert.Equal("M000001", kod.Text);
-                Yaz(frm, "txtCariAdi", "Ali Veli");
-                Yaz(frm, "txtCariIlce", "Kadıköy");
-                Yaz(frm, "txtCariIl", "İstanbul");
-                Yaz(frm, "txtCariAdres", "");
-                ((SimpleButton)Gui.Alan<Control>(frm, "btnKaydet")).PerformClick();
-                Assert.Contains("boş olamaz", Gui.Alan<DXErrorProvider>(frm, "dxErrorProvider1").GetError(Gui.Alan<Control>(frm, "txtCariAdres")));
-                Assert.Equal(DialogResult.None, frm.DialogResult);
-
-                Yaz(frm, "txtCariAdres", "Moda Cd. 1");
-                ((SimpleButton)Gui.Alan<Control>(frm, "btnKaydet")).PerformClick();
-                Assert.Equal(DialogResult.Yes, frm.DialogResult);
-                Assert.Equal(("M000001", "Ali Veli", "İstanbul"), (frm._cariKartiDto.CariKodu, frm._cariKartiDto.CariIsim, frm._cariKartiDto.CariIl));
-                Assert.Equal("Ali Veli", Sorgu("SELECT CariIsim FROM CariKarti WHERE CariKodu = @Kod", "M000001").Rows[0][0]);
+                var fatura = Ac<Britevan.Pridetec.SatisIslemleri.SatisFaturasi>("barBtnSatisFaturasi");
+                string hata = null;
+                Modallar(() => Gui.Alan<ComboBoxEdit>(fatura, "cbTip").EditValue = "Muhtelif", fatura, f =>
+                {
+                    var frm = (HizliCariGirisi)f;
+                    Yaz(frm, "txtCariAdi", "Ali Veli");
+                    Yaz(frm, "txtCariIlce", "Kadıköy");
+                    Yaz(frm, "txtCariIl", "İstanbul");
+                    Yaz(frm, "txtCariAdres", "");
+                    Tikla(frm, "btnKaydet");
+                    hata = Gui.Alan<DXErrorProvider>(frm, "dxErrorProvider1").GetError(Gui.Alan<Control>(frm, "txtCariAdres"));
+                    Yaz(frm, "txtCariAdres", "Moda Cd. 1");
+                    Tikla(frm, "btnKaydet");
+                });
+                Assert.Contains("boş olamaz", hata);
+                Assert.Equal("M000001", Gui.Alan<Control>(fatura, "beCariKodu").Text);
+                Assert.Equal("Ali Veli", Gui.Alan<Control>(fatura, "txtCariAdi").Text);
+                Assert.Equal("Moda Cd. 1", Sorgu("SELECT CariAdres FROM CariKarti WHERE CariKodu = @Kod", "M000001").Rows[0][0]);
             });
         }
 

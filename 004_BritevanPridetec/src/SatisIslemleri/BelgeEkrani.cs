@@ -409,6 +409,7 @@ namespace Britevan.Pridetec.SatisIslemleri
         public void cbTip_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (panelIptal != null) panelIptal.Visible = Convert.ToString(cbTip.EditValue) == "İptal" || Convert.ToString(cbTip.EditValue) == "İade";
+            MuhtelifCariGiris();
         }
 
         /// <summary>Kapalı, Açık, Muhtelif, İade ve İptal dışındaki değer Açık'a döner.</summary>
