@@ -218,13 +218,13 @@ namespace Pridetec.Tests
             Assert.Equal(new[] { "100", "120", "580", "600" }, yil.Select(s => s.HesapKodu));
         }
 
-        /// <summary>Yevmiye defteri dönemin fişlerini yevmiye numarası, borç/alacak ve hesaplarıyla basar.</summary>
+        /// <summary>Yevmiye defteri dönemin fişlerini yevmiye numarası, borç/alacak ve hesaplarıyla basar; ana hesaba yazılan satır da basılır.</summary>
         [Fact]
         public void YevmiyeDefteriFisleriBasar()
         {
             TestVeritabani.Hazirla();
             MuhasebeOrtami.HesapPlaniKur();
-            MuhasebeOrtami.Fis(3, MuhasebeOrtami.B("120.01", 1200), MuhasebeOrtami.A("600.01", 1000), MuhasebeOrtami.A("391.01", 200));
+            MuhasebeOrtami.Fis(3, MuhasebeOrtami.B("120.01", 1200), MuhasebeOrtami.A("600", 1000), MuhasebeOrtami.A("391.01", 200));
             Gui.Sta(() =>
             {
                 var main = new Main();
@@ -238,7 +238,7 @@ namespace Pridetec.Tests
                 Assert.Equal("B", r["BA"]);
                 Assert.Equal(1200m, r["Borc"]);
                 Assert.Equal("Alıcılar", r["AnaHesapAdi"]);
-                Assert.Equal(1000m, dt.Rows.Cast<DataRow>().Single(x => (string)x["HesapKodu"] == "600.01")["Alacak"]);
+                Assert.Equal(1000m, dt.Rows.Cast<DataRow>().Single(x => (string)x["HesapKodu"] == "600")["Alacak"]);
             });
         }
 

@@ -46,6 +46,9 @@ namespace Britevan.Pridetec.GenelMuhasebe.MuhasebeRapor
             {
                 Satirlar = MizanHesapla(_kisit);
                 gridMizan.DataSource = Satirlar;
+                string[] basliklar = { "HesapKodu", "Hesap Kodu", "HesapAdi", "Hesap Adı", "Borc", "Borç", "Alacak", "Alacak", "BorcBakiye", "Borç Bakiye", "AlacakBakiye", "Alacak Bakiye" };
+                for (int i = 0; i < basliklar.Length; i += 2)
+                    if (gridViewMizan.Columns[basliklar[i]] != null) gridViewMizan.Columns[basliklar[i]].Caption = basliklar[i + 1];
                 var ana = Satirlar.Where(s => !s.HesapKodu.Contains(".")).ToList();
                 lblToplam.Text = string.Format("Toplam Borç: {0:n2}   Toplam Alacak: {1:n2}   Borç Bakiye: {2:n2}   Alacak Bakiye: {3:n2}",
                     ana.Sum(s => s.Borc), ana.Sum(s => s.Alacak), ana.Sum(s => s.BorcBakiye), ana.Sum(s => s.AlacakBakiye));

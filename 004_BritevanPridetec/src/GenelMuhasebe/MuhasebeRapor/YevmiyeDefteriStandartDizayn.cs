@@ -374,9 +374,9 @@ namespace Britevan.Pridetec.GenelMuhasebe.MuhasebeRapor
                 for (int i = 0; i < item.HesapSeviye; i++)
                 {
                     hesapKodu = string.Join(".", item.HesapKodu.Split('.').Skip(0).Take(i + 1)).Trim();
-                    // The three-character test comes first, so a one-part code of three characters
-                    // is classed A instead of M and produces no report row.
-                    string tipi = hesapKodu.Length == 3 ? "A" : (hesapKodu.Split('.').Length == item.HesapSeviye ? "M" : "G");
+                    // The last level is tested first, so a line posted to a one-part code of three
+                    // characters is classed M and still produces its report row.
+                    string tipi = hesapKodu.Split('.').Length == item.HesapSeviye ? "M" : (hesapKodu.Length == 3 ? "A" : "G");
 
                     if (tipi == "G")
                     {
