@@ -34,8 +34,7 @@ namespace Britevan.Pridetec
 
         private void barBtnHizliSatis_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new HizliSatis()
-            EkranYok(e);
+            var frm = new SatisIslemleri.HizliSatis(); frm.MdiParent = this; frm.Show();
         }
 
         private void barButtonItem5_ItemClick(object sender, ItemClickEventArgs e)
@@ -417,8 +416,7 @@ namespace Britevan.Pridetec
 
         private void barBtnServisListesi_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new UrunKabulFormu()
-            EkranYok(e);
+            var frm = new ServisUygulamasi.UrunKabulFormu(); frm.MdiParent = this; frm.Show();
         }
 
         private void barBtnVardiyaAcKapat_ItemClick(object sender, ItemClickEventArgs e)
@@ -591,14 +589,12 @@ namespace Britevan.Pridetec
 
         private void barBtnRandevu_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new RandevuFormu()
-            EkranYok(e);
+            var frm = new ServisUygulamasi.RandevuFormu(); frm.MdiParent = this; frm.Show();
         }
 
         private void barBtnMagazaHizliSatis_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new HizliSatis()
-            EkranYok(e);
+            var frm = new SatisIslemleri.HizliSatis(); frm.MdiParent = this; frm.Show();
         }
 
         private void barBtnMagazaFiyatGor_ItemClick(object sender, ItemClickEventArgs e)
