@@ -51,8 +51,9 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         internal Action Changed;
         bool multiSelect;
+        GridMultiSelectMode multiSelectMode;
         public bool MultiSelect { get { return multiSelect; } set { multiSelect = value; Changed?.Invoke(); } }
-        public GridMultiSelectMode MultiSelectMode { get; set; }
+        public GridMultiSelectMode MultiSelectMode { get { return multiSelectMode; } set { multiSelectMode = value; Changed?.Invoke(); } }
         public int CheckBoxSelectorColumnWidth { get; set; }
         public bool EnableAppearanceFocusedCell { get; set; } = true;
     }
@@ -144,10 +145,15 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal readonly DataGridView Grid;
         readonly Panel footer = new Panel { Dock = DockStyle.Bottom, Height = 22 };
         readonly BindingSource binding = new BindingSource();
-        bool bound, rebuilding, validating, cancelRequested, pendingDirty;
+        bool bound, rebuilding, validating, cancelRequested, pendingDirty, resetting;
         int pendingNew = -1, lastFocused = int.MinValue;
         bool rowDirty;
+        static readonly object NoValue = new object();
+        object editedCellValue = NoValue;
         readonly Dictionary<GridColumn, string> columnErrors = new Dictionary<GridColumn, string>();
+        // Check-box row selection: a check-box column in front; the checked rows (by data item) are the selected rows.
+        readonly DataGridViewCheckBoxColumn selector = new DataGridViewCheckBoxColumn { CellTemplate = new SelectorCell(), ReadOnly = true, Width = 30, HeaderText = "", AutoSizeMode = DataGridViewAutoSizeColumnMode.None };
+        readonly HashSet<object> checkedItems = new HashSet<object>();
 
         public GridView()
         {
@@ -202,6 +208,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal void Bind(object source)
         {
             Grid.DataSource = null;
+            checkedItems.Clear();
             binding.DataSource = source;
             bound = source != null;
             if (bound && Columns.Count == 0) PopulateColumns();
@@ -258,6 +265,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                     Grid.Columns.Add(c);
                     UpdateColumn(col);
                 }
+                ShowSelector();
             }
             finally { rebuilding = false; }
         }
@@ -271,7 +279,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             c.Visible = col.Visible;
             c.ReadOnly = !col.OptionsColumn.AllowEdit || col.OptionsColumn.ReadOnly || (col.ColumnEdit?.ReadOnly ?? false);
             var visible = Columns.Where(x => x.Visible && x.Column?.DataGridView == Grid).OrderBy(x => x.VisibleIndex).ToList();
-            for (int i = 0; i < visible.Count; i++) visible[i].Column.DisplayIndex = i;
+            int first = Grid.Columns.Contains(selector) ? 1 : 0;
+            for (int i = 0; i < visible.Count; i++) visible[i].Column.DisplayIndex = i + first;
             if (col.AppearanceCell.Font != null) c.DefaultCellStyle.Font = col.AppearanceCell.Font;
             if (!col.AppearanceCell.BackColor.IsEmpty) c.DefaultCellStyle.BackColor = col.AppearanceCell.BackColor;
             if (!col.AppearanceCell.ForeColor.IsEmpty) c.DefaultCellStyle.ForeColor = col.AppearanceCell.ForeColor;
@@ -280,11 +289,21 @@ namespace DevExpress.XtraGrid.Views.Grid
             footer.Invalidate();
         }
 
+        bool CheckBoxSelect { get { return OptionsSelection.MultiSelect && OptionsSelection.MultiSelectMode == GridMultiSelectMode.CheckBoxRowSelect; } }
+
+        void ShowSelector()
+        {
+            if (CheckBoxSelect == Grid.Columns.Contains(selector)) return;
+            if (CheckBoxSelect) { Grid.Columns.Insert(0, selector); selector.DisplayIndex = 0; } else Grid.Columns.Remove(selector);
+        }
+
         void ApplyOptions()
         {
             Grid.ReadOnly = !OptionsBehavior.Editable;
-            Grid.MultiSelect = OptionsSelection.MultiSelect;
-            Grid.SelectionMode = OptionsSelection.MultiSelect ? DataGridViewSelectionMode.FullRowSelect : DataGridViewSelectionMode.CellSelect;
+            Grid.MultiSelect = OptionsSelection.MultiSelect && !CheckBoxSelect;
+            Grid.SelectionMode = Grid.MultiSelect ? DataGridViewSelectionMode.FullRowSelect : DataGridViewSelectionMode.CellSelect;
+            if (OptionsSelection.CheckBoxSelectorColumnWidth > 0) selector.Width = OptionsSelection.CheckBoxSelectorColumnWidth;
+            ShowSelector();
             Grid.ColumnHeadersVisible = OptionsView.ShowColumnHeaders;
             Grid.RowHeadersVisible = OptionsView.ShowIndicator;
             Grid.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
@@ -292,10 +311,15 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (Appearance.Row.Font != null) Grid.DefaultCellStyle.Font = Appearance.Row.Font;
         }
 
+        /// <summary>Shows the data anew; the focused cell stays where it was (the rows the grid rebuilds are not validated).</summary>
         public void RefreshData()
         {
             if (!bound) return;
-            binding.ResetBindings(false);
+            int row = Grid.CurrentCell?.RowIndex ?? -1;
+            DataGridViewColumn col = Grid.CurrentCell?.OwningColumn;
+            resetting = true;
+            try { binding.ResetBindings(false); } finally { resetting = false; }
+            if (row >= 0 && row < Grid.Rows.Count && col?.DataGridView == Grid && Grid.CurrentCell?.RowIndex != row) Grid.CurrentCell = Grid.Rows[row].Cells[col.Index];
             Grid.Invalidate();
             footer.Invalidate();
         }
@@ -398,6 +422,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public void SetRowCellValue(int rowHandle, string fieldName, object value)
         {
+            if (rowHandle == GridControl.NewItemRowHandle && pendingNew < 0) StartNewRow();
             DataGridViewRow row = RowAt(rowHandle);
             if (row == null) return;
             object item = row.DataBoundItem;
@@ -405,6 +430,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (p != null) p.SetValue(item, Convert(value, p.PropertyType));
             GridColumn col = Columns[fieldName];
             if (col?.Column != null && col.Column.DataGridView == Grid && p == null) row.Cells[col.Column.Index].Value = value;
+            if (col?.Column != null && Grid.IsCurrentCellInEditMode && Grid.CurrentCell == row.Cells[col.Column.Index] && ActiveEditor != null)
+                ActiveEditor.EditValue = editedCellValue = value; // the cell being edited: its editor, and the value it posts
             if (row.Index == pendingNew) pendingDirty = true;
             Grid.InvalidateRow(row.Index);
             footer.Invalidate();
@@ -441,7 +468,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
         }
 
-        DataGridViewColumn FirstVisibleColumn() { return Grid.Columns.GetFirstColumn(DataGridViewElementStates.Visible); }
+        DataGridViewColumn FirstVisibleColumn() { return Grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible && c != selector).OrderBy(c => c.DisplayIndex).FirstOrDefault(); }
 
         public GridColumn FocusedColumn
         {
@@ -455,7 +482,18 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
         }
 
-        public void SelectRow(int rowHandle) { if (RowAt(rowHandle) is DataGridViewRow r) r.Selected = true; }
+        public void SelectRow(int rowHandle)
+        {
+            if (!(RowAt(rowHandle) is DataGridViewRow r)) return;
+            if (CheckBoxSelect) { if (SelectionKey(r) is object key) checkedItems.Add(key); Grid.InvalidateRow(r.Index); }
+            else r.Selected = true;
+        }
+
+        internal bool IsChecked(int rowIndex) { return rowIndex >= 0 && rowIndex < Grid.Rows.Count && checkedItems.Contains(SelectionKey(Grid.Rows[rowIndex])); }
+
+        /// <summary>What a checked row is known by: its data row, or its list item.</summary>
+        static object SelectionKey(DataGridViewRow r) { return (r.DataBoundItem as DataRowView)?.Row ?? r.DataBoundItem; }
+
         public void SelectCell(int rowHandle, GridColumn column)
         {
             DataGridViewRow r = RowAt(rowHandle);
@@ -464,13 +502,19 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public int[] GetSelectedRows()
         {
-            IEnumerable<int> rows = Grid.SelectedRows.Count > 0 ? Grid.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index)
+            IEnumerable<int> rows = CheckBoxSelect ? Grid.Rows.Cast<DataGridViewRow>().Where(r => checkedItems.Contains(SelectionKey(r))).Select(r => r.Index)
+                : Grid.SelectedRows.Count > 0 ? Grid.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index)
                 : Grid.SelectedCells.Cast<DataGridViewCell>().Select(c => c.RowIndex);
             return rows.Where(i => i != pendingNew).Distinct().OrderBy(i => i).ToArray();
         }
 
-        /// <summary>Starts a new row at the end of the data and focuses it.</summary>
-        public void AddNewRow() { StartNewRow(); }
+        /// <summary>Starts a new row at the end of the data and focuses it; a new row already filled in is first validated
+        /// and taken into the data (it stays when it is not valid).</summary>
+        public void AddNewRow()
+        {
+            if (pendingNew >= 0 && pendingDirty && ((Grid.IsCurrentCellInEditMode && !Grid.EndEdit()) || !ValidateRowAt(pendingNew))) return;
+            StartNewRow();
+        }
 
         public void DeleteRow(int rowHandle)
         {
@@ -710,6 +754,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             Grid.CellMouseClick += (s, e) =>
             {
                 if (e.RowIndex < 0) return;
+                if (e.ColumnIndex >= 0 && Grid.Columns[e.ColumnIndex] == selector && SelectionKey(Grid.Rows[e.RowIndex]) is object key)
+                {
+                    if (!checkedItems.Remove(key)) checkedItems.Add(key);
+                    Grid.InvalidateRow(e.RowIndex);
+                }
                 RowClick?.Invoke(this, new RowClickEventArgs(Handle(e.RowIndex), e.Button, e.Clicks));
                 if (e.ColumnIndex >= 0)
                     RowCellClick?.Invoke(this, new RowCellClickEventArgs(Handle(e.RowIndex), ColumnAt(e.ColumnIndex), e.Button, e.Clicks, GetRowCellValue(Handle(e.RowIndex), ColumnAt(e.ColumnIndex)?.FieldName)));
@@ -718,6 +767,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             Grid.RowHeaderMouseDoubleClick += (s, e) => ShowDetail(Handle(e.RowIndex));
             Grid.CurrentCellChanged += (s, e) =>
             {
+                if (resetting) return;
                 int index = Grid.CurrentCell?.RowIndex ?? -1;
                 if (index != currentRow)
                 {
@@ -745,6 +795,14 @@ namespace DevExpress.XtraGrid.Views.Grid
                 host.Editor.EventItem.RaiseValidating(host.Editor, ce);
                 e.Cancel = ce.Cancel;
             };
+            Grid.CellBeginEdit += (s, e) => editedCellValue = NoValue;
+            Grid.CellEndEdit += (s, e) =>
+            {
+                // Mono's grid posts the text the editor held before its Validating; a value set there by code wins.
+                object value = editedCellValue;
+                editedCellValue = NoValue;
+                if (value != NoValue && ColumnAt(e.ColumnIndex) is GridColumn c) SetRowCellValue(Handle(e.RowIndex), c.FieldName, value);
+            };
             Grid.RowValidated += (s, e) => footer.Invalidate();
             Grid.CellFormatting += FormatCell;
             Grid.EditingControlShowing += (s, e) => ShownEditor?.Invoke(this, EventArgs.Empty);
@@ -764,7 +822,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             Grid.DataError += (s, e) => { e.ThrowException = false; };
             Grid.Scroll += (s, e) => footer.Invalidate();
             Grid.ColumnWidthChanged += (s, e) => footer.Invalidate();
-            binding.ListChanged += (s, e) => footer.Invalidate();
+            binding.ListChanged += (s, e) =>
+            {
+                if (pendingNew >= binding.Count) pendingNew = -1; // the data was cleared or reloaded under the new row
+                footer.Invalidate();
+            };
         }
 
         int currentRow = -1;
@@ -780,7 +842,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// new-item row is dropped; a valid one becomes a data row. Returns false when the row is not valid.</summary>
         bool ValidateRowAt(int index)
         {
-            if (validating || index < 0 || index >= Grid.Rows.Count) return true;
+            if (validating || index < 0 || index >= Grid.Rows.Count || index >= binding.Count) return true;
             bool isNew = index == pendingNew;
             if (isNew && !pendingDirty) { EndNewRow(false); return true; }
             if (!isNew && !rowDirty) return true;
@@ -836,9 +898,10 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>Takes out a row whose update was cancelled while it was being validated.</summary>
         void DropItem(object item)
         {
+            object pending = pendingNew >= 0 && pendingNew < binding.Count ? binding[pendingNew] : null;
             if (item is DataRowView drv) { if (drv.Row.RowState != DataRowState.Detached) drv.Row.Delete(); }
             else { int i = binding.IndexOf(item); if (i >= 0) binding.RemoveAt(i); }
-            pendingNew = -1;
+            pendingNew = pending == null ? -1 : binding.IndexOf(pending);
             RefreshData();
         }
 
@@ -871,7 +934,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     class ViewGrid : DataGridView
     {
-        readonly GridView view;
+        internal readonly GridView view;
         public ViewGrid(GridView view) { this.view = view; }
         protected override bool ProcessDataGridViewKey(KeyEventArgs e)
         {
@@ -891,6 +954,12 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
             base.OnKeyPress(e);
         }
+    }
+
+    /// <summary>A cell of the check-box selector column: checked when its row is selected.</summary>
+    class SelectorCell : DataGridViewCheckBoxCell
+    {
+        protected override object GetValue(int rowIndex) { return (DataGridView as ViewGrid)?.view.IsChecked(rowIndex) ?? false; }
     }
 
     /// <summary>A grid column whose cells are edited in the GridColumn's editor.</summary>

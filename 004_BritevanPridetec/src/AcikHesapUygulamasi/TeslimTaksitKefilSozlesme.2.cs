@@ -11,6 +11,7 @@
  */
 using DevExpress.XtraPrinting;
 using DevExpress.XtraRichEdit;
+using Britevan.Pridetec.Ayarlar;
 using Britevan.Pridetec.FinansIslemleri;
 using Britevan.Pridetec.Utilities;
 using System;
@@ -19,7 +20,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using static Britevan.Pridetec.AcikHesapUygulamasi.HizliSatisTeslim;
 using Helper = Britevan.Pridetec.Utilities.Helper;
 
 

@@ -15,11 +15,10 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Columns;
+using Britevan.Pridetec.Ayarlar;
 using DevExpress.XtraRichEdit.API.Native;
 using DevExpress.XtraRichEdit.Services;
 using DevExpress.XtraRichEdit.Services.Implementation;
-using WindowsFormsApp1;
-using Resolution;
 namespace Britevan.Pridetec.AcikHesapUygulamasi
 {
     public partial class TeslimTaksitKefilSozlesme : Form
