@@ -361,7 +361,7 @@ namespace Pridetec.Tests
             });
         }
 
-        private static void SatisFaturasi(string no, string cari, FaturaTips tip = FaturaTips.SatisFaturasi)
+        private static void SatisFaturasi(string no, string cari, FaturaTips tip = FaturaTips.SatisFaturasi, decimal tevkifat = 0)
         {
             var fi = new FaturaIslemleri();
             FaturaUst u = fi.Ust();
@@ -377,6 +377,7 @@ namespace Pridetec.Tests
             k.Miktar = 2;
             k.BrutFiyat = 50;
             k.DepoKodu = 1;
+            k.TevkifatOrani = tevkifat;
             fi.HesaplamalariYap(false);
             Assert.True(fi.Kaydet(0, "0", YazdirmaTip.Fis, true, null, false));
         }
@@ -422,6 +423,31 @@ namespace Pridetec.Tests
                 Assert.Empty(MuhasebeOrtami.DetayKodlari());
                 Assert.Equal(DBNull.Value, MuhasebeOrtami.Db.GetDataTable("select MuhasebeEntegreKey from Fatura where FaturaNo = 'A001'").Rows[0][0]);
             });
+        }
+
+        /// <summary>
+        /// Alış faturası: mal hesabına ve indirilecek KDV'ye borç, KDV tevkifatı kesriyle tevkifat hesabına, kalan cariye alacak;
+        /// stoğa eşleştirilen mal hesabı varsayılanın yerine geçer.
+        /// </summary>
+        [Fact]
+        public void EntegrasyonAlisFaturasiniTevkifatlaAktarir()
+        {
+            BelgeVerisi.Hazirla();
+            MuhasebeOrtami.HesapPlaniKur();
+            MuhasebeEntegrasyonu.EslesmeKaydet("C", "S001", "320.01");
+            MuhasebeEntegrasyonu.EslesmeKaydet("M", "STK1", "153.01");
+            SatisFaturasi("B001", "S001", FaturaTips.AlisFaturasi, 50);
+            Gui.Sta(() =>
+            {
+                var frm = new MuhasebeEntegrasyonu();
+                frm.Show();
+                var view = Gui.Alan<GridView>(frm, "gridViewAlisFatura");
+                view.SelectRow(0);
+                MuhasebeOrtami.Cevapla(() => Gui.Alan<ToolStripMenuItem>(frm, "alisFaturaSeciliKayitlarAktarStrip").PerformClick(), DialogResult.OK);
+            });
+            var satirlar = MuhasebeOrtami.Db.GetDataTable("select HesapKodu, BorcAlacak, Tutar, TevkifatKesri from MuhasebeFisDetay order by SiraNo").Rows.Cast<DataRow>()
+                .Select(r => r["HesapKodu"] + " " + r["BorcAlacak"] + " " + Convert.ToDecimal(r["Tutar"]).ToString("0.00") + " " + Convert.ToString(r["TevkifatKesri"])).ToList();
+            Assert.Equal(new[] { "153.01 B 100,00 ", "153 B 100,00 ", "191 B 20,00 ", "191 B 10,00 ", "360 A 5,00 5/10", "320.01 A 225,00 " }, satirlar);
         }
     }
 }
