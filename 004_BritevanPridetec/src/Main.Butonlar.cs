@@ -956,10 +956,7 @@ namespace Britevan.Pridetec
 
         private void barBtnHesapPlanBakim_ItemClick(object sender, ItemClickEventArgs e)
         {
-            var menu = new ContextMenuStrip();
-            menu.Items.Add("Hesap Kod Değişikliği", null, (s, a) => new GenelMuhasebe.HesapKodDegisikligi().ShowDialog(this));
-            menu.Items.Add("Hesap Kodu(ları) Biçimlendir", null, (s, a) => new GenelMuhasebe.HesapKoduBicimlendir().ShowDialog(this));
-            menu.Show(Cursor.Position);
+            new GenelMuhasebe.HesapKodDegisikligi().ShowDialog(this);
         }
 
         private void barBtnFisDegerToplam_ItemClick(object sender, ItemClickEventArgs e)
