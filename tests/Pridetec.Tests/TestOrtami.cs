@@ -57,19 +57,27 @@ namespace Pridetec.Tests
     /// <summary>Pencere testleri için yardımcılar (Xvfb altında çalışır).</summary>
     public static class Gui
     {
-        /// <summary>Eylemi bir STA iş parçacığında çalıştırır; hatayı çağırana taşır.</summary>
+        /// <summary>
+        /// Eylemi bir STA iş parçacığında çalıştırır; hatayı çağırana taşır. Mono'nun WindowsFormsSynchronizationContext'i
+        /// her şeyi süreçte ilk pencere açan iş parçacığındaki tek bir kontrole gönderir; o iş parçacığı önceki testle
+        /// bittiğinden arka plan işlerinin (BackgroundWorker) sonuçları bu testin pencerelerine gelsin diye kontrol buradakiyle
+        /// değiştirilir. Takılan bir test sessizce beklemez, zaman aşımıyla başarısız olur.
+        /// </summary>
         public static void Sta(Action eylem)
         {
             Exception hata = null;
             var t = new Thread(() =>
             {
+                var baglam = new Control();
+                baglam.CreateControl();
+                typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", BindingFlags.NonPublic | BindingFlags.Static)?.SetValue(null, baglam);
                 try { eylem(); }
                 catch (Exception ex) { hata = ex; }
                 finally { foreach (var f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose(); }
-            });
+            }) { IsBackground = true };
             t.SetApartmentState(ApartmentState.STA);
             t.Start();
-            t.Join();
+            if (!t.Join(TimeSpan.FromMinutes(3))) throw new TimeoutException("Pencere testi 3 dakikada bitmedi.");
             if (hata != null) throw new Exception(hata.Message, hata);
         }
 
