@@ -363,8 +363,7 @@ namespace Britevan.Pridetec
 
         private void barBtnOracleAktar_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new BrimerixOracleEntegrasyon()
-            EkranYok(e);
+            var frm = new OzelUygulama.BrimerixOracleEntegrasyon(); frm.MdiParent = this; frm.Show();
         }
 
         private void barBtnEntegre_ItemClick(object sender, ItemClickEventArgs e)
@@ -568,8 +567,7 @@ namespace Britevan.Pridetec
 
         private void barBtnDigerDb_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new TargetDbProcess()
-            EkranYok(e);
+            var frm = new Connect.XmlIslemleri.TargetDbProcess(); frm.MdiParent = this; frm.Show();
         }
 
         private void barBtnSiparisToplama_ItemClick(object sender, ItemClickEventArgs e)
@@ -697,13 +695,23 @@ namespace Britevan.Pridetec
 
         private void barBtnYeniVardiya_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new VardiyaVeriAl()
-            EkranYok(e);
+            var frm = new Britevan.Connect.V2.Akaryakit.VardiyaVeriAl();
+            if (frm.ShowDialog(this) == DialogResult.OK) VardiyaAc(frm.VardiyaId, true);
         }
 
         private void barBtnVardiyaListesi_ItemClick(object sender, ItemClickEventArgs e)
         {
-            EkranYok(e);
+            string id = Rehber.GenelRehber("Vardiya Listesi", "select ID, VardiyaNo, Tarih, Dosya, ToplamMiktar, ToplamTutar from AkaryakitIstVar with(nolock) where SubeKodu = @SubeKodu order by Tarih desc, VardiyaNo desc",
+                new System.Collections.Hashtable { ["@SubeKodu"] = Security.SubeKodu }, "ID");
+            if (!string.IsNullOrEmpty(id)) VardiyaAc(System.Convert.ToInt32(id), false);
+        }
+
+        /// <summary>Vardiyanın kasa kayıtlarını, ardından pompacı açıklarını kalan kasa farkıyla açar; yalnız yeni vardiya düzenlenir.</summary>
+        private void VardiyaAc(int vardiyaId, bool yeni)
+        {
+            var vardiya = new Britevan.Connect.V2.Controllers.AkaryakitController.VardiyaController();
+            new Britevan.Connect.V2.Akaryakit.VardiyaKasa(vardiyaId, vardiya.VardiyaKasaFarki(vardiyaId, out _, out _), yeni).ShowDialog(this);
+            new Britevan.Connect.V2.Akaryakit.VardiyaPompaciAcigi(vardiyaId, vardiya.VardiyaKasaFarki(vardiyaId, out _, out _), yeni).ShowDialog(this);
         }
 
         private void barBtnAkaryakitSubeTanim_ItemClick(object sender, ItemClickEventArgs e)
@@ -738,8 +746,7 @@ namespace Britevan.Pridetec
 
         private void barBtnDivaGrupKodlari_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // TODO(screen): new DivaKampanyaGruplari()
-            EkranYok(e);
+            var frm = new Connect.Diva.DivaKampanyaGruplari(); frm.MdiParent = this; frm.Show();
         }
 
         private void barBtnDivaKampanyalar_ItemClick(object sender, ItemClickEventArgs e)

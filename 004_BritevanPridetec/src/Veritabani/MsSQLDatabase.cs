@@ -1,13 +1,28 @@
 using System;
 using System.Collections.Generic;
+using System.Data.Common;
+using System.Data.SQLite;
 using System.Data.SqlClient;
 
 namespace Britevan.Pridetec
 {
-    /// <summary>SQL Server veritabanı (ayar: hizlisatisMsSQL ya da verilen sunucu, veritabanı, kullanıcı, şifre).</summary>
+    /// <summary>
+    /// SQL Server veritabanı (ayar: hizlisatisMsSQL ya da verilen sunucu, veritabanı, kullanıcı, şifre). Merkez
+    /// veritabanı SQLite iken parametresiz kurucu, yalnız MsSQLDatabase kullanan ekranlar da çalışsın diye, SQLite
+    /// dosyasına bağlanır ve T-SQL'i SQLiteDatabase gibi uyarlar.
+    /// </summary>
     public class MsSQLDatabase : Veritabani
     {
-        public MsSQLDatabase() : base(SqlClientFactory.Instance, Properties.Settings.Default.hizlisatisMsSQL) { }
+        private readonly bool _merkezSQLite;
+
+        public MsSQLDatabase() : this(Helper.GetCenterDbType() == Helper.CenterDbDype.SQLite) { }
+
+        private MsSQLDatabase(bool merkezSQLite)
+            : base(merkezSQLite ? (DbProviderFactory)SQLiteFactory.Instance : SqlClientFactory.Instance,
+                   merkezSQLite ? Properties.Settings.Default.hizlisatisConnectionString : Properties.Settings.Default.hizlisatisMsSQL)
+        {
+            _merkezSQLite = merkezSQLite;
+        }
 
         public MsSQLDatabase(string server, string database, string username, string password)
             : base(SqlClientFactory.Instance, BaglantiCumlesi(server, database, username, password)) { }
@@ -25,7 +40,9 @@ namespace Britevan.Pridetec
             return csb.ConnectionString;
         }
 
-        protected override string SonIdSql => "select @@identity";
+        protected override string SonIdSql => _merkezSQLite ? "select last_insert_rowid()" : "select @@identity";
+
+        protected override string Uyarla(string sql) => _merkezSQLite ? SQLiteDatabase.TSqlUyarla(sql) : sql;
 
         public int UpdateTransaction(List<UpdateList> liste, int timeout) => UpdateTransaction(liste, (int?)timeout);
 

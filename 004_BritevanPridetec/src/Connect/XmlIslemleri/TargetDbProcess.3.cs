@@ -12,7 +12,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using Britevan.Pridetec.App;
 using Britevan.Pridetec.Connect.Models;
 using Britevan.Pridetec.Utilities;
 using Newtonsoft.Json;

@@ -10,28 +10,18 @@
 using DevExpress.XtraEditors;
 using Britevan.Pridetec.Connect.Models;
 using Britevan.Pridetec.Connect.Models.ConnectEnums;
-using Britevan.Pridetec.Connect.Models.ViewModels;
-using Britevan.Pridetec.Connect.Models.XmlModels;
-using Britevan.Pridetec.Helpers;
-using Britevan.Pridetec.Objects;
 using Britevan.Pridetec.Utilities;
-using IndikatorCozumleyici.VarsayilanDosyalar;
 using Newtonsoft.Json;
 using RestSharp;
-using ServiceReferenceTSoft;
-using ServiceReferenceWhmcs;
 using System;
 using System.Collections;
 using System.Data.SQLite;
 using System.Linq;
-using System.ServiceModel;
 using System.Web;
 using System.Windows.Forms;
 using static DevExpress.Utils.Svg.CommonSvgImages;
 using WinFormsTimer = System.Windows.Forms.Timer;
 using SWF = System.Windows.Forms;
-using Britevan.Pridetec.Models;
-using Britevan.Pridetec.Connect.Models.Dtos;
 
 namespace Britevan.Pridetec.Connect.XmlIslemleri
 {

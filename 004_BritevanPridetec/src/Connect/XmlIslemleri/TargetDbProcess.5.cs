@@ -9,15 +9,8 @@
  * countdown and restarts its timer. The checkboxes store each auto-run flag and switch the
  * matching timer on or off.
  */
-using Britevan.Pridetec.Connect.APIs.Amazon.Models.Dtos;
-using Britevan.Pridetec.Connect.APIs.IdeaSoft.Models.Dtos;
-using Britevan.Pridetec.Connect.APIs.N11.Models.Dtos;
-using Britevan.Pridetec.Connect.APIs.Shopify.Models.Dtos;
-using Britevan.Pridetec.Connect.APIs.TSoft.Models.Dtos;
-using Britevan.Pridetec.Connect.APIs.WooCommerce.Models.Dtos;
 using Britevan.Pridetec.Connect.Models;
 using Britevan.Pridetec.Utilities;
-using Britevan.Pridetec.Utilities.Data;
 using Newtonsoft.Json;
 using System;
 using System.Collections;

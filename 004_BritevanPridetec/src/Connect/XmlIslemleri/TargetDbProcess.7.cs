@@ -11,18 +11,9 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraTab;
-using Britevan.Pridetec.Connect.Utility;
-using Britevan.Pridetec.Connect.YemekSepeti;
-using Britevan.Pridetec.Connect.TrendyolIslemleri;
 using System.Threading;
-using Resolution;
-using Britevan.Pridetec.Connect.CiceksepetiIslemleri;
-using Britevan.Pridetec.Connect.HepsiburadaIslemleri;
-using Britevan.Pridetec.Connect.PttIslemleri;
-using Britevan.Pridetec.Connect.N11Islemleri;
 using System.Windows.Input;
 using DevExpress.XtraEditors.Repository;
-using Britevan.Pridetec.Connect.PazaramaIslemleri;
 
 namespace Britevan.Pridetec.Connect.XmlIslemleri
 {

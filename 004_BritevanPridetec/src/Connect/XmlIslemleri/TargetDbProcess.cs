@@ -26,16 +26,11 @@ using DevExpress.XtraGrid.Views.Base.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Britevan.Pridetec.Connect.Models;
-using Britevan.Pridetec.Connect.RealTimeEntegrasyon.KategoriEslestirme.Models;
 using Britevan.Pridetec.Utilities;
-using Resolution.FormKontrol;
 using DevExpress.XtraGrid.Views.Base;
-using Resolution;
-using Britevan.Pridetec.Connect.Entegrasyonlar;
 using Newtonsoft.Json;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Editors;
-using Microsoft.Web.WebView2.Core;
 using DevExpress.XtraTab;
 
 namespace Britevan.Pridetec.Connect.XmlIslemleri

@@ -4,12 +4,8 @@
  */
 using DevExpress.XtraEditors;
 using Britevan.Pridetec.Connect;
-using Britevan.Pridetec.Connect.Entities;
-using Britevan.Pridetec.Connect.Enums;
 using Britevan.Pridetec.Connect.Models;
-using Britevan.Pridetec.Connect.Validators;
 using Britevan.Pridetec.Connect.Websiteleri;
-using Britevan.Pridetec.Data;
 using System.Data.Odbc;
 using System.Data.OleDb;
 using System.Runtime.CompilerServices;

@@ -7,7 +7,6 @@
  * exception text.
  */
 using Britevan.Pridetec.Connect.Websiteleri.WooCommerce.Models;
-using Britevan.Pridetec.Entities;
 using Ionic.Zip;
 using System;
 using System.Collections.Generic;

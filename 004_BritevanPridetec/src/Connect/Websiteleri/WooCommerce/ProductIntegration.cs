@@ -7,7 +7,6 @@
  * exception including a JSON parse failure, gives Success false with the body or exception text in
  * Message. Single-item replies are wrapped in one-element lists.
  */
-using Britevan.Pridetec.Connect.Enums;
 using Britevan.Pridetec.Connect.Models;
 using Britevan.Pridetec.Connect.Websiteleri.WooCommerce.Models;
 using Britevan.Pridetec.Connect.Websiteleri.WooCommerce.ProductModels;

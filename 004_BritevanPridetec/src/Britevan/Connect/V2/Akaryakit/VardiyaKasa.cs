@@ -15,7 +15,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using Britevan.Connect.V2.Controllers.AkaryakitController;
 using Britevan.Connect.V2.Models.ModelAkaryakits;
-using Britevan.Connect.V2.Utilities;
 using Britevan.Pridetec;
 using Britevan.Pridetec.Utilities;
 using System;

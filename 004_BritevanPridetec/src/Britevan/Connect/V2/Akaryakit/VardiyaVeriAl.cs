@@ -10,6 +10,7 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using Britevan.Connect.V2.Controllers.AkaryakitController;
 using Britevan.Connect.V2.Models.ModelAkaryakits;
+using Britevan.Pridetec;
 using System;
 using System.Collections;
 using System.Collections.Generic;

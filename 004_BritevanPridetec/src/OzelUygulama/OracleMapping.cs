@@ -1,0 +1,66 @@
+/*
+ * Oracle GL aktarım ayarları, şirket ve şube başına Parametre tablosunda (Tip OracleVarsayilan ve OracleHesap, JSON):
+ * varsayılan segmentler ve e-belge serileri ile muhasebe hesabı → Oracle hesabı eşleştirmeleri.
+ */
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using Britevan.Pridetec.Ayarlar;
+using Newtonsoft.Json;
+
+namespace Britevan.Pridetec.OzelUygulama
+{
+    public class DefaultMappingDTO
+    {
+        [Category("E-Belge"), DisplayName("E-Fatura var mı")] public bool EFaturaVarMi { get; set; }
+        [Category("E-Belge"), DisplayName("E-Fatura serisi")] public string EFaturaSeri { get; set; }
+        [Category("E-Belge"), DisplayName("E-Arşiv var mı")] public bool EArsivVarMi { get; set; }
+        [Category("E-Belge"), DisplayName("E-Arşiv serisi")] public string EArsivSeri { get; set; }
+        [Category("Oracle GL"), DisplayName("Books Id")] public string BooksId { get; set; }
+        [Category("Oracle GL"), DisplayName("Company")] public string Company { get; set; }
+        [Category("Oracle GL"), DisplayName("Subcompany")] public string SubCompany { get; set; }
+        [Category("Oracle GL"), DisplayName("LOB")] public string Lob { get; set; }
+        [Category("Oracle GL"), DisplayName("Cost center")] public string CostCenter { get; set; }
+        [Category("Oracle GL"), DisplayName("Profit centre")] public string ProfitCentre { get; set; }
+        [Category("Oracle GL"), DisplayName("Para birimi")] public string ParaBirimi { get; set; } = "TRY";
+        [Category("Oracle GL"), DisplayName("Journal source")] public string JeSource { get; set; }
+        [Category("Oracle GL"), DisplayName("Journal category")] public string JeCategory { get; set; }
+    }
+
+    /// <summary>HesapKodu ile başlayan muhasebe hesapları Account'a (boş olmayan segmentleri de kendi değerlerine) gider.</summary>
+    public class AccountMappingDTO
+    {
+        public string HesapKodu { get; set; }
+        public string Account { get; set; }
+        public string CostCenter { get; set; }
+        public string ProfitCentre { get; set; }
+        public string Sil { get; set; } = "X";
+    }
+
+    public class OracleMapping
+    {
+        private const string VarsayilanTip = "OracleVarsayilan", HesapTip = "OracleHesap";
+
+        /// <summary>Şubenin varsayılan eşleştirmesi; kaydedilmemişse null.</summary>
+        public DefaultMappingDTO DefaultMappingOku(int sirketKodu, int subeKodu) => Oku<DefaultMappingDTO>(VarsayilanTip, sirketKodu, subeKodu);
+
+        public List<AccountMappingDTO> AccountMappingOku(int sirketKodu, int subeKodu) => Oku<List<AccountMappingDTO>>(HesapTip, sirketKodu, subeKodu) ?? new List<AccountMappingDTO>();
+
+        public bool Kaydet(DefaultMappingDTO varsayilan, List<AccountMappingDTO> hesaplar, int sirketKodu, int subeKodu)
+        {
+            var parametre = new ParametreIslemleri();
+            return parametre.Kaydet(VarsayilanTip, varsayilan, sirketKodu, subeKodu) && parametre.Kaydet(HesapTip, hesaplar, sirketKodu, subeKodu);
+        }
+
+        private static T Oku<T>(string tip, int sirketKodu, int subeKodu) where T : class
+        {
+            var ht = new Hashtable { ["@Tip"] = tip, ["@SirketKodu"] = sirketKodu, ["@SubeKodu"] = subeKodu };
+            const string sql = "select Deger from Parametre with(nolock) where Tip = @Tip and SirketKodu = @SirketKodu and SubeKodu = @SubeKodu";
+            DataTable dt = (Helper.GetCenterDbType() == Helper.CenterDbDype.SQLite ? new SQLiteDatabase() : (Veritabani)new MsSQLDatabase()).GetDataTable(sql, ht);
+            string json = dt.Rows.Count > 0 ? Convert.ToString(dt.Rows[0]["Deger"]) : "";
+            return string.IsNullOrEmpty(json) ? null : JsonConvert.DeserializeObject<T>(json);
+        }
+    }
+}
