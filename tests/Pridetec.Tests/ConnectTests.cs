@@ -2,14 +2,29 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using System.Linq;
+using System.Net;
 using System.Reflection;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
+using Britevan.Connect.V2.Akaryakit;
+using Britevan.Connect.V2.Controllers.AkaryakitController;
+using Britevan.Connect.V2.Models.ModelAkaryakits;
 using Britevan.Pridetec;
+using Britevan.Pridetec.Connect;
+using Britevan.Pridetec.Connect.Models;
+using Britevan.Pridetec.Connect.SiparisIslemleri;
+using Britevan.Pridetec.Connect.Websiteleri.WooCommerce;
+using Britevan.Pridetec.Connect.Websiteleri.WooCommerce.ProductModels;
 using Britevan.Pridetec.Connect.XmlIslemleri;
+using Britevan.Pridetec.OzelUygulama;
+using ConnectEnums = Britevan.Pridetec.Connect.Models.ConnectEnums;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
+using Newtonsoft.Json.Linq;
+using WooCommerceStandIn;
 using Xunit;
 
 namespace Pridetec.Tests
@@ -52,26 +67,31 @@ namespace Pridetec.Tests
         private static DataGridView Tablo(Control grid) => grid.Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>().Prepend(c)).OfType<DataGridView>().First();
 
         /// <summary>
-        /// Grid satırına değer yazar (satır -1: grid'de en az bir satır varken yeni satır) ve satırı doğrulatır (ValidateRow).
-        /// Mono'da hücre düzenleyicisi açılamadığından ve yeni satırdan çıkış doğrulamayı tetiklemediğinden
-        /// (dx-requests.md) değer satırın nesnesine yazılır
-        /// ve doğrulama olayı grid'in kendi yöntemiyle çağrılır; geçerli yeni satır, grid'in satırdan çıkışta yaptığı gibi kaydedilmiş sayılır.
+        /// Grid satırına değerler yazar (satır -1: yeni satır) ve satırı doğrulatır (ValidateRow). Mono'da hücre düzenleyicisi
+        /// açılamadığından ve yeni satırdan çıkış doğrulamayı tetiklemediğinden (dx-requests.md) değerler satırın nesnesine
+        /// yazılır ve doğrulama olayı grid'in kendi yöntemiyle çağrılır; geçerli yeni satır, grid'in satırdan çıkışta
+        /// yaptığı gibi kaydedilmiş sayılır.
         /// </summary>
-        private static int SatirYaz(DevExpress.XtraGrid.Views.Grid.GridView gv, int satir, string alan, object deger)
+        private static void SatirYaz(DevExpress.XtraGrid.Views.Grid.GridView gv, int satir, params (string Alan, object Deger)[] degerler)
         {
             if (satir < 0)
             {
-                gv.FocusedRowHandle = 0;
-                gv.AddNewRow();
+                var tablo = Tablo(gv.GridControl);
+                if (tablo.Rows.Count > 1)
+                {
+                    gv.FocusedRowHandle = 0;
+                    gv.AddNewRow();
+                }
+                else
+                    tablo.CurrentCell = tablo.Rows[tablo.NewRowIndex].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
                 satir = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
             }
-            gv.SetRowCellValue(satir, alan, deger);
+            foreach (var d in degerler) gv.SetRowCellValue(satir, d.Alan, d.Deger);
             var args = new DevExpress.XtraGrid.Views.Base.ValidateRowEventArgs(satir, gv.GetRow(satir));
             typeof(DevExpress.XtraGrid.Views.Base.ColumnView).GetMethod("OnValidateRow", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(gv, new object[] { args });
             if (args.Valid && satir == DevExpress.XtraGrid.GridControl.NewItemRowHandle)
                 typeof(DevExpress.XtraGrid.Views.Grid.GridView).GetField("pendingNew", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(gv, -1);
             Application.DoEvents();
-            return args.Valid ? 0 : -1;
         }
 
         /// <summary>Hücreye fareyle tıklar.</summary>
@@ -109,6 +129,36 @@ namespace Pridetec.Tests
             finally { timer.Stop(); }
             return string.Join("\n", metinler.Where(m => !string.IsNullOrEmpty(m)));
         }
+
+        /// <summary>tetik sırasında açılan kalıcı pencereleri, açıldıkları sırayla adımlara verir (her pencereye bir adım).</summary>
+        private static void Adimlar(Action tetik, params Action<Form>[] adimlar)
+        {
+            var islenen = new HashSet<Form>();
+            int sira = 0;
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                var f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Visible && x.Modal && !islenen.Contains(x));
+                if (f == null || sira >= adimlar.Length) return;
+                islenen.Add(f);
+                var adim = adimlar[sira++];
+                f.BeginInvoke(new Action(() => adim(f)));
+            };
+            timer.Start();
+            try { tetik(); }
+            finally { timer.Stop(); }
+        }
+
+        private static IEnumerable<Control> Tum(Control c) => c.Controls.Cast<Control>().SelectMany(x => Tum(x).Prepend(x));
+
+        /// <summary>Dosya açma/kaydetme penceresinde dosya adını yazar ve onaylar.</summary>
+        private static void DosyaSec(Form f, string yol)
+        {
+            Tum(f).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = yol;
+            Tum(f).OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save").PerformClick();
+        }
+
+        private static void Buton(Form f, string metin) => f.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == metin).PerformClick();
 
         private static void Olay(Control kontrol, string olay) =>
             typeof(Control).GetMethod("On" + olay, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(kontrol, new object[] { EventArgs.Empty });
@@ -156,7 +206,7 @@ namespace Pridetec.Tests
                 Bekle(() => false, 500);
                 Assert.Null(Ayar("connect-target-stock-settings"));
                 Assert.True(Bekle(() => Ayar("connect-target-stock-settings") != null, 2000));
-                var ayar = Newtonsoft.Json.JsonConvert.DeserializeObject<Britevan.Pridetec.Connect.Models.TargetDbStokSettingDto>(Ayar("connect-target-stock-settings"));
+                var ayar = Newtonsoft.Json.JsonConvert.DeserializeObject<TargetDbStokSettingDto>(Ayar("connect-target-stock-settings"));
                 Assert.Equal("STOKLAR", ayar.StokTablo);
                 Assert.Equal("KOD", ayar.StokKodu);
             });
@@ -197,11 +247,11 @@ namespace Pridetec.Tests
                 var ekran = EkranAc<Britevan.Pridetec.Connect.Diva.DivaKampanyaGruplari>(main, "barBtnDivaGrupKodlari");
                 var gv = Gui.Alan<DevExpress.XtraGrid.Views.Grid.GridView>(ekran, "gvKampanyaGruplari");
                 Func<string[]> liste = () => ((IEnumerable<Britevan.Pridetec.Connect.Models.ModelDiva.DivaKampanyaGruplariDto>)gv.GridControl.DataSource).Select(g => g.GrupAdi).ToArray();
-                SatirYaz(gv, -1, "GrupAdi", "Kış");
+                SatirYaz(gv, -1, ("GrupAdi", "Kış"));
                 Assert.Equal(new[] { "Yaz", "Kış" }, gruplar());
                 Assert.Equal(gruplar(), liste());
 
-                SatirYaz(gv, 0, "GrupAdi", "Yaz Sonu");
+                SatirYaz(gv, 0, ("GrupAdi", "Yaz Sonu"));
                 Assert.Equal(new[] { "Yaz Sonu", "Kış" }, gruplar());
 
                 string mesaj = Cevapla(DialogResult.No, () => HucreTikla(gv, 1, "Sil"));
@@ -211,6 +261,331 @@ namespace Pridetec.Tests
                 Assert.Equal(new[] { "Yaz Sonu" }, gruplar());
                 Assert.Equal(gruplar(), liste());
             });
+        }
+
+        /// <summary>Kargo firması ve sipariş kaynağı seçilir; seçmeden kapatılan pencere seçim döndürmez.</summary>
+        [Fact]
+        public void KargoVeSiparisKaynagiSecilir()
+        {
+            TestVeritabani.Hazirla();
+            Gui.Sta(() =>
+            {
+                ConnectEnums.KargoEnum? kargo = null;
+                Adimlar(() => kargo = KargoSelect.KargoSec(), f => Gui.Alan<SimpleButton>(f, "btnAras").PerformClick());
+                Assert.Equal(ConnectEnums.KargoEnum.Aras, kargo);
+                Adimlar(() => kargo = KargoSelect.KargoSec(), f => f.Close());
+                Assert.Null(kargo);
+
+                ConnectEnums.DigerPlatformEnum? kaynak = null;
+                Adimlar(() => kaynak = OtherSelect.OtherSec(), f => Gui.Alan<SimpleButton>(f, "btnBayiSiparisleri").PerformClick());
+                Assert.Equal(ConnectEnums.DigerPlatformEnum.Bayii, kaynak);
+            });
+        }
+
+        /// <summary>Takip kodu penceresi siparişi gösterir; boş takip kodu ya da linkle kaydetmez, ikisi girilince OK ile kapanır.</summary>
+        [Fact]
+        public void TakipKoduBosKaydedilmez()
+        {
+            TestVeritabani.Hazirla();
+            Gui.Sta(() =>
+            {
+                var dialog = new KargoTakipKodu(new ConnectSiparisDto { SiparisNo = "S-1001", MusteriIsim = "Ayşe Yılmaz" });
+                string siparis = null, hata = null;
+                bool bosIkenAcik = false;
+                Adimlar(() => dialog.ShowDialog(), (Form pencere) =>
+                {
+                    var f = (KargoTakipKodu)pencere;
+                    siparis = Gui.Alan<TextEdit>(f, "txtSiparisNo").Text + " " + Gui.Alan<TextEdit>(f, "txtMusteri").Text;
+                    f.txtTakipLinki.Text = "https://kargo.example/takip/123";
+                    Gui.Alan<SimpleButton>(f, "btnKaydet").PerformClick();
+                    bosIkenAcik = f.Visible;
+                    hata = Gui.Alan<DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider>(f, "dxErrorProvider1").GetError(f.txtTakipKodu);
+                    f.txtTakipKodu.Text = "123";
+                    Gui.Alan<SimpleButton>(f, "btnKaydet").PerformClick();
+                });
+                Assert.Equal("S-1001 Ayşe Yılmaz", siparis);
+                Assert.True(bosIkenAcik);
+                Assert.Equal("Takip Kodu boş olamaz!...", hata);
+                Assert.Equal(DialogResult.OK, dialog.DialogResult);
+                Assert.Equal("123", dialog.txtTakipKodu.Text);
+            });
+        }
+
+        /// <summary>Mağazaya, mağaza sahibi ya da alışveriş yapan gibi doğrudan REST ile kayıt ekler (kategori, sipariş).</summary>
+        private static int MagazayaEkle(WooCommerceApiDto api, string kaynak, string json)
+        {
+            using (var web = new WebClient { Encoding = System.Text.Encoding.UTF8 })
+            {
+                web.Headers[HttpRequestHeader.ContentType] = "application/json";
+                string cevap = web.UploadString("https://" + api.Domain + "/wp-json/wc/v3/" + kaynak + "?consumer_key=" + api.ApiKey + "&consumer_secret=" + api.ApiSecret, json);
+                return (int)JObject.Parse(cevap)["id"];
+            }
+        }
+
+        /// <summary>Yerel WooCommerce mağazasına (stubs/WooCommerce) bağlanan hesap; sertifikası kendinden imzalıdır.</summary>
+        private static WooCommerceApiDto WooHesabi(WooCommerceStore magaza, string gizli = "cs_test")
+        {
+            ServicePointManager.ServerCertificateValidationCallback = (o, sertifika, zincir, hata) => true;
+            return new WooCommerceApiDto { Domain = magaza.Domain, Version = "v3", ApiKey = "ck_test", ApiSecret = gizli };
+        }
+
+        /// <summary>
+        /// WooCommerce: varyasyonlu ürün ve varyasyonu oluşturulur, ürünler ve kategoriler listelenir, stok ve fiyatlar
+        /// toplu güncellenir, siparişler listelenir ve birinin durumu değiştirilir.
+        /// </summary>
+        [Fact]
+        public async Task WooCommerceUrunStokFiyatVeSiparisIsleri()
+        {
+            using (var magaza = new WooCommerceStore("ck_test", "cs_test"))
+            {
+                var api = WooHesabi(magaza);
+                var urunler = new ProductIntegration();
+                int kategoriId = MagazayaEkle(api, "products/categories", "{\"name\":\"Giyim\"}");
+                var kategoriler = await urunler.GetCategories(api);
+                Assert.True(kategoriler.Success, kategoriler.Message);
+                Assert.Equal("Giyim", kategoriler.WooCategories.Single().name);
+
+                var urun = await urunler.CreateProduct(api, new CreateProductRequest
+                {
+                    name = "Tişört", type = "variable", sku = "TS-1", regular_price = "100.00",
+                    categories = new List<WooCategoryRef> { new WooCategoryRef { id = kategoriId } },
+                    attributes = new List<WooAttribute> { new WooAttribute { name = "Beden", variation = true, options = new List<string> { "S", "M" } } }
+                });
+                Assert.True(urun.Success, urun.Message);
+                int urunId = urun.Products.Single().id;
+                var varyasyon = await urunler.CreateProductVarition(api, urunId, new CreateProductVaritionRequest
+                {
+                    sku = "TS-1-M", regular_price = "100.00", attributes = new List<WooVariationAttribute> { new WooVariationAttribute { name = "Beden", option = "M" } }
+                });
+                Assert.True(varyasyon.Success, varyasyon.Message);
+                int varyasyonId = varyasyon.Varitions.Single().id;
+
+                var liste = await urunler.GetProducts(api, "TS-1");
+                Assert.Equal(new[] { varyasyonId }, liste.Products.Single().variations);
+                Assert.Equal(kategoriId, liste.Products.Single().categories.Single().id);
+
+                var stok = new UpdateStockInventoryRequest();
+                stok.update.Add(new StockInventoryItem { id = urunId, stock_quantity = 7 });
+                Assert.True((await urunler.UpdateStockInventory(api, stok)).Success);
+                var varyasyonStok = new UpdateStockInventoryRequest();
+                varyasyonStok.update.Add(new StockInventoryItem { id = varyasyonId, stock_quantity = 3 });
+                Assert.True((await urunler.UpdateStockVariantInventory(api, urunId, varyasyonStok)).Success);
+                var fiyat = new UpdateStockPriceRequest();
+                fiyat.update.Add(new StockPriceItem { id = urunId, regular_price = "120.00", sale_price = "99.90" });
+                Assert.True((await urunler.UpdateStockPrice(api, fiyat)).Success);
+                var varyasyonFiyat = new UpdateStockPriceRequest();
+                varyasyonFiyat.update.Add(new StockPriceItem { id = varyasyonId, regular_price = "110.00" });
+                Assert.True((await urunler.UpdateStockVariantPrice(api, urunId, varyasyonFiyat)).Success);
+
+                var guncel = (await urunler.GetProducts(api)).Products.Single();
+                Assert.Equal(7, guncel.stock_quantity);
+                Assert.Equal("99.90", guncel.price);
+                var guncelVaryasyon = (await urunler.GetProductVaritions(api, urunId)).Varitions.Single();
+                Assert.Equal(3, guncelVaryasyon.stock_quantity);
+                Assert.Equal("110.00", guncelVaryasyon.price);
+
+                int siparisId = MagazayaEkle(api, "orders", "{\"status\":\"pending\",\"total\":\"99.90\",\"line_items\":[{\"product_id\":" + urunId + ",\"variation_id\":" + varyasyonId + ",\"quantity\":1}]}");
+                var siparisler = new OrderIntegration();
+                var bekleyen = await siparisler.GetOrders(api, "pending");
+                Assert.True(bekleyen.Success, bekleyen.Message);
+                Assert.Equal(urunId, bekleyen.Orders.Single().line_items.Single().product_id);
+                Assert.True((await siparisler.UpdateOrderStatus(api, siparisId.ToString())).Success);
+                Assert.Equal("processing", (await siparisler.GetOrders(api, orderNo: siparisId.ToString())).Orders.Single().status);
+                Assert.Empty((await siparisler.GetOrders(api, "pending")).Orders);
+            }
+        }
+
+        /// <summary>WooCommerce cevabı başarı değilse (yetkisiz, olmayan kayıt, ulaşılamayan mağaza) sonuç başarısızdır ve nedeni taşır.</summary>
+        [Fact]
+        public async Task WooCommerceBasarisizCevaplariBildirir()
+        {
+            WooCommerceApiDto kapali;
+            using (var magaza = new WooCommerceStore("ck_test", "cs_test"))
+            {
+                var yetkisiz = await new ProductIntegration().GetProducts(WooHesabi(magaza, "yanlis"));
+                Assert.False(yetkisiz.Success);
+                Assert.Contains("woocommerce_rest_authentication_error", yetkisiz.Message);
+
+                var api = WooHesabi(magaza);
+                var olmayan = await new ProductIntegration().UpdateProduct(api, new UpdateProductRequest { id = 999, name = "Yok" });
+                Assert.False(olmayan.Success);
+                Assert.Contains("Invalid ID.", olmayan.Message);
+                var olmayanSiparis = await new OrderIntegration().UpdateOrderStatus(api, "999");
+                Assert.False(olmayanSiparis.Success);
+                kapali = api;
+            }
+            var ulasilamayan = await new OrderIntegration().GetOrders(kapali);
+            Assert.False(ulasilamayan.Success);
+            Assert.Null(ulasilamayan.Orders);
+        }
+
+        /// <summary>Geçici klasöre 5 Mart vardiyasını (iki pompacı) ve başka günün vardiyasını yazar; klasörü ayar yapar.</summary>
+        private static string VardiyaDosyalari()
+        {
+            string klasor = Path.Combine(Path.GetTempPath(), "vardiya-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(klasor);
+            File.WriteAllLines(Path.Combine(klasor, "V20250305-1.txt"), new[] { "VARDIYA|1|05.03.2025|1250.500|1000.00", "POMPACI|120.01|Ali Veli", "POMPACI|120.02|Can Demir" });
+            File.WriteAllLines(Path.Combine(klasor, "V20250306-1.txt"), new[] { "VARDIYA|2|06.03.2025|10.000|100.00" });
+            VardiyaController.VardiyaKlasoru = klasor;
+            return klasor;
+        }
+
+        /// <summary>
+        /// "Yeni Vardiya": günün vardiya dosyası listelenip alınır, kasa kaydı ve pompacı açığı girilir; kasa farkı her
+        /// girişte kalan tutarı gösterir.
+        /// </summary>
+        [Fact]
+        public void VardiyaAlinirKasaVePompaciAcigiGirilir()
+        {
+            TestVeritabani.Hazirla();
+            VardiyaDosyalari();
+            new SQLiteDatabase().Insert("Kasa", new Hashtable { ["@SubeKodu"] = 1, ["@KasaKodu"] = "K01", ["@KasaAdi"] = "Merkez Kasa" });
+            int listelenen = -1;
+            string mesaj = null;
+            var farklar = new List<decimal>();
+            Gui.Sta(() =>
+            {
+                var main = MainAc();
+                Adimlar(() => Gui.Alan<BarButtonItem>(main, "barBtnYeniVardiya").PerformClick(),
+                    f =>
+                    {
+                        Gui.Alan<DateEdit>(f, "deTarih").DateTime = new DateTime(2025, 3, 5);
+                        Gui.Alan<SimpleButton>(f, "btnSorgula").PerformClick();
+                        listelenen = ((IList)Gui.Alan<DevExpress.XtraGrid.GridControl>(f, "gcVardiyaAl").DataSource).Count;
+                        Gui.Alan<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridViewVardiyaAl").FocusedRowHandle = 0;
+                        Gui.Alan<SimpleButton>(f, "btnVeriAl").PerformClick();
+                    },
+                    f =>
+                    {
+                        mesaj = Gui.Alan<string>(f, "msgbox_text");
+                        Buton(f, "OK");
+                    },
+                    f =>
+                    {
+                        var fark = Gui.Alan<SpinEdit>(f, "seKasaFarki");
+                        farklar.Add(fark.Value);
+                        SatirYaz(Gui.Alan<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridViewKasa"), -1,
+                            ("KASA_KODU", "K01"), ("KASA_ADI", "Merkez Kasa"), ("VAR_ID", Gui.Alan<int>(f, "VardiyaId")), ("TUTAR", 900m));
+                        farklar.Add(fark.Value);
+                        Gui.Alan<SimpleButton>(f, "btnTamam").PerformClick();
+                    },
+                    f =>
+                    {
+                        var fark = Gui.Alan<SpinEdit>(f, "seKasaFarki");
+                        farklar.Add(fark.Value);
+                        SatirYaz(Gui.Alan<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridViewPompaci"), 0, ("TUTAR", 60m));
+                        farklar.Add(fark.Value);
+                        Gui.Alan<SimpleButton>(f, "btnTamam").PerformClick();
+                    });
+            });
+            Assert.Equal(1, listelenen);
+            Assert.Equal("Vardiya alım başarılı.", mesaj);
+            Assert.Equal(new[] { 1000m, 100m, 100m, 40m }, farklar);
+            Assert.Equal("V20250305-1.txt", Sorgu("select Dosya from AkaryakitIstVar").Rows.Cast<DataRow>().Single()[0]);
+            Assert.Equal(900m, Convert.ToDecimal(Sorgu("select TUTAR from YY_TBLISTKASA where KASA_KODU = 'K01'").Rows[0][0]));
+            Assert.Equal(new[] { 60m, 0m }, Sorgu("select TUTAR from YY_TBLISTPOMPACI order by CARI_KODU").Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r[0])));
+        }
+
+        /// <summary>
+        /// Vardiya toplamları: yalnız seçilen günün dosyası listelenir, aynı dosya ikinci kez alınmaz, kasa farkı toplam
+        /// tutardan kasa kayıtları ve pompacı açıkları düşülerek bulunur; silinen kasa kaydı farka geri eklenir.
+        /// </summary>
+        [Fact]
+        public void VardiyaToplamlariVeKasaFarki()
+        {
+            TestVeritabani.Hazirla();
+            string klasor = VardiyaDosyalari();
+            var vc = new VardiyaController();
+            var liste = vc.VardiyaDosyasiAl(new DateTime(2025, 3, 5, 14, 0, 0), out bool tamam, out string mesaj);
+            Assert.True(tamam, mesaj);
+            var v = liste.Single();
+            Assert.Equal((1, 1250.5m, 1000m), (v.No, v.ToplamMiktar, v.ToplamTutar));
+
+            int id = vc.VardiyaIceAktar(new DateTime(2025, 3, 5), v.Dosya, out tamam, out mesaj);
+            Assert.True(tamam, mesaj);
+            vc.VardiyaIceAktar(new DateTime(2025, 3, 5), v.Dosya, out tamam, out mesaj);
+            Assert.False(tamam);
+            Assert.Equal("Bu vardiya dosyası daha önce alınmış.", mesaj);
+
+            vc.VardiyaKasaKaydet(new List<YY_TBLISTKASA>
+            {
+                new YY_TBLISTKASA { VAR_ID = id, KASA_KODU = "K01", TUTAR = 700m },
+                new YY_TBLISTKASA { VAR_ID = id, KASA_KODU = "K02", TUTAR = 200m }
+            }, out tamam, out mesaj);
+            var pompaci = vc.VardiyaPompaciAcikListesi(id, out tamam, out mesaj);
+            Assert.Equal(new[] { "Ali Veli", "Can Demir" }, pompaci.Select(p => p.CARI_ISIM));
+            pompaci[1].TUTAR = 25m;
+            vc.VardiyaPompaciAcikKaydet(pompaci[1], out tamam, out mesaj);
+            Assert.Equal(75m, vc.VardiyaKasaFarki(id, out tamam, out mesaj));
+
+            vc.VardiyaKasaSil(vc.VardiyaKasaListesi(id, out tamam, out mesaj).Single(k => k.KASA_KODU == "K02").ID, out tamam, out mesaj);
+            Assert.Equal(275m, vc.VardiyaKasaFarki(id, out tamam, out mesaj));
+
+            Directory.Delete(klasor, true);
+            vc.VardiyaDosyasiAl(DateTime.Today, out tamam, out mesaj);
+            Assert.False(tamam);
+            Assert.StartsWith("Vardiya klasörü bulunamadı", mesaj);
+        }
+
+        /// <summary>
+        /// "Oracle Aktar": e-fatura mükellef listesi (| ayraçlı, başlıklı, satıra bölünmüş kayıtlı) alınır, muhasebe fişi
+        /// satırları hesap eşleştirmesiyle Oracle GL ara tablosuna aktarılır (ikinci aktarım aynı fişi yazmaz) ve ara tablo
+        /// xlsx'e yazılır.
+        /// </summary>
+        [Fact]
+        public void MukellefListesiAlinirGlAktarilirExcelYazilir()
+        {
+            TestVeritabani.Hazirla();
+            string klasor = Path.Combine(Path.GetTempPath(), "oracle-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(klasor);
+            string mukellef = Path.Combine(klasor, "mukellef.txt"), excel = Path.Combine(klasor, "stg.xlsx");
+            File.WriteAllLines(mukellef, new[]
+            {
+                "IDENTIFIER|ALIAS|TITLE|TYPE|REGISTER_TIME|INACTIVE_DATE",
+                "1234567890|urn:mail:defaultpk@a.com|A Ltd|Özel|01.02.2020|",
+                "9876543210|urn:mail:defaultpk@b.com|B",
+                " A.Ş.|Özel|05.06.2021|"
+            });
+            var db = new SQLiteDatabase();
+            var fis = new Hashtable { ["@SirketKodu"] = 1, ["@SubeKodu"] = 1, ["@Donem"] = DateTime.Now.Year, ["@ReferansNo"] = "R-1" };
+            db.Insert("MuhasebeFis", new Hashtable(fis) { ["@YevmiyeNo"] = 7, ["@Tarih"] = DateTime.Today });
+            foreach (var (hesap, ba, tutar) in new[] { ("120.01.001", "B", 1180m), ("600.01", "A", 1000m), ("391.01", "A", 180m) })
+                db.Insert("MuhasebeFisDetay", new Hashtable(fis) { ["@HesapKodu"] = hesap, ["@BorcAlacak"] = ba, ["@Tutar"] = tutar, ["@EvrakNo"] = "F-1", ["@Aciklama"] = "Satış faturası" });
+            db.Insert("HesapPlani", new Hashtable { ["@HesapKodu"] = "600.01", ["@HesapAdi"] = "Yurt İçi Satışlar" });
+            new OracleMapping().Kaydet(new DefaultMappingDTO { BooksId = "2021", Company = "01", SubCompany = "00", Lob = "10", CostCenter = "000", ProfitCentre = "P1", JeSource = "NET1", JeCategory = "Sales" },
+                new List<AccountMappingDTO> { new AccountMappingDTO { HesapKodu = "120", Account = "1200100" }, new AccountMappingDTO { HesapKodu = "600", Account = "6000100", CostCenter = "C60" } }, 1, 1);
+            Gui.Sta(() =>
+            {
+                var ekran = EkranAc<BrimerixOracleEntegrasyon>(MainAc(), "barBtnOracleAktar");
+                var islem = Gui.Alan<LabelControl>(ekran, "lblIslem");
+                Adimlar(() => Gui.Alan<SimpleButton>(ekran, "btnExcelEFaturaCari").PerformClick(), f => DosyaSec(f, mukellef));
+                Assert.True(Bekle(() => islem.Text == "İşlem: Mukellef Bilgileri aktarıldı."), islem.Text);
+
+                var aktarim = Gui.Alan<SimpleButton>(ekran, "btnAktarim");
+                for (int i = 0; i < 2; i++)
+                {
+                    Adimlar(() => aktarim.PerformClick(), f => Buton(f, "Yes"));
+                    Assert.True(Bekle(() => islem.Text.StartsWith("İşlem: Aktarım tamamlandı") && aktarim.Text == "Aktarımı Başlat"), islem.Text);
+                }
+                Assert.Equal("İşlem: Aktarım tamamlandı: 0 satır aktarıldı.", islem.Text);
+
+                Gui.Alan<SimpleButton>(ekran, "btnOracleTabloExcel").PerformClick();
+                Assert.True(Gui.Alan<GroupControl>(ekran, "gcTarihAralik").Visible);
+                Gui.Alan<CheckEdit>(ekran, "ceTumKayitlar").Checked = true;
+                Assert.False(Gui.Alan<DateEdit>(ekran, "deTarih1").Enabled);
+                Adimlar(() => Gui.Alan<SimpleButton>(ekran, "btnExcelAktar").PerformClick(), f => DosyaSec(f, excel));
+                Assert.True(Bekle(() => Application.OpenForms.Cast<Form>().Any(f => f.Modal && f.Text == "Bilgi")));
+                Cevapla(DialogResult.OK, () => { });
+            });
+            Assert.Equal(new[] { "A Ltd", "B A.Ş." }, Sorgu("select TITLE from EFaturaMukellef order by IDENTIFIER").Rows.Cast<DataRow>().Select(r => (string)r[0]));
+            var stg = Sorgu("select ACCOUNT, COST_CENTER, ENTERED_DR, ENTERED_CR, JE_LINE_NUM, GL_CONCATENATED_SEGMENTS from XXGL_NETC_EXPORT_STG order by ACCOUNT");
+            Assert.Equal(new[] { "1200100", "391.01", "6000100" }, stg.Rows.Cast<DataRow>().Select(r => (string)r["ACCOUNT"]));
+            Assert.Equal(new[] { 1, 2, 3 }, stg.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["JE_LINE_NUM"])).OrderBy(n => n));
+            Assert.Equal("01.00.10.6000100.C60.P1", stg.Rows[2]["GL_CONCATENATED_SEGMENTS"]);
+            Assert.Equal(1180m, Convert.ToDecimal(stg.Rows[0]["ENTERED_DR"]));
+            Assert.Equal(180m, Convert.ToDecimal(stg.Rows[1]["ENTERED_CR"]));
+            using (var kitap = new ClosedXML.Excel.XLWorkbook(excel))
+                Assert.Equal(4, kitap.Worksheet(1).RowsUsed().Count());
         }
     }
 }
