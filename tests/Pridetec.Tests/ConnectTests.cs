@@ -67,30 +67,23 @@ namespace Pridetec.Tests
         private static DataGridView Tablo(Control grid) => grid.Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>().Prepend(c)).OfType<DataGridView>().First();
 
         /// <summary>
-        /// Grid satırına değerler yazar (satır -1: yeni satır) ve satırı doğrulatır (ValidateRow). Mono'da hücre düzenleyicisi
-        /// açılamadığından ve yeni satırdan çıkış doğrulamayı tetiklemediğinden (dx-requests.md) değerler satırın nesnesine
-        /// yazılır ve doğrulama olayı grid'in kendi yöntemiyle çağrılır; geçerli yeni satır, grid'in satırdan çıkışta
-        /// yaptığı gibi kaydedilmiş sayılır.
+        /// Kullanıcı gibi grid satırına yazar (satır -1: yeni satır): hücrenin düzenleyicisini açar, değeri yazıp onaylar,
+        /// sonra satırdan çıkar (başka satır yoksa yeni satıra geçer); grid satırı doğrular.
         /// </summary>
         private static void SatirYaz(DevExpress.XtraGrid.Views.Grid.GridView gv, int satir, params (string Alan, object Deger)[] degerler)
         {
-            if (satir < 0)
+            gv.FocusedRowHandle = satir < 0 ? DevExpress.XtraGrid.GridControl.NewItemRowHandle : satir;
+            foreach (var d in degerler)
             {
-                var tablo = Tablo(gv.GridControl);
-                if (tablo.Rows.Count > 1)
-                {
-                    gv.FocusedRowHandle = 0;
-                    gv.AddNewRow();
-                }
-                else
-                    tablo.CurrentCell = tablo.Rows[tablo.NewRowIndex].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
-                satir = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
+                gv.FocusedColumn = gv.Columns[d.Alan];
+                gv.ShowEditor();
+                gv.ActiveEditor.EditValue = d.Deger;
+                gv.PostEditor();
+                gv.CloseEditor();
             }
-            foreach (var d in degerler) gv.SetRowCellValue(satir, d.Alan, d.Deger);
-            var args = new DevExpress.XtraGrid.Views.Base.ValidateRowEventArgs(satir, gv.GetRow(satir));
-            typeof(DevExpress.XtraGrid.Views.Base.ColumnView).GetMethod("OnValidateRow", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(gv, new object[] { args });
-            if (args.Valid && satir == DevExpress.XtraGrid.GridControl.NewItemRowHandle)
-                typeof(DevExpress.XtraGrid.Views.Grid.GridView).GetField("pendingNew", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(gv, -1);
+            int sonraki = Enumerable.Range(0, gv.RowCount).FirstOrDefault(i => i != gv.FocusedRowHandle && i != satir);
+            if (gv.RowCount > (satir < 0 ? 0 : 1)) gv.FocusedRowHandle = sonraki;
+            else gv.AddNewRow();
             Application.DoEvents();
         }
 
@@ -239,7 +232,6 @@ namespace Pridetec.Tests
         public void KampanyaGrubuEklenirDegistirilirSilinir()
         {
             TestVeritabani.Hazirla();
-            new SQLiteDatabase().Insert("DivaKampanyaGruplari", new Hashtable { ["@GrupAdi"] = "Yaz" });
             Func<string[]> gruplar = () => Sorgu("select GrupAdi from DivaKampanyaGruplari order by Id").Rows.Cast<DataRow>().Select(r => (string)r[0]).ToArray();
             Gui.Sta(() =>
             {
@@ -247,6 +239,7 @@ namespace Pridetec.Tests
                 var ekran = EkranAc<Britevan.Pridetec.Connect.Diva.DivaKampanyaGruplari>(main, "barBtnDivaGrupKodlari");
                 var gv = Gui.Alan<DevExpress.XtraGrid.Views.Grid.GridView>(ekran, "gvKampanyaGruplari");
                 Func<string[]> liste = () => ((IEnumerable<Britevan.Pridetec.Connect.Models.ModelDiva.DivaKampanyaGruplariDto>)gv.GridControl.DataSource).Select(g => g.GrupAdi).ToArray();
+                SatirYaz(gv, -1, ("GrupAdi", "Yaz"));
                 SatirYaz(gv, -1, ("GrupAdi", "Kış"));
                 Assert.Equal(new[] { "Yaz", "Kış" }, gruplar());
                 Assert.Equal(gruplar(), liste());
@@ -464,8 +457,7 @@ namespace Pridetec.Tests
                     {
                         var fark = Gui.Alan<SpinEdit>(f, "seKasaFarki");
                         farklar.Add(fark.Value);
-                        SatirYaz(Gui.Alan<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridViewKasa"), -1,
-                            ("KASA_KODU", "K01"), ("KASA_ADI", "Merkez Kasa"), ("VAR_ID", Gui.Alan<int>(f, "VardiyaId")), ("TUTAR", 900m));
+                        SatirYaz(Gui.Alan<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridViewKasa"), -1, ("KASA_KODU", "K01"), ("TUTAR", 900m));
                         farklar.Add(fark.Value);
                         Gui.Alan<SimpleButton>(f, "btnTamam").PerformClick();
                     },
@@ -482,7 +474,8 @@ namespace Pridetec.Tests
             Assert.Equal("Vardiya alım başarılı.", mesaj);
             Assert.Equal(new[] { 1000m, 100m, 100m, 40m }, farklar);
             Assert.Equal("V20250305-1.txt", Sorgu("select Dosya from AkaryakitIstVar").Rows.Cast<DataRow>().Single()[0]);
-            Assert.Equal(900m, Convert.ToDecimal(Sorgu("select TUTAR from YY_TBLISTKASA where KASA_KODU = 'K01'").Rows[0][0]));
+            var kasa = Sorgu("select KASA_ADI, TUTAR from YY_TBLISTKASA where KASA_KODU = 'K01'").Rows.Cast<DataRow>().Single();
+            Assert.Equal(("Merkez Kasa", 900m), ((string)kasa[0], Convert.ToDecimal(kasa[1])));
             Assert.Equal(new[] { 60m, 0m }, Sorgu("select TUTAR from YY_TBLISTPOMPACI order by CARI_KODU").Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r[0])));
         }
 

@@ -1,6 +1,6 @@
 -- Connect alanı: dış veritabanı ayarları, satış kanalı hesapları ve kategorileri, Connect ürün ve siparişleri,
 -- Diva kampanya grupları, akaryakıt vardiyaları, Oracle GL ara tabloları.
--- Başka alanın tabloları (Kasa, KullaniciYetki, EFaturaMukellef, MuhasebeFis, MuhasebeFisDetay, HesapPlani) burada
+-- Başka alanın tabloları (EFaturaMukellef, MuhasebeFis, MuhasebeFisDetay, HesapPlani) burada
 -- yalnız bu alanın okuduğu ya da yazdığı kolonlarla tanımlıdır; sahibinin tanımıyla kolonlar birleşir.
 
 CREATE TABLE ConnectSettings (
@@ -100,20 +100,6 @@ CREATE TABLE YY_TBLISTPOMPACI (
     CARI_KODU nvarchar(50) NULL,
     CARI_ISIM nvarchar(200) NULL,
     TUTAR decimal(18,2) NULL
-);
-
-CREATE TABLE Kasa (
-    SubeKodu int NOT NULL,
-    KasaKodu nvarchar(50) NOT NULL,
-    KasaAdi nvarchar(200) NULL
-);
-
-CREATE TABLE KullaniciYetki (
-    KullaniciId int NOT NULL,
-    Ekran nvarchar(100) NOT NULL,
-    InsertIslem bit NOT NULL DEFAULT 0,
-    UpdateIslem bit NOT NULL DEFAULT 0,
-    DeleteIslem bit NOT NULL DEFAULT 0
 );
 
 CREATE TABLE EFaturaMukellef (
