@@ -275,6 +275,37 @@ namespace Pridetec.Tests
             });
         }
 
+        /// <summary>Excel içe aktarım seçenekleri etkin mağazaları listeler; platform seçilmeden kapanmaz, seçilenler okunur.</summary>
+        [Fact]
+        public void ExcelIceAktarimEtkinMagazalariListelerPlatformSecilmedenKapanmaz()
+        {
+            TestVeritabani.Hazirla();
+            var db = new SQLiteDatabase();
+            db.Insert("ConnectApi", new Hashtable { ["@Platform"] = 104, ["@DukkanAdi"] = "Web Mağaza" });
+            db.Insert("ConnectApi", new Hashtable { ["@Platform"] = 1, ["@DukkanAdi"] = "Trendyol Mağaza" });
+            db.Insert("ConnectApi", new Hashtable { ["@Platform"] = 2, ["@DukkanAdi"] = "Eski Mağaza", ["@Aktif"] = false });
+            Gui.Sta(() =>
+            {
+                var dialog = new Britevan.Pridetec.Connect.UrunIslemleri.ExcelIceAktarim();
+                string[] magazalar = null;
+                string uyari = null;
+                Adimlar(() => dialog.ShowDialog(), f =>
+                {
+                    var liste = (CheckedListBox)dialog.clbPlatforms;
+                    magazalar = liste.Items.Cast<ConnectApiDto>().Select(m => m.DukkanAdi).ToArray();
+                    uyari = Cevapla(DialogResult.OK, () => Gui.Alan<SimpleButton>(f, "btnTamam").PerformClick());
+                    liste.SetItemChecked(Array.IndexOf(magazalar, "Web Mağaza"), true);
+                    dialog.radioGroup1.EditValue = "Fiyat";
+                    Gui.Alan<SimpleButton>(f, "btnTamam").PerformClick();
+                });
+                Assert.Equal(new[] { "Trendyol Mağaza", "Web Mağaza" }, magazalar);
+                Assert.Contains("Lütfen en az 1 platform seçiniz!...", uyari);
+                Assert.Equal(DialogResult.OK, dialog.DialogResult);
+                Assert.Equal(new object[] { 1 }, dialog.clbPlatforms.CheckedValues);
+                Assert.Equal("Fiyat", dialog.radioGroup1.EditValue);
+            });
+        }
+
         /// <summary>Takip kodu penceresi siparişi gösterir; boş takip kodu ya da linkle kaydetmez, ikisi girilince OK ile kapanır.</summary>
         [Fact]
         public void TakipKoduBosKaydedilmez()

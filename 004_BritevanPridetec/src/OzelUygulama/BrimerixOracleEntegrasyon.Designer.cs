@@ -76,7 +76,7 @@ namespace Britevan.Pridetec.OzelUygulama
             // 
             this.ceDraft.Location = new System.Drawing.Point(12, 78);
             this.ceDraft.Name = "ceDraft";
-            this.ceDraft.Properties.Caption = "Taslak tablo (XXGL_NETC_EXPORT_STG_DRAFT)";
+            this.ceDraft.Properties.Caption = "Taslak tablo (DRAFT)";
             this.ceDraft.Size = new System.Drawing.Size(400, 20);
             // 
             // pbcIslemDurum
