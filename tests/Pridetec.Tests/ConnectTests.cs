@@ -59,7 +59,33 @@ namespace Pridetec.Tests
             return ekran;
         }
 
-        private static DataTable Sorgu(string sql, Hashtable ht = null) => new SQLiteDatabase().GetDataTable(sql, ht);
+        /// <summary>Connect tablolarının tutulduğu SQL Server'da (MsSQLDatabase) sorgu.</summary>
+        private static DataTable Sorgu(string sql, Hashtable ht = null) => new MsSQLDatabase().GetDataTable(sql, ht);
+
+        private sealed class SqlSunucu : IDisposable
+        {
+            private readonly SqlServerStandIn.TdsSunucu _sunucu;
+
+            public SqlSunucu(string veritabani)
+            {
+                _sunucu = new SqlServerStandIn.TdsSunucu(0, Path.Combine(Path.GetDirectoryName(veritabani), "sqlserver.db"));
+                Britevan.Pridetec.Properties.Settings.Default.hizlisatisMsSQL = "Data Source=127.0.0.1," + _sunucu.Port + ";Initial Catalog=Pridetec;User ID=sa;Password=sa;Encrypt=false";
+            }
+
+            public int Port => _sunucu.Port;
+
+            public void Dispose()
+            {
+                Britevan.Pridetec.Properties.Settings.Default.hizlisatisMsSQL = "";
+                _sunucu.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// Yeni test veritabanı ve SQL Server: Connect, Diva ve vardiya ekranları kayıtlarını MsSQLDatabase ile (ayar
+        /// hizlisatisMsSQL) SQL Server'da tutar; burada SQL Server stand-in'i (stubs/SqlServer).
+        /// </summary>
+        private static SqlSunucu SqlServer() => new SqlSunucu(TestVeritabani.Hazirla());
 
         private static string Ayar(string anahtar) => Sorgu("select SettingValue from ConnectSettings where SettingKey = @k", new Hashtable { ["@k"] = anahtar })
             .Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])).SingleOrDefault();
@@ -163,8 +189,8 @@ namespace Pridetec.Tests
         [Fact]
         public void DisVeritabaniEkraniAyarlariOkurKaydederBaglantiHatasiniBildirir()
         {
-            TestVeritabani.Hazirla();
-            new SQLiteDatabase().Insert("ConnectSettings", new Hashtable { ["@SettingKey"] = "connect-target-connection", ["@SettingValue"] = "127.0.0.1,1;Hedef;sa;gizli" });
+            using var sunucu = SqlServer();
+            new MsSQLDatabase().Insert("ConnectSettings", new Hashtable { ["@SettingKey"] = "connect-target-connection", ["@SettingValue"] = "127.0.0.1,1;Hedef;sa;gizli" });
             Gui.Sta(() =>
             {
                 var main = MainAc();
@@ -186,7 +212,7 @@ namespace Pridetec.Tests
         [Fact]
         public void StokEslestirmesiGecikmeliKaydedilir()
         {
-            TestVeritabani.Hazirla();
+            using var sunucu = SqlServer();
             Gui.Sta(() =>
             {
                 var ekran = EkranAc<TargetDbProcess>(MainAc(), "barBtnDigerDb");
@@ -209,8 +235,8 @@ namespace Pridetec.Tests
         [Fact]
         public void AktarimHedefeBaglanamayincaDurumBildirir()
         {
-            TestVeritabani.Hazirla();
-            var db = new SQLiteDatabase();
+            using var sunucu = SqlServer();
+            var db = new MsSQLDatabase();
             db.Insert("ConnectSettings", new Hashtable { ["@SettingKey"] = "connect-target-connection", ["@SettingValue"] = "127.0.0.1,1;Hedef;sa;gizli" });
             db.Insert("ConnectSettings", new Hashtable { ["@SettingKey"] = "connect-target-stock-settings", ["@SettingValue"] = "{\"StokTablo\":\"STOKLAR\",\"StokKodu\":\"KOD\"}" });
             Gui.Sta(() =>
@@ -227,11 +253,60 @@ namespace Pridetec.Tests
             });
         }
 
+        /// <summary>
+        /// Stok aktarımları (hedef: SQL Server stand-in'i): yeni işaretli stok eşleştirmeyle Connect ürünlerine, mağaza alanı,
+        /// kategori eşleşmesi ve özniteliği mağaza alanlarına yazılır ve işareti kalkar; bakiye aktarımı yalnız bakiyeyi yazar.
+        /// </summary>
+        [Fact]
+        public void StoklarHedeftenConnectUrunlerineAktarilir()
+        {
+            using var sunucu = SqlServer();
+            var hedef = new MsSQLDatabase("127.0.0.1," + sunucu.Port, "Hedef", "sa", "sa");
+            hedef.ExecuteNonQuery("CREATE TABLE STOKLAR (KOD nvarchar(20), AD nvarchar(100), KATEGORI nvarchar(50), FIYAT decimal(18,2), TY_FIYAT decimal(18,2), MIKTAR decimal(18,2), RENK nvarchar(20))");
+            hedef.ExecuteNonQuery("CREATE TABLE TijaStokMiktar (StokKodu nvarchar(20), NewStock int, Changed int, QuantityChanged int)");
+            foreach (var (kod, ad, yeni) in new[] { ("S1", "Tişört", 1), ("S2", "Gömlek", 0) })
+            {
+                hedef.Insert("STOKLAR", new Hashtable { ["@KOD"] = kod, ["@AD"] = ad, ["@KATEGORI"] = "Giyim", ["@FIYAT"] = 100m, ["@TY_FIYAT"] = 110m, ["@MIKTAR"] = 3m, ["@RENK"] = "Kırmızı" });
+                hedef.Insert("TijaStokMiktar", new Hashtable { ["@StokKodu"] = kod, ["@NewStock"] = yeni, ["@Changed"] = 0, ["@QuantityChanged"] = 0 });
+            }
+            var db = new MsSQLDatabase();
+            foreach (var (anahtar, deger) in new[]
+            {
+                ("connect-target-connection", "127.0.0.1," + sunucu.Port + ";Hedef;sa;sa"),
+                ("connect-target-stock-settings", "{\"StokTablo\":\"STOKLAR\",\"StokKodu\":\"KOD\",\"StokAdi\":\"AD\",\"Kategori\":\"KATEGORI\",\"SatisFiyati\":\"FIYAT\",\"Bakiye\":\"MIKTAR\",\"Filter\":\"s.KOD <> 'X'\","
+                    + "\"PlatformSettings\":[{\"ApiId\":3,\"Kanal\":\"TRENDYOL\",\"Alans\":[{\"FieldName\":\"TRENDYOLFIYAT\",\"FieldValue\":\"TY_FIYAT\"}]}]}"),
+                ("connect-target-category-settings-3", "[{\"KategoriName\":\"Giyim\",\"KanalKategori\":\"411\",\"Oznitelikler\":[{\"OznitelikAdi\":\"Renk\",\"Kolon\":\"RENK\"}]}]")
+            })
+                db.Insert("ConnectSettings", new Hashtable { ["@SettingKey"] = anahtar, ["@SettingValue"] = deger });
+
+            var cores = new TargetDbCores();
+            var durum = new List<string>();
+            var ilerleme = new List<(int, int)>();
+            cores.newStockStatus += durum.Add;
+            cores.newStockProgressbar += (d, m) => ilerleme.Add((d, m));
+            cores.SetNewProducts();
+            Assert.StartsWith("1 stok aktarıldı.", durum.Last());
+            Assert.Equal(new[] { (1, 1) }, ilerleme);
+            var urun = Sorgu("select StokKodu, StokAdi, SatisFiyati, Bakiye from ConnectUrun").Rows.Cast<DataRow>().Single();
+            Assert.Equal(("S1", "Tişört", 100m, 3m), ((string)urun[0], (string)urun[1], Convert.ToDecimal(urun[2]), Convert.ToDecimal(urun[3])));
+            var alanlar = Sorgu("select Alan, Deger from ConnectUrunPlatform where StokKodu = 'S1' and ApiId = 3").Rows.Cast<DataRow>().ToDictionary(r => (string)r[0], r => Convert.ToString(r[1]));
+            Assert.Equal("411", alanlar["KATEGORI"]);
+            Assert.Equal("Kırmızı", alanlar["OZNITELIK:Renk"]);
+            Assert.Equal(110m, decimal.Parse(alanlar["TRENDYOLFIYAT"], System.Globalization.CultureInfo.InvariantCulture));
+            Assert.Equal(0L, Convert.ToInt64(hedef.GetDataTable("select NewStock from TijaStokMiktar where StokKodu = 'S1'").Rows[0][0]));
+
+            hedef.ExecuteNonQuery("update STOKLAR set MIKTAR = 5, AD = 'Değişti' where KOD = 'S1'");
+            hedef.ExecuteNonQuery("update TijaStokMiktar set QuantityChanged = 1 where StokKodu = 'S1'");
+            cores.SetQuantityProducts();
+            urun = Sorgu("select StokAdi, Bakiye from ConnectUrun").Rows.Cast<DataRow>().Single();
+            Assert.Equal(("Tişört", 5m), ((string)urun[0], Convert.ToDecimal(urun[1])));
+        }
+
         /// <summary>Kampanya grubu eklenir, adı değiştirilir ve (onayla) silinir; her adım tabloya yazılır ve listeye yansır.</summary>
         [Fact]
         public void KampanyaGrubuEklenirDegistirilirSilinir()
         {
-            TestVeritabani.Hazirla();
+            using var sunucu = SqlServer();
             Func<string[]> gruplar = () => Sorgu("select GrupAdi from DivaKampanyaGruplari order by Id").Rows.Cast<DataRow>().Select(r => (string)r[0]).ToArray();
             Gui.Sta(() =>
             {
@@ -279,8 +354,8 @@ namespace Pridetec.Tests
         [Fact]
         public void ExcelIceAktarimEtkinMagazalariListelerPlatformSecilmedenKapanmaz()
         {
-            TestVeritabani.Hazirla();
-            var db = new SQLiteDatabase();
+            using var sunucu = SqlServer();
+            var db = new MsSQLDatabase();
             db.Insert("ConnectApi", new Hashtable { ["@Platform"] = 104, ["@DukkanAdi"] = "Web Mağaza" });
             db.Insert("ConnectApi", new Hashtable { ["@Platform"] = 1, ["@DukkanAdi"] = "Trendyol Mağaza" });
             db.Insert("ConnectApi", new Hashtable { ["@Platform"] = 2, ["@DukkanAdi"] = "Eski Mağaza", ["@Aktif"] = false });
@@ -461,9 +536,9 @@ namespace Pridetec.Tests
         [Fact]
         public void VardiyaAlinirKasaVePompaciAcigiGirilir()
         {
-            TestVeritabani.Hazirla();
+            using var sunucu = SqlServer();
             VardiyaDosyalari();
-            new SQLiteDatabase().Insert("Kasa", new Hashtable { ["@SubeKodu"] = 1, ["@KasaKodu"] = "K01", ["@KasaAdi"] = "Merkez Kasa" });
+            new MsSQLDatabase().Insert("Kasa", new Hashtable { ["@SubeKodu"] = 1, ["@KasaKodu"] = "K01", ["@KasaAdi"] = "Merkez Kasa" });
             int listelenen = -1;
             string mesaj = null;
             var farklar = new List<decimal>();
@@ -517,7 +592,7 @@ namespace Pridetec.Tests
         [Fact]
         public void VardiyaToplamlariVeKasaFarki()
         {
-            TestVeritabani.Hazirla();
+            using var sunucu = SqlServer();
             string klasor = VardiyaDosyalari();
             var vc = new VardiyaController();
             var liste = vc.VardiyaDosyasiAl(new DateTime(2025, 3, 5, 14, 0, 0), out bool tamam, out string mesaj);
@@ -571,11 +646,12 @@ namespace Pridetec.Tests
                 " A.Ş.|Özel|05.06.2021|"
             });
             var db = new SQLiteDatabase();
-            var fis = new Hashtable { ["@SirketKodu"] = 1, ["@SubeKodu"] = 1, ["@Donem"] = DateTime.Now.Year, ["@ReferansNo"] = "R-1" };
+            var fis = new Hashtable { ["@SirketKodu"] = 1, ["@SubeKodu"] = 1, ["@Donem"] = DateTime.Now.Year, ["@ReferansNo"] = 1 };
             db.Insert("MuhasebeFis", new Hashtable(fis) { ["@YevmiyeNo"] = 7, ["@Tarih"] = DateTime.Today });
+            int sira = 0;
             foreach (var (hesap, ba, tutar) in new[] { ("120.01.001", "B", 1180m), ("600.01", "A", 1000m), ("391.01", "A", 180m) })
-                db.Insert("MuhasebeFisDetay", new Hashtable(fis) { ["@HesapKodu"] = hesap, ["@BorcAlacak"] = ba, ["@Tutar"] = tutar, ["@EvrakNo"] = "F-1", ["@Aciklama"] = "Satış faturası" });
-            db.Insert("HesapPlani", new Hashtable { ["@HesapKodu"] = "600.01", ["@HesapAdi"] = "Yurt İçi Satışlar" });
+                db.Insert("MuhasebeFisDetay", new Hashtable(fis) { ["@SiraNo"] = ++sira, ["@HesapKodu"] = hesap, ["@BorcAlacak"] = ba, ["@Tutar"] = tutar, ["@EvrakNo"] = "F-1", ["@Aciklama"] = "Satış faturası" });
+            db.Insert("HesapPlani", new Hashtable { ["@SirketKodu"] = 1, ["@SubeKodu"] = 1, ["@HesapKodu"] = "600.01", ["@HesapAdi"] = "Yurt İçi Satışlar" });
             new OracleMapping().Kaydet(new DefaultMappingDTO { BooksId = "2021", Company = "01", SubCompany = "00", Lob = "10", CostCenter = "000", ProfitCentre = "P1", JeSource = "NET1", JeCategory = "Sales" },
                 new List<AccountMappingDTO> { new AccountMappingDTO { HesapKodu = "120", Account = "1200100" }, new AccountMappingDTO { HesapKodu = "600", Account = "6000100", CostCenter = "C60" } }, 1, 1);
             Gui.Sta(() =>
@@ -601,13 +677,12 @@ namespace Pridetec.Tests
                 Assert.True(Bekle(() => Application.OpenForms.Cast<Form>().Any(f => f.Modal && f.Text == "Bilgi")));
                 Cevapla(DialogResult.OK, () => { });
             });
-            Assert.Equal(new[] { "A Ltd", "B A.Ş." }, Sorgu("select TITLE from EFaturaMukellef order by IDENTIFIER").Rows.Cast<DataRow>().Select(r => (string)r[0]));
-            var stg = Sorgu("select ACCOUNT, COST_CENTER, ENTERED_DR, ENTERED_CR, JE_LINE_NUM, GL_CONCATENATED_SEGMENTS from XXGL_NETC_EXPORT_STG order by ACCOUNT");
-            Assert.Equal(new[] { "1200100", "391.01", "6000100" }, stg.Rows.Cast<DataRow>().Select(r => (string)r["ACCOUNT"]));
-            Assert.Equal(new[] { 1, 2, 3 }, stg.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["JE_LINE_NUM"])).OrderBy(n => n));
-            Assert.Equal("01.00.10.6000100.C60.P1", stg.Rows[2]["GL_CONCATENATED_SEGMENTS"]);
+            Assert.Equal(new[] { "A Ltd", "B A.Ş." }, new SQLiteDatabase().GetDataTable("select TITLE from EFaturaMukellef order by IDENTIFIER").Rows.Cast<DataRow>().Select(r => (string)r[0]));
+            var stg = new SQLiteDatabase().GetDataTable("select ACCOUNT, ENTERED_DR, ENTERED_CR, GL_CONCATENATED_SEGMENTS from XXGL_NETC_EXPORT_STG order by JE_LINE_NUM");
+            Assert.Equal(new[] { "1200100", "6000100", "391.01" }, stg.Rows.Cast<DataRow>().Select(r => (string)r["ACCOUNT"]));
+            Assert.Equal("01.00.10.6000100.C60.P1", stg.Rows[1]["GL_CONCATENATED_SEGMENTS"]);
             Assert.Equal(1180m, Convert.ToDecimal(stg.Rows[0]["ENTERED_DR"]));
-            Assert.Equal(180m, Convert.ToDecimal(stg.Rows[1]["ENTERED_CR"]));
+            Assert.Equal(180m, Convert.ToDecimal(stg.Rows[2]["ENTERED_CR"]));
             using (var kitap = new ClosedXML.Excel.XLWorkbook(excel))
                 Assert.Equal(4, kitap.Worksheet(1).RowsUsed().Count());
         }

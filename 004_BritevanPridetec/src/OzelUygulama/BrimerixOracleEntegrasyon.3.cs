@@ -34,7 +34,7 @@ namespace Britevan.Pridetec.OzelUygulama
                                from MuhasebeFis f with(nolock)
                                inner join MuhasebeFisDetay d with(nolock) on f.SirketKodu = d.SirketKodu and f.SubeKodu = d.SubeKodu
                                     and f.Donem = d.Donem and f.ReferansNo = d.ReferansNo
-                               left join HesapPlani p with(nolock) on d.HesapKodu = p.HesapKodu
+                               left join HesapPlani p with(nolock) on p.SirketKodu = d.SirketKodu and p.SubeKodu = d.SubeKodu and p.HesapKodu = d.HesapKodu
                                where f.SirketKodu = @SirketKodu and f.SubeKodu = @SubeKodu and f.Donem = @Donem
                                and not exists (select 1 from " + tablo + " s where s.NET1_Transaction_ID = f.ReferansNo)";
                 if (aktarimTarih.HasValue)
@@ -42,7 +42,7 @@ namespace Britevan.Pridetec.OzelUygulama
                     sql += " and f.Tarih = @Tarih";
                     ht["@Tarih"] = aktarimTarih.Value.Date;
                 }
-                DataTable satirlar = db.GetDataTable(sql + " order by f.YevmiyeNo, f.ReferansNo", ht);
+                DataTable satirlar = db.GetDataTable(sql + " order by f.YevmiyeNo, f.ReferansNo, d.SiraNo", ht);
 
                 pbcIslemDurum.Invoke(new Action(() =>
                 {

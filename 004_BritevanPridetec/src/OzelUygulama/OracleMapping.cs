@@ -1,5 +1,5 @@
 /*
- * Oracle GL aktarım ayarları, şirket ve şube başına Parametre tablosunda (Tip OracleVarsayilan ve OracleHesap, JSON):
+ * Oracle GL aktarım ayarları, şirket ve şube başına Parametre tablosunda (Tip OracleDefaultMapping ve OracleAccountMapping, JSON):
  * varsayılan segmentler ve e-belge serileri ile muhasebe hesabı → Oracle hesabı eşleştirmeleri.
  */
 using System;
@@ -12,7 +12,7 @@ using Newtonsoft.Json;
 
 namespace Britevan.Pridetec.OzelUygulama
 {
-    public class DefaultMappingDTO
+    public partial class DefaultMappingDTO
     {
         [Category("E-Belge"), DisplayName("E-Fatura var mı")] public bool EFaturaVarMi { get; set; }
         [Category("E-Belge"), DisplayName("E-Fatura serisi")] public string EFaturaSeri { get; set; }
@@ -30,7 +30,7 @@ namespace Britevan.Pridetec.OzelUygulama
     }
 
     /// <summary>HesapKodu ile başlayan muhasebe hesapları Account'a (boş olmayan segmentleri de kendi değerlerine) gider.</summary>
-    public class AccountMappingDTO
+    public partial class AccountMappingDTO
     {
         public string HesapKodu { get; set; }
         public string Account { get; set; }
@@ -39,9 +39,9 @@ namespace Britevan.Pridetec.OzelUygulama
         public string Sil { get; set; } = "X";
     }
 
-    public class OracleMapping
+    public partial class OracleMapping
     {
-        private const string VarsayilanTip = "OracleVarsayilan", HesapTip = "OracleHesap";
+        private const string VarsayilanTip = "OracleDefaultMapping", HesapTip = "OracleAccountMapping";
 
         /// <summary>Şubenin varsayılan eşleştirmesi; kaydedilmemişse null.</summary>
         public DefaultMappingDTO DefaultMappingOku(int sirketKodu, int subeKodu) => Oku<DefaultMappingDTO>(VarsayilanTip, sirketKodu, subeKodu);

@@ -18,8 +18,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
-using Britevan.Pridetec.CokluSubeEntegrasyonIslemleri;
-using Britevan.Pridetec.ErpIslemleri;
 using Britevan.Pridetec.FinansIslemleri;
 using Britevan.Pridetec.SatisIslemleri;
 using Britevan.Pridetec.Utilities;
@@ -589,7 +587,7 @@ namespace Britevan.Pridetec.SabitKartIslemleri
                 cbSablon.Properties.Items.Clear();
                 cbSablon.Properties.Items.Add("Yeni");
                 cbSablon.Text = "Yeni";
-                MsSQLDatabase msSQLDatabase = new MsSQLDatabase();
+                var msSQLDatabase = KartOrtak.Db();
                 // with(nolock) reads without taking shared locks, so rows from unfinished
                 // transactions can appear in the list.
                 string sqlQuery = $"select * from HizliStokSablon with(nolock)";

@@ -1,7 +1,6 @@
 -- Connect alanı: dış veritabanı ayarları, satış kanalı hesapları ve kategorileri, Connect ürün ve siparişleri,
 -- Diva kampanya grupları, akaryakıt vardiyaları, Oracle GL ara tabloları.
--- Başka alanın tabloları (EFaturaMukellef, MuhasebeFis, MuhasebeFisDetay, HesapPlani) burada
--- yalnız bu alanın okuduğu ya da yazdığı kolonlarla tanımlıdır; sahibinin tanımıyla kolonlar birleşir.
+-- EFaturaMukellef'in Oracle ekranının yazdığı kolonları (IDENTIFIER ... INACTIVE_DATE) burada, diğerleri 030'dadır.
 
 CREATE TABLE ConnectSettings (
     Id int IDENTITY(1,1) PRIMARY KEY,
@@ -103,39 +102,12 @@ CREATE TABLE YY_TBLISTPOMPACI (
 );
 
 CREATE TABLE EFaturaMukellef (
-    IDENTIFIER nvarchar(20) NOT NULL,
+    IDENTIFIER nvarchar(20) NULL,
     ALIAS nvarchar(200) NULL,
     TITLE nvarchar(500) NULL,
     TYPE nvarchar(50) NULL,
     REGISTER_TIME datetime NULL,
     INACTIVE_DATE datetime NULL
-);
-
-CREATE TABLE MuhasebeFis (
-    SirketKodu int NOT NULL,
-    SubeKodu int NOT NULL,
-    Donem int NOT NULL,
-    ReferansNo nvarchar(50) NOT NULL,
-    YevmiyeNo int NULL,
-    Tarih datetime NULL
-);
-
-CREATE TABLE MuhasebeFisDetay (
-    SirketKodu int NOT NULL,
-    SubeKodu int NOT NULL,
-    Donem int NOT NULL,
-    ReferansNo nvarchar(50) NOT NULL,
-    HesapKodu nvarchar(50) NULL,
-    EvrakTarihi datetime NULL,
-    EvrakNo nvarchar(50) NULL,
-    Aciklama nvarchar(500) NULL,
-    BorcAlacak nvarchar(1) NULL,
-    Tutar decimal(18,2) NULL
-);
-
-CREATE TABLE HesapPlani (
-    HesapKodu nvarchar(50) NOT NULL,
-    HesapAdi nvarchar(200) NULL
 );
 
 CREATE TABLE XXGL_NETC_EXPORT_STG (

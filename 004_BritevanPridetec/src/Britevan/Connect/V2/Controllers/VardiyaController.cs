@@ -5,7 +5,7 @@
  *   POMPACI|<cari kodu>|<cari adı>                              (vardiyadaki her pompacı için bir satır)
  * İçe aktarma AkaryakitIstVar'a vardiyayı (Dosya: dosyanın adı, SubeKodu: oturumdaki şube), YY_TBLISTPOMPACI'ya
  * pompacıları tutarsız yazar. Kasa farkı: vardiyanın toplam tutarı, eksi kasalara girenler, eksi pompacı açıkları.
- * Her metot sonucu basarili/mesaj ile bildirir, hata atmaz.
+ * Kayıtlar SQL Server'dadır (MsSQLDatabase). Her metot sonucu basarili/mesaj ile bildirir, hata atmaz.
  */
 using System;
 using System.Collections;
@@ -92,24 +92,12 @@ namespace Britevan.Connect.V2.Controllers.AkaryakitController
                     mesaj = "Bu vardiya dosyası daha önce alınmış.";
                     return 0;
                 }
-                var kayitlar = new List<InsertList>
-                {
-                    new InsertList
-                    {
-                        TableName = "AkaryakitIstVar",
-                        Data = new Hashtable(anahtar) { ["@VardiyaNo"] = v.No, ["@Tarih"] = tarih.Date, ["@ToplamMiktar"] = v.ToplamMiktar, ["@ToplamTutar"] = v.ToplamTutar }
-                    }
-                };
-                kayitlar.AddRange(v.Pompacilar.Select(p => new InsertList
-                {
-                    TableName = "YY_TBLISTPOMPACI",
-                    Data = new Hashtable { ["@CARI_KODU"] = p[1], ["@CARI_ISIM"] = p[2], ["@TUTAR"] = 0m },
-                    LastRows = new Hashtable { ["@VAR_ID"] = null },
-                    LastRowTable = "AkaryakitIstVar"
-                }));
-                db.InsertTransaction(kayitlar, true);
+                db.Insert("AkaryakitIstVar", new Hashtable(anahtar) { ["@VardiyaNo"] = v.No, ["@Tarih"] = tarih.Date, ["@ToplamMiktar"] = v.ToplamMiktar, ["@ToplamTutar"] = v.ToplamTutar }, true);
+                int id = Convert.ToInt32(db.GetDataTable(sorgu, anahtar).Rows[0]["ID"]);
+                foreach (var p in v.Pompacilar)
+                    db.Insert("YY_TBLISTPOMPACI", new Hashtable { ["@VAR_ID"] = id, ["@CARI_KODU"] = p[1], ["@CARI_ISIM"] = p[2], ["@TUTAR"] = 0m }, true);
                 basarili = true;
-                return Convert.ToInt32(db.GetDataTable(sorgu, anahtar).Rows[0]["ID"]);
+                return id;
             }
             catch (Exception ex)
             {
