@@ -306,7 +306,7 @@ CREATE TABLE Proje (
 -- e-Fatura mükellef listesi (Parametre ekranının indirdiği liste; CariIslemler.EFaturaMukellefKontrol okur).
 CREATE TABLE EFaturaMukellef (
     Id int IDENTITY(1,1) PRIMARY KEY,
-    VergiNo nvarchar(20) NOT NULL,
+    VergiNo nvarchar(20) NULL,
     Unvan nvarchar(250) NULL,
     Alias nvarchar(250) NULL,
     Tip nvarchar(20) NULL
