@@ -108,6 +108,9 @@ namespace DevExpress.XtraGrid
 
         protected override void OnCreateControl() { base.OnCreateControl(); ShowNavigator(); }
 
+        /// <summary>Focus given to the grid control goes on to the view's grid.</summary>
+        protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); (mainView as GridView)?.Grid.Focus(); }
+
         void ShowNavigator()
         {
             foreach (Control c in navigator.Controls.Cast<Control>().ToList()) c.Dispose();

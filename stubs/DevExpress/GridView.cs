@@ -147,7 +147,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         readonly BindingSource binding = new BindingSource();
         bool bound, rebuilding, validating, cancelRequested, pendingDirty, resetting;
         int pendingNew = -1, lastFocused = int.MinValue;
-        bool rowDirty;
+        bool rowDirty, newRowFocused; // newRowFocused: the new-item row was focused while the grid was not entered (no item yet)
         static readonly object NoValue = new object();
         object editedCellValue = NoValue;
         readonly Dictionary<GridColumn, string> columnErrors = new Dictionary<GridColumn, string>();
@@ -320,6 +320,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             resetting = true;
             try { binding.ResetBindings(false); } finally { resetting = false; }
             if (row >= 0 && row < Grid.Rows.Count && col?.DataGridView == Grid && Grid.CurrentCell?.RowIndex != row) Grid.CurrentCell = Grid.Rows[row].Cells[col.Index];
+            currentRow = Grid.CurrentCell?.RowIndex ?? -1; // rows taken out under the focused row move it without validation
             Grid.Invalidate();
             footer.Invalidate();
         }
@@ -348,6 +349,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if (pendingNew >= 0 || !CanAddNew) return;
             if (validating) { Host.BeginInvoke((Action)StartNewRow); return; }
+            newRowFocused = false;
             binding.AddNew();
             pendingNew = binding.Count - 1;
             pendingDirty = false;
@@ -456,11 +458,13 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public int FocusedRowHandle
         {
-            get { return Grid.CurrentCell == null ? -2147483648 : Handle(Grid.CurrentCell.RowIndex); }
+            get { return newRowFocused ? GridControl.NewItemRowHandle : Grid.CurrentCell == null ? -2147483648 : Handle(Grid.CurrentCell.RowIndex); }
             set
             {
-                if (value == GridControl.NewItemRowHandle && pendingNew < 0) { StartNewRow(); return; }
                 if (validating) { Host.BeginInvoke((Action)(() => FocusedRowHandle = value)); return; }
+                // Focusing the new-item row of a grid the user has left adds no item: it is started when the grid is entered or edited.
+                if (value == GridControl.NewItemRowHandle && pendingNew < 0) { if (Grid.ContainsFocus) StartNewRow(); else newRowFocused = CanAddNew; return; }
+                newRowFocused = false;
                 int i = Index(value);
                 if (i < 0 || i >= Grid.Rows.Count) return;
                 DataGridViewColumn c = Grid.CurrentCell?.OwningColumn ?? FirstVisibleColumn();
@@ -541,7 +545,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>The editor of the cell being edited, or null.</summary>
         public BaseEdit ActiveEditor { get { return Grid.IsCurrentCellInEditMode ? (Grid.EditingControl as CellEditorHost)?.Editor : null; } }
 
-        public void ShowEditor() { Grid.BeginEdit(true); }
+        public void ShowEditor() { if (newRowFocused) StartNewRow(); Grid.BeginEdit(true); }
         public void CloseEditor() { Grid.EndEdit(); }
         public bool PostEditor() { return Grid.EndEdit(); }
 
@@ -781,11 +785,11 @@ namespace DevExpress.XtraGrid.Views.Grid
                 lastFocused = h;
                 FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, h));
             };
-            Grid.Enter += (s, e) => { if (binding.Count == 0) StartNewRow(); };
+            Grid.Enter += (s, e) => { if (binding.Count == 0 || newRowFocused) StartNewRow(); };
             Grid.Leave += (s, e) =>
             {
                 if (Grid.IsCurrentCellInEditMode) Grid.EndEdit();
-                if (currentRow >= 0 && !ValidateRowAt(currentRow)) Host.BeginInvoke((Action)(() => Grid.Focus()));
+                if (currentRow >= 0 && !ValidateRowAt(currentRow, true)) Host.BeginInvoke((Action)(() => Grid.Focus()));
             };
 
             Grid.CellValidating += (s, e) =>
@@ -839,12 +843,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         /// <summary>Raises ValidateRow for a row the focus has left, if it was changed or is the new-item row. An untouched
-        /// new-item row is dropped; a valid one becomes a data row. Returns false when the row is not valid.</summary>
-        bool ValidateRowAt(int index)
+        /// new-item row is dropped; a valid one becomes a data row. Returns false when the row is not valid. A row cancelled
+        /// while it was validated is taken out at once when the grid is left (now), else after the focus change under way.</summary>
+        bool ValidateRowAt(int index, bool now = false)
         {
             if (validating || index < 0 || index >= Grid.Rows.Count || index >= binding.Count) return true;
             bool isNew = index == pendingNew;
-            if (isNew && !pendingDirty) { EndNewRow(false); return true; }
+            if (isNew && !pendingDirty) { EndNewRow(false); newRowFocused = now && CanAddNew; return true; } // left: it stays focused
             if (!isNew && !rowDirty) return true;
             rowDirty = false;
             object item = Grid.Rows[index].DataBoundItem;
@@ -854,7 +859,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (index < Grid.Rows.Count) Grid.Rows[index].ErrorText = args.Valid ? "" : args.ErrorText;
             if (!args.Valid) { rowDirty = true; return false; }
             if (isNew) { pendingNew = -1; binding.EndEdit(); Later(RefreshData); }
-            if (cancelRequested) Later(() => DropItem(item));
+            if (cancelRequested && now) DropItem(item); else if (cancelRequested) Later(() => DropItem(item));
             footer.Invalidate();
             return true;
         }
