@@ -628,12 +628,34 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    /// <summary>Radio buttons built from Properties.Items; EditValue is the Value of the chosen item.</summary>
+    /// <summary>Radio buttons built from Properties.Items; EditValue is the Value of the chosen item. With Columns not set
+    /// the items stand side by side as far as the width holds them whole, the rest on further lines (in more columns
+    /// when the height does not hold as many lines).</summary>
     public class RadioGroup : BaseEdit
     {
         TableLayoutPanel Panel { get { return (TableLayoutPanel)inner; } }
 
-        protected override Control CreateInner() { return new TableLayoutPanel(); }
+        protected override Control CreateInner()
+        {
+            var panel = new TableLayoutPanel();
+            panel.Resize += (s, e) => ArrangeColumns();
+            return panel;
+        }
+
+        void ArrangeColumns()
+        {
+            var items = Panel.Controls.Cast<Control>().ToList();
+            int widest = items.Select(c => c.PreferredSize.Width + c.Margin.Horizontal).DefaultIfEmpty(1).Max();
+            int lines = Panel.ClientSize.Height / items.Select(c => c.PreferredSize.Height + c.Margin.Vertical).DefaultIfEmpty(1).Max();
+            int columns = Properties.Columns > 0 ? Properties.Columns
+                : Math.Max(1, Math.Min(items.Count, Math.Max(Panel.ClientSize.Width / widest, (items.Count + Math.Max(1, lines) - 1) / Math.Max(1, lines))));
+            if (Panel.ColumnCount == columns && Panel.ColumnStyles.Count == columns) return;
+            Panel.SuspendLayout();
+            Panel.ColumnCount = columns;
+            Panel.ColumnStyles.Clear();
+            for (int c = 0; c < columns; c++) Panel.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100f / columns));
+            Panel.ResumeLayout();
+        }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemRadioGroup(); }
         public new RepositoryItemRadioGroup Properties { get { return (RepositoryItemRadioGroup)base.Properties; } }
 
@@ -662,10 +684,6 @@ namespace DevExpress.XtraEditors
             base.OnPropertiesChanged();
             Panel.SuspendLayout();
             foreach (Control c in Panel.Controls.Cast<Control>().ToList()) c.Dispose();
-            int columns = Properties.Columns > 0 ? Properties.Columns : Math.Max(1, Properties.Items.Count);
-            Panel.ColumnCount = columns;
-            Panel.ColumnStyles.Clear();
-            for (int c = 0; c < columns; c++) Panel.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100f / columns));
             foreach (RadioGroupItem item in Properties.Items)
             {
                 RadioGroupItem it = item;
@@ -673,6 +691,7 @@ namespace DevExpress.XtraEditors
                 rb.CheckedChanged += (s, e) => { if (!updating && rb.Checked) EditValue = it.Value; };
                 Panel.Controls.Add(rb);
             }
+            ArrangeColumns();
             Panel.ResumeLayout();
             Show(editValue);
         }
