@@ -331,8 +331,8 @@ namespace Pridetec.Tests
                     }, frm);
                     Assert.Contains("2 cari sorgulandı, 1 mükellef", mesaj);
                 });
-                var liste = new SQLiteDatabase().GetDataTable("select VergiNo, Alias from EFaturaMukellef");
-                Assert.Equal("1111111111", liste.Rows.Cast<System.Data.DataRow>().Single()["VergiNo"]);
+                var liste = new SQLiteDatabase().GetDataTable("select IDENTIFIER, ALIAS from EFaturaMukellef");
+                Assert.Equal("1111111111", liste.Rows.Cast<System.Data.DataRow>().Single()["IDENTIFIER"]);
             }
             finally
             {

@@ -46,10 +46,10 @@ namespace Britevan.Pridetec.Ayarlar
                 for (int i = 0; i < numaralar.Count; i++)
                 {
                     CariIslemler.EFaturaMukellefKontrol(numaralar[i], out bool mukellef, out string unvan, out string alias, out string tip, false);
-                    db.Delete("EFaturaMukellef", new Hashtable { ["@VergiNo"] = numaralar[i] });
+                    db.Delete("EFaturaMukellef", new Hashtable { ["@IDENTIFIER"] = numaralar[i] });
                     if (mukellef)
                     {
-                        db.Insert("EFaturaMukellef", new Hashtable { ["@VergiNo"] = numaralar[i], ["@Unvan"] = unvan, ["@Alias"] = alias, ["@Tip"] = tip });
+                        db.Insert("EFaturaMukellef", new Hashtable { ["@IDENTIFIER"] = numaralar[i], ["@TITLE"] = unvan, ["@ALIAS"] = alias, ["@TYPE"] = tip });
                         mukellefSayisi++;
                     }
                     islem.ReportProgress(i + 1);

@@ -23,7 +23,12 @@ CREATE TABLE Sirket (
     Ilce nvarchar(50) NULL,
     UlkeKodu nvarchar(10) NULL,
     Merkez bit NOT NULL DEFAULT 0,
-    Aktif bit NOT NULL DEFAULT 1
+    Aktif bit NOT NULL DEFAULT 1,
+    MaliMusavirVergiSicilNo nvarchar(20) NULL,
+    MaliMusavirTcKimlikNo nvarchar(20) NULL,
+    MaliMusavirEPosta nvarchar(100) NULL,
+    MaliMusavirAdi nvarchar(100) NULL,
+    MaliMusavirSoyadi nvarchar(100) NULL
 );
 
 CREATE TABLE Sube (

@@ -1,23 +1,14 @@
--- Ayarlar: şirketin mali müşaviri, ekran hakları, kullanıcı tanımlı rehberler; Parametre ekranının rehberlerinin
--- okuduğu kolonlar (tabloların kendisi kart ve belge alanlarınındır; burada yalnız okunan kolonlar vardır).
-
-CREATE TABLE Sirket (
-    Id int IDENTITY(1,1) PRIMARY KEY,
-    SirketKodu int NOT NULL,
-    MaliMusavirVergiSicilNo nvarchar(20) NULL,
-    MaliMusavirTcKimlikNo nvarchar(20) NULL,
-    MaliMusavirEPosta nvarchar(100) NULL,
-    MaliMusavirAdi nvarchar(100) NULL,
-    MaliMusavirSoyadi nvarchar(100) NULL
-);
+-- Ayarlar: ekran hakları (kaydı olmayan kullanıcı kısıtsızdır; kayıtta yazılmayan hak da verilmiş sayılır),
+-- kullanıcı tanımlı rehberler, depolar, depo hücreleri, kasalar, fiyat listeleri (fiyat kodlarının stok fiyatları),
+-- döviz tipleri (0 = yerel para). Şirketin mali müşaviri Sirket tablosundadır (000).
 
 CREATE TABLE KullaniciYetki (
     Id int IDENTITY(1,1) PRIMARY KEY,
     KullaniciId int NOT NULL,
     Ekran nvarchar(100) NOT NULL,
-    InsertIslem bit NOT NULL DEFAULT 0,
-    UpdateIslem bit NOT NULL DEFAULT 0,
-    DeleteIslem bit NOT NULL DEFAULT 0
+    InsertIslem bit NOT NULL DEFAULT 1,
+    UpdateIslem bit NOT NULL DEFAULT 1,
+    DeleteIslem bit NOT NULL DEFAULT 1
 );
 
 CREATE TABLE OzelRehber (
@@ -31,7 +22,10 @@ CREATE TABLE OzelRehber (
 CREATE TABLE StokDepo (
     Id int IDENTITY(1,1) PRIMARY KEY,
     DepoKodu int NOT NULL,
-    DepoAdi nvarchar(100) NULL
+    DepoAdi nvarchar(100) NULL,
+    SirketKodu int NOT NULL DEFAULT 0,
+    SubeKodu int NOT NULL DEFAULT 0,
+    Aktif bit NOT NULL DEFAULT 1
 );
 
 CREATE TABLE DepoHucre (
@@ -49,7 +43,11 @@ CREATE TABLE Kasa (
 CREATE TABLE FiyatListesi (
     Id int IDENTITY(1,1) PRIMARY KEY,
     FiyatKodu nvarchar(20) NOT NULL,
-    Aciklama nvarchar(100) NULL
+    Aciklama nvarchar(100) NULL,
+    StokKodu nvarchar(30) NULL,
+    Fiyat decimal(18,6) NOT NULL DEFAULT 0,
+    DovizTipi int NOT NULL DEFAULT 0,
+    Aktif bit NOT NULL DEFAULT 1
 );
 
 CREATE TABLE DovizIsim (
@@ -58,15 +56,5 @@ CREATE TABLE DovizIsim (
     Isim nvarchar(50) NULL
 );
 
-CREATE TABLE CariKarti (
-    Id int IDENTITY(1,1) PRIMARY KEY,
-    CariKodu nvarchar(35) NOT NULL,
-    CariIsim nvarchar(200) NULL
-);
-
-CREATE TABLE StokGrupKodu (Id int IDENTITY(1,1) PRIMARY KEY, GrupKodu nvarchar(20) NOT NULL, GrupAciklama nvarchar(100) NULL);
-CREATE TABLE StokRaporKod1 (Id int IDENTITY(1,1) PRIMARY KEY, GrupKodu nvarchar(20) NOT NULL, GrupAciklama nvarchar(100) NULL);
-CREATE TABLE StokRaporKod2 (Id int IDENTITY(1,1) PRIMARY KEY, GrupKodu nvarchar(20) NOT NULL, GrupAciklama nvarchar(100) NULL);
-CREATE TABLE StokRaporKod3 (Id int IDENTITY(1,1) PRIMARY KEY, GrupKodu nvarchar(20) NOT NULL, GrupAciklama nvarchar(100) NULL);
-CREATE TABLE StokRaporKod4 (Id int IDENTITY(1,1) PRIMARY KEY, GrupKodu nvarchar(20) NOT NULL, GrupAciklama nvarchar(100) NULL);
-CREATE TABLE StokRaporKod5 (Id int IDENTITY(1,1) PRIMARY KEY, GrupKodu nvarchar(20) NOT NULL, GrupAciklama nvarchar(100) NULL);
+INSERT INTO DovizIsim (Birim, Isim) SELECT 'USD', 'Amerikan Doları' WHERE NOT EXISTS (SELECT 1 FROM DovizIsim WHERE Birim = 'USD');
+INSERT INTO DovizIsim (Birim, Isim) SELECT 'EUR', 'Euro' WHERE NOT EXISTS (SELECT 1 FROM DovizIsim WHERE Birim = 'EUR');

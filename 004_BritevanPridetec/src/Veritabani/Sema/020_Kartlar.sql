@@ -1,6 +1,6 @@
 -- Kartlar: cari ve stok kartları, ek alanları, risk bilgisi, İYS izin geçmişi, grup/rapor kod tabloları,
 -- şube hariç tutma tabloları, notlar, diğer iletişim bilgileri, ülkeler, hızlı stok şablonu, grid şablonu.
--- (Depo, barkod, resim, plasiyer, proje, döviz, fiyat listesi, hareket tabloları belgelerin dosyasındadır.)
+-- (Barkod, resim, plasiyer, proje, hareket tabloları belgelerin; depo, döviz, fiyat listesi ayarların dosyasındadır.)
 -- SirketKodu/SubeKodu -1: kart bütün şirket/şubelerde geçerli.
 
 CREATE TABLE CariKarti (

@@ -2,8 +2,8 @@
 -- Fatura belgenin başlığıdır; kalemleri StokHareket satırlarıdır (FaturaTip + FisNo + SirketKodu + SubeKodu ile bağlı,
 -- AnaHareketId boş). FaturaTip, FaturaTips'in sayı değeridir (8 = depolar arası transfer). GCKod 'G' giriş, 'C' çıkış;
 -- boş GCKod stoğu etkilemez (siparişler, irsaliyeden kesilen fatura kalemleri). Transferin giren ayağı, AnaHareketId'si
--- çıkan kalemin Id'si olan ayrı bir 'G' satırıdır. Seriler StokSeri'de, yazdırma dizaynları Dizayn'da,
--- fiyat kodlarının stok fiyatları FiyatListesi'nde, döviz tipleri DovizIsim'dedir (0 = yerel para).
+-- çıkan kalemin Id'si olan ayrı bir 'G' satırıdır. Seriler StokSeri'de, yazdırma dizaynları Dizayn'dadır;
+-- fiyat kodlarının stok fiyatları (FiyatListesi), döviz tipleri (DovizIsim) ve depolar ayarların dosyasındadır (010).
 
 CREATE TABLE Fatura (
     Id int IDENTITY(1,1) PRIMARY KEY,
@@ -171,98 +171,6 @@ CREATE TABLE Dizayn (
     SubeKodu int NOT NULL DEFAULT 0
 );
 
-CREATE TABLE FiyatListesi (
-    Id int IDENTITY(1,1) PRIMARY KEY,
-    FiyatKodu nvarchar(15) NOT NULL,
-    Aciklama nvarchar(100) NULL,
-    StokKodu nvarchar(30) NULL,
-    Fiyat decimal(18,6) NOT NULL DEFAULT 0,
-    DovizTipi int NOT NULL DEFAULT 0,
-    Aktif bit NOT NULL DEFAULT 1
-);
-
-CREATE TABLE DovizIsim (
-    Id int IDENTITY(1,1) PRIMARY KEY,
-    Birim nvarchar(10) NULL,
-    Isim nvarchar(50) NULL
-);
-
--- Kartlar (kartlar alanının tabloları; belgelerin okuduğu kolonlar).
-CREATE TABLE CariKarti (
-    Id int IDENTITY(1,1) PRIMARY KEY,
-    CariKodu nvarchar(15) NOT NULL,
-    CariIsim nvarchar(200) NULL,
-    CariAdres nvarchar(500) NULL,
-    CariIl nvarchar(50) NULL,
-    CariIlce nvarchar(50) NULL,
-    CariTelefon nvarchar(30) NULL,
-    VergiDairesi nvarchar(100) NULL,
-    VergiNumarasi nvarchar(20) NULL,
-    TcKimlikNo nvarchar(20) NULL,
-    Acik1 nvarchar(250) NULL,
-    Acik2 nvarchar(250) NULL,
-    Acik3 nvarchar(250) NULL,
-    CariTipi nvarchar(1) NULL,
-    GrupKodu nvarchar(15) NULL,
-    Kod1 nvarchar(15) NULL,
-    Kod2 nvarchar(15) NULL,
-    Kod3 nvarchar(15) NULL,
-    Kod4 nvarchar(15) NULL,
-    Kod5 nvarchar(15) NULL,
-    UlkeKodu nvarchar(10) NULL,
-    PlasiyerKodu nvarchar(15) NULL,
-    FiyatKodu nvarchar(15) NULL,
-    VadeGunu int NOT NULL DEFAULT 0,
-    Email nvarchar(100) NULL,
-    Aktif bit NOT NULL DEFAULT 1
-);
-
-CREATE TABLE StokKarti (
-    Id int IDENTITY(1,1) PRIMARY KEY,
-    StokKodu nvarchar(30) NOT NULL,
-    StokAdi nvarchar(200) NULL,
-    UreticiKodu nvarchar(50) NULL,
-    GrupKodu nvarchar(15) NULL,
-    Kod1 nvarchar(15) NULL,
-    Kod2 nvarchar(15) NULL,
-    Kod3 nvarchar(15) NULL,
-    Kod4 nvarchar(15) NULL,
-    Kod5 nvarchar(15) NULL,
-    Barkod1 nvarchar(50) NULL,
-    Barkod2 nvarchar(50) NULL,
-    Barkod3 nvarchar(50) NULL,
-    OlcuBirim1 nvarchar(10) NULL,
-    OlcuBirim2 nvarchar(10) NULL,
-    OlcuBirim3 nvarchar(10) NULL,
-    Pay1 decimal(18,6) NOT NULL DEFAULT 1,
-    Payda1 decimal(18,6) NOT NULL DEFAULT 1,
-    Pay2 decimal(18,6) NOT NULL DEFAULT 1,
-    Payda2 decimal(18,6) NOT NULL DEFAULT 1,
-    SatisFiyat1 decimal(18,6) NOT NULL DEFAULT 0,
-    SatisFiyat2 decimal(18,6) NOT NULL DEFAULT 0,
-    SatisFiyat3 decimal(18,6) NOT NULL DEFAULT 0,
-    SatisFiyat4 decimal(18,6) NOT NULL DEFAULT 0,
-    AlisFiyat1 decimal(18,6) NOT NULL DEFAULT 0,
-    AlisFiyat2 decimal(18,6) NOT NULL DEFAULT 0,
-    AlisFiyat3 decimal(18,6) NOT NULL DEFAULT 0,
-    AlisFiyat4 decimal(18,6) NOT NULL DEFAULT 0,
-    SatisKdvOran decimal(18,4) NOT NULL DEFAULT 0,
-    ToptanSatisKdvOrani decimal(18,4) NOT NULL DEFAULT 0,
-    AlisKdvOran decimal(18,4) NOT NULL DEFAULT 0,
-    GirisSeri bit NOT NULL DEFAULT 0,
-    CikisSeri bit NOT NULL DEFAULT 0,
-    Aktif bit NOT NULL DEFAULT 1
-);
-
-CREATE TABLE StokDepo (
-    Id int IDENTITY(1,1) PRIMARY KEY,
-    DepoKodu int NOT NULL,
-    DepoAdi nvarchar(100) NULL,
-    SirketKodu int NOT NULL DEFAULT 0,
-    SubeKodu int NOT NULL DEFAULT 0,
-    Aktif bit NOT NULL DEFAULT 1
-);
-
 CREATE TABLE Barkodlar (
     Id int IDENTITY(1,1) PRIMARY KEY,
     StokKodu nvarchar(30) NULL,
@@ -277,13 +185,6 @@ CREATE TABLE StokResimleri (
     ResimAdi nvarchar(200) NULL,
     Varsayilan bit NOT NULL DEFAULT 0
 );
-
-CREATE TABLE StokGrupKodu (Id int IDENTITY(1,1) PRIMARY KEY, GrupKodu nvarchar(15) NULL, GrupAciklama nvarchar(100) NULL);
-CREATE TABLE StokRaporKod1 (Id int IDENTITY(1,1) PRIMARY KEY, GrupKodu nvarchar(15) NULL, GrupAciklama nvarchar(100) NULL);
-CREATE TABLE StokRaporKod2 (Id int IDENTITY(1,1) PRIMARY KEY, GrupKodu nvarchar(15) NULL, GrupAciklama nvarchar(100) NULL);
-CREATE TABLE StokRaporKod3 (Id int IDENTITY(1,1) PRIMARY KEY, GrupKodu nvarchar(15) NULL, GrupAciklama nvarchar(100) NULL);
-CREATE TABLE StokRaporKod4 (Id int IDENTITY(1,1) PRIMARY KEY, GrupKodu nvarchar(15) NULL, GrupAciklama nvarchar(100) NULL);
-CREATE TABLE StokRaporKod5 (Id int IDENTITY(1,1) PRIMARY KEY, GrupKodu nvarchar(15) NULL, GrupAciklama nvarchar(100) NULL);
 
 CREATE TABLE Plasiyer (
     Id int IDENTITY(1,1) PRIMARY KEY,
@@ -302,25 +203,3 @@ CREATE TABLE Proje (
     BitisTarihi datetime NULL,
     Aktif bit NOT NULL DEFAULT 1
 );
-
--- e-Fatura mükellef listesi (Parametre ekranının indirdiği liste; CariIslemler.EFaturaMukellefKontrol okur).
-CREATE TABLE EFaturaMukellef (
-    Id int IDENTITY(1,1) PRIMARY KEY,
-    VergiNo nvarchar(20) NULL,
-    Unvan nvarchar(250) NULL,
-    Alias nvarchar(250) NULL,
-    Tip nvarchar(20) NULL
-);
-
--- Ayarlar alanının yetki tablosu (belge ekranlarının okuduğu kolonlar).
-CREATE TABLE KullaniciYetki (
-    Id int IDENTITY(1,1) PRIMARY KEY,
-    KullaniciId int NOT NULL,
-    Ekran nvarchar(100) NOT NULL,
-    InsertIslem bit NOT NULL DEFAULT 1,
-    UpdateIslem bit NOT NULL DEFAULT 1,
-    DeleteIslem bit NOT NULL DEFAULT 1
-);
-
-INSERT INTO DovizIsim (Birim, Isim) SELECT 'USD', 'Amerikan Doları' WHERE NOT EXISTS (SELECT 1 FROM DovizIsim WHERE Birim = 'USD');
-INSERT INTO DovizIsim (Birim, Isim) SELECT 'EUR', 'Euro' WHERE NOT EXISTS (SELECT 1 FROM DovizIsim WHERE Birim = 'EUR');

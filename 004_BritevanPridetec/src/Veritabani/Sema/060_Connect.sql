@@ -1,6 +1,6 @@
 -- Connect alanı: dış veritabanı ayarları, satış kanalı hesapları ve kategorileri, Connect ürün ve siparişleri,
 -- Diva kampanya grupları, akaryakıt vardiyaları, Oracle GL ara tabloları.
--- EFaturaMukellef'in Oracle ekranının yazdığı kolonları (IDENTIFIER ... INACTIVE_DATE) burada, diğerleri 030'dadır.
+-- EFaturaMukellef: e-fatura mükellef listesi (Oracle ekranı Excel'den aktarır, Parametre ekranı mükellef servisinden günceller).
 
 CREATE TABLE ConnectSettings (
     Id int IDENTITY(1,1) PRIMARY KEY,
