@@ -11,13 +11,12 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Text;
-using System.Web.Script.Serialization;
+using static JsonHttpSunucu;
 
 namespace EFaturaMukellefKontrol
 {
     public static class Program
     {
-        static readonly JavaScriptSerializer Json = new JavaScriptSerializer();
         static readonly Dictionary<string, Dictionary<string, object>> Kayitlar = new Dictionary<string, Dictionary<string, object>>();
 
         public static void Main(string[] args)
@@ -26,23 +25,7 @@ namespace EFaturaMukellefKontrol
             if (args.Length > 1)
                 foreach (var k in Json.Deserialize<List<Dictionary<string, object>>>(File.ReadAllText(args[1], Encoding.UTF8)))
                     Kayitlar[Convert.ToString(k["no"])] = k;
-            var dinleyici = new HttpListener();
-            dinleyici.Prefixes.Add(adres);
-            dinleyici.Start();
-            Console.WriteLine("E-fatura mükellef sorgusu stand-in: " + adres + " (" + Kayitlar.Count + " kayıt)");
-            while (true)
-            {
-                var ctx = dinleyici.GetContext();
-                int durum = 200;
-                object cevap;
-                try { cevap = Isle(ctx.Request, ref durum); }
-                catch (Exception ex) { durum = 400; cevap = new { hata = ex.Message }; }
-                byte[] veri = Encoding.UTF8.GetBytes(Json.Serialize(cevap));
-                ctx.Response.StatusCode = durum;
-                ctx.Response.ContentType = "application/json; charset=utf-8";
-                ctx.Response.OutputStream.Write(veri, 0, veri.Length);
-                ctx.Response.Close();
-            }
+            JsonHttpSunucu.Calistir(adres, "E-fatura mükellef sorgusu stand-in: " + adres + " (" + Kayitlar.Count + " kayıt)", Isle, ex => new { hata = ex.Message });
         }
 
         static object Isle(HttpListenerRequest istek, ref int durum)
@@ -50,9 +33,7 @@ namespace EFaturaMukellefKontrol
             if (istek.Url.AbsolutePath.TrimEnd('/') != "/mukellef") { durum = 404; return new { hata = "bilinmeyen istek" }; }
             if (istek.HttpMethod == "POST")
             {
-                Dictionary<string, object> k;
-                using (var r = new StreamReader(istek.InputStream, Encoding.UTF8))
-                    k = Json.Deserialize<Dictionary<string, object>>(r.ReadToEnd());
+                Dictionary<string, object> k = Govde(istek);
                 string yeni = Convert.ToString(k["no"]);
                 if (!Gecerli(yeni)) throw new ArgumentException("numara 10 (VKN) ya da 11 (TCKN) hane olmalı");
                 Kayitlar[yeni] = k;
@@ -61,11 +42,8 @@ namespace EFaturaMukellefKontrol
             string no = (istek.QueryString["no"] ?? "").Trim();
             if (!Gecerli(no)) throw new ArgumentException("numara 10 (VKN) ya da 11 (TCKN) hane olmalı");
             if (!Kayitlar.TryGetValue(no, out var m)) return new { mukellef = false, unvan = "", alias = "", tip = "" };
-            return new { mukellef = true, unvan = Deger(m, "unvan"), alias = Deger(m, "alias"), tip = Deger(m, "tip") };
+            return new { mukellef = true, unvan = Metin(m, "unvan"), alias = Metin(m, "alias"), tip = Metin(m, "tip") };
         }
 
-        static bool Gecerli(string no) => (no.Length == 10 || no.Length == 11) && no.All(char.IsDigit);
-
-        static string Deger(Dictionary<string, object> d, string ad) => d.TryGetValue(ad, out var v) ? Convert.ToString(v) : "";
-    }
+        static bool Gecerli(string no) => (no.Length == 10 || no.Length == 11) && no.All(char.IsDigit);    }
 }

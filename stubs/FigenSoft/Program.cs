@@ -11,17 +11,14 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Net;
-using System.Text;
-using System.Web.Script.Serialization;
+using static JsonHttpSunucu;
 
 namespace FigenSoft
 {
     public static class Program
     {
-        static readonly JavaScriptSerializer Json = new JavaScriptSerializer();
         static readonly Dictionary<string, string[]> Kodlar = new Dictionary<string, string[]>();
         static readonly HashSet<string> Dogrulanan = new HashSet<string>();
         static readonly List<Dictionary<string, object>> Kisiler = new List<Dictionary<string, object>>();
@@ -30,23 +27,7 @@ namespace FigenSoft
         public static void Main(string[] args)
         {
             string adres = args.Length > 0 ? args[0] : "http://localhost:41973/";
-            var dinleyici = new HttpListener();
-            dinleyici.Prefixes.Add(adres);
-            dinleyici.Start();
-            Console.WriteLine("FigenSoft stand-in: " + adres);
-            while (true)
-            {
-                var ctx = dinleyici.GetContext();
-                int durum = 200;
-                object cevap;
-                try { cevap = Isle(ctx.Request, ref durum); }
-                catch (Exception ex) { durum = 400; cevap = new { IsSuccess = false, Message = ex.Message }; }
-                byte[] veri = Encoding.UTF8.GetBytes(Json.Serialize(cevap));
-                ctx.Response.StatusCode = durum;
-                ctx.Response.ContentType = "application/json; charset=utf-8";
-                ctx.Response.OutputStream.Write(veri, 0, veri.Length);
-                ctx.Response.Close();
-            }
+            JsonHttpSunucu.Calistir(adres, "FigenSoft stand-in: " + adres, Isle, ex => new { IsSuccess = false, Message = ex.Message });
         }
 
         static object Isle(HttpListenerRequest istek, ref int durum)
@@ -56,9 +37,7 @@ namespace FigenSoft
                 durum = 401;
                 return new { IsSuccess = false, Message = "API anahtarı yok" };
             }
-            Dictionary<string, object> g;
-            using (var r = new StreamReader(istek.InputStream, Encoding.UTF8))
-                g = Json.Deserialize<Dictionary<string, object>>(r.ReadToEnd()) ?? new Dictionary<string, object>();
+            Dictionary<string, object> g = Govde(istek);
             switch (istek.Url.AbsolutePath.TrimEnd('/'))
             {
                 case "/doubleoptin/start":
@@ -108,8 +87,5 @@ namespace FigenSoft
         static IEnumerable<Dictionary<string, object>> Liste(Dictionary<string, object> d, string ad)
         {
             return d.TryGetValue(ad, out var v) && v is IEnumerable e ? e.OfType<Dictionary<string, object>>() : Enumerable.Empty<Dictionary<string, object>>();
-        }
-
-        static string Metin(Dictionary<string, object> d, string ad) => d.TryGetValue(ad, out var v) ? Convert.ToString(v) : "";
-    }
+        }    }
 }

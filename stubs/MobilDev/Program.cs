@@ -8,16 +8,13 @@
 // Every request needs an Authorization bearer token (the access token 004 holds); nothing is kept after it stops.
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Net;
-using System.Text;
-using System.Web.Script.Serialization;
+using static JsonHttpSunucu;
 
 namespace MobilDev
 {
     public static class Program
     {
-        static readonly JavaScriptSerializer Json = new JavaScriptSerializer();
         static readonly Dictionary<string, Dictionary<string, object>> Bekleyen = new Dictionary<string, Dictionary<string, object>>();
         static readonly Dictionary<string, Dictionary<string, object>> Izinler = new Dictionary<string, Dictionary<string, object>>();
         static readonly Random Rastgele = new Random();
@@ -25,23 +22,7 @@ namespace MobilDev
         public static void Main(string[] args)
         {
             string adres = args.Length > 0 ? args[0] : "http://localhost:41972/";
-            var dinleyici = new HttpListener();
-            dinleyici.Prefixes.Add(adres);
-            dinleyici.Start();
-            Console.WriteLine("MobilDev stand-in: " + adres);
-            while (true)
-            {
-                var ctx = dinleyici.GetContext();
-                int durum = 200;
-                object cevap;
-                try { cevap = Isle(ctx.Request, ref durum); }
-                catch (Exception ex) { durum = 400; cevap = new { hata = ex.Message }; }
-                byte[] veri = Encoding.UTF8.GetBytes(Json.Serialize(cevap));
-                ctx.Response.StatusCode = durum;
-                ctx.Response.ContentType = "application/json; charset=utf-8";
-                ctx.Response.OutputStream.Write(veri, 0, veri.Length);
-                ctx.Response.Close();
-            }
+            JsonHttpSunucu.Calistir(adres, "MobilDev stand-in: " + adres, Isle, ex => new { hata = ex.Message });
         }
 
         static object Isle(HttpListenerRequest istek, ref int durum)
@@ -58,9 +39,7 @@ namespace MobilDev
                 durum = 404;
                 return new { hata = "kayıt yok" };
             }
-            Dictionary<string, object> govde;
-            using (var r = new StreamReader(istek.InputStream, Encoding.UTF8))
-                govde = Json.Deserialize<Dictionary<string, object>>(r.ReadToEnd()) ?? new Dictionary<string, object>();
+            Dictionary<string, object> govde = Govde(istek);
             if (yol.Length == 1 && yol[0] == "ivt")
             {
                 if (string.IsNullOrEmpty(Metin(govde, "collectorId")) || string.IsNullOrEmpty(Metin(govde, "gsm"))) throw new ArgumentException("collectorId ve gsm gerekli");
@@ -83,8 +62,6 @@ namespace MobilDev
             durum = 404;
             return new { hata = "bilinmeyen istek" };
         }
-
-        static string Metin(Dictionary<string, object> d, string ad) => d.TryGetValue(ad, out var v) ? Convert.ToString(v) : "";
 
         static int Var(Dictionary<string, object> d, string ad) => d.TryGetValue(ad, out var v) && v is bool b && b ? 1 : 0;
 

@@ -5,30 +5,24 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using Britevan.Pridetec.AcikHesapUygulamasi;
+using Britevan.Pridetec.SatisIslemleri;
 
 namespace Britevan.Pridetec.Ayarlar.DizaynIslemleri
 {
     public partial class DizaynHelper
     {
-        static DataTable Sorgu(string sql, Hashtable prm) =>
-            Helper.GetCenterDbType() == Helper.CenterDbDype.SQLite ? new SQLiteDatabase().GetDataTable(sql, prm) : new MsSQLDatabase().GetDataTable(sql, prm);
-
         /// <summary>Tipin adı verilen tasarımı (oturumun şirket ve şubesinde); yoksa null.</summary>
         public DizaynDTO DizaynOku(DizaynTipi tip, string dizaynAdi)
         {
             var prm = new Hashtable { ["@DizaynTipi"] = DizaynTipiAdi(tip), ["@DizaynAdi"] = dizaynAdi, ["@SirketKodu"] = Security.SirketKodu, ["@SubeKodu"] = Security.SubeKodu };
-            return Sorgu("SELECT * FROM Dizayn WITH(NOLOCK) WHERE DizaynTipi = @DizaynTipi AND DizaynAdi = @DizaynAdi AND SirketKodu = @SirketKodu AND SubeKodu = @SubeKodu", prm)
-                .Rows.Cast<DataRow>().Select(r => new DizaynDTO
-                {
-                    Id = Convert.ToInt32(r["Id"]), DizaynAdi = Convert.ToString(r["DizaynAdi"]), DizaynYolu = Convert.ToString(r["DizaynYolu"]),
-                    KopyaSayisi = Convert.ToInt32(r["KopyaSayisi"]), BaskiOnizleme = Convert.ToBoolean(r["BaskiOnizleme"]), YaziciAdi = Convert.ToString(r["YaziciAdi"])
-                }).FirstOrDefault();
+            return FaturaIslemleri.Db().GetDataTable("SELECT * FROM Dizayn WITH(NOLOCK) WHERE DizaynTipi = @DizaynTipi AND DizaynAdi = @DizaynAdi AND SirketKodu = @SirketKodu AND SubeKodu = @SubeKodu", prm)
+                .Rows.Cast<DataRow>().Select(DizaynSatiri).FirstOrDefault();
         }
 
         /// <summary>Servis belgesinin baskı verisi: belgenin her kalemi için bir satır, başlık ve cari bilgileriyle.</summary>
         public DataTable ServisBelgesiSource(long servisId)
         {
-            return Sorgu(@"SELECT S.BelgeNo, S.Tarih, S.Durumu, S.TeslimTarihi, S.TeslimAlanKisi, S.TeslimAlanTelefon,
+            return FaturaIslemleri.Db().GetDataTable(@"SELECT S.BelgeNo, S.Tarih, S.Durumu, S.TeslimTarihi, S.TeslimAlanKisi, S.TeslimAlanTelefon,
                                   C.CariKodu, C.CariIsim, C.CariTelefon, C.CariAdres, C.CariIl, C.CariIlce,
                                   K.UrunModeli, K.Imei, K.UrunSeriNo, K.BataryaSeriNo, K.KilitKodu, K.CihazlaTeslimEdilenParcalar,
                                   K.GarantiHariciBirakilanDurum, K.CihazArizaBilgisi, K.CihazOnarimBilgisi, K.Diger, K.Durumu AS KalemDurumu

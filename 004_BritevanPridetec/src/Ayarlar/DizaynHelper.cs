@@ -45,12 +45,14 @@ namespace Britevan.Pridetec.Ayarlar.DizaynIslemleri
         {
             DataTable dt = FaturaIslemleri.Db().GetDataTable("select * from Dizayn with(nolock) where DizaynTipi = @DizaynTipi order by Id",
                 new Hashtable { ["@DizaynTipi"] = DizaynTipiAdi(tip) });
-            return dt.Rows.Cast<DataRow>().Select(r => new DizaynDTO
-            {
-                Id = Convert.ToInt32(r["Id"]), DizaynAdi = Convert.ToString(r["DizaynAdi"]), DizaynYolu = Convert.ToString(r["DizaynYolu"]),
-                KopyaSayisi = Convert.ToInt32(r["KopyaSayisi"]), BaskiOnizleme = Convert.ToBoolean(r["BaskiOnizleme"]), YaziciAdi = Convert.ToString(r["YaziciAdi"])
-            }).ToList();
+            return dt.Rows.Cast<DataRow>().Select(DizaynSatiri).ToList();
         }
+
+        private static DizaynDTO DizaynSatiri(DataRow r) => new DizaynDTO
+        {
+            Id = Convert.ToInt32(r["Id"]), DizaynAdi = Convert.ToString(r["DizaynAdi"]), DizaynYolu = Convert.ToString(r["DizaynYolu"]),
+            KopyaSayisi = Convert.ToInt32(r["KopyaSayisi"]), BaskiOnizleme = Convert.ToBoolean(r["BaskiOnizleme"]), YaziciAdi = Convert.ToString(r["YaziciAdi"])
+        };
 
         public DataTable DepolarArasiTransferSource(string belgeNo, string cariKodu) => BelgeSource(FaturaTips.DepolarArasiTransfer, belgeNo, cariKodu);
 

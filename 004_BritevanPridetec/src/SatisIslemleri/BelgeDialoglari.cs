@@ -74,12 +74,6 @@ namespace Britevan.Pridetec.SatisIslemleri
 
         public InputDialog(FaturaTips faturaTip, DialogTipi tip)
         {
-            Text = tip == DialogTipi.BelgeNoDegistir ? "Belge Numarası Değiştir" : "Cari Kodu Değiştir";
-            StartPosition = FormStartPosition.CenterParent;
-            FormBorderStyle = FormBorderStyle.FixedDialog;
-            MinimizeBox = MaximizeBox = false;
-            ShowInTaskbar = false;
-            ClientSize = new Size(360, 90);
             Controls.Add(new Label { Text = tip == DialogTipi.BelgeNoDegistir ? "Yeni Belge No" : "Yeni Cari Kodu", Location = new Point(10, 14), AutoSize = true });
             txtInput = new TextEdit { Location = new Point(110, 10), Width = 240 };
             txtInput.Properties.MaxLength = tip == DialogTipi.BelgeNoDegistir ? 20 : 15;
@@ -93,9 +87,22 @@ namespace Britevan.Pridetec.SatisIslemleri
                 };
                 Controls.Add(btn);
             }
-            var tamam = new Button { Text = "Tamam", DialogResult = DialogResult.OK, Location = new Point(110, 55) };
-            var vazgec = new Button { Text = "Vazgeç", DialogResult = DialogResult.Cancel, Location = new Point(200, 55) };
             Controls.Add(txtInput);
+            Kur(tip == DialogTipi.BelgeNoDegistir ? "Belge Numarası Değiştir" : "Cari Kodu Değiştir", false);
+        }
+
+        /// <summary>Pencerenin başlığı, biçimi ve Tamam/Vazgeç düğmeleri (ikiSatir: giriş kutusunun altında ikincisi de var).</summary>
+        private void Kur(string baslik, bool ikiSatir)
+        {
+            Text = baslik;
+            StartPosition = FormStartPosition.CenterParent;
+            FormBorderStyle = FormBorderStyle.FixedDialog;
+            MinimizeBox = MaximizeBox = false;
+            ShowInTaskbar = false;
+            ClientSize = new Size(360, ikiSatir ? 118 : 90);
+            int y = ikiSatir ? 83 : 55;
+            var tamam = new Button { Text = "Tamam", DialogResult = DialogResult.OK, Location = new Point(110, y) };
+            var vazgec = new Button { Text = "Vazgeç", DialogResult = DialogResult.Cancel, Location = new Point(200, y) };
             Controls.Add(tamam);
             Controls.Add(vazgec);
             AcceptButton = tamam;

@@ -121,7 +121,7 @@ namespace Britevan.Pridetec.SatisIslemleri
             }
             string sql = "SELECT FaturaNo AS BelgeNo, Tarih, GenelToplam AS BelgeTutari, Aciklama FROM Fatura WITH(NOLOCK) WHERE FaturaTip = " + (int)kaynakTip
                 + " AND Kapali = 0 AND SirketKodu = " + Security.SirketKodu + " AND SubeKodu = " + Security.SubeKodu + " AND CariKodu = @CariKodu";
-            string no = Rehber.GenelRehber("Sipariş Rehberi", sql, "BelgeNo", new Hashtable { ["@CariKodu"] = beCariKodu.Text });
+            string no = Rehber.GenelRehber(Db(), "Sipariş Rehberi", sql, new Hashtable { ["@CariKodu"] = beCariKodu.Text }, "BelgeNo");
             if (no != "") KaynaktanDoldur(kaynakTip, new[] { no });
         }
 
@@ -208,8 +208,8 @@ namespace Britevan.Pridetec.SatisIslemleri
                 WHERE f.FaturaTip = @Irsaliye AND f.SirketKodu = @SirketKodu AND f.SubeKodu = @SubeKodu AND f.Kapali = 0
                 AND NOT EXISTS (SELECT 1 FROM StokHareket h WITH(NOLOCK) WHERE h.FaturaTip = @Fatura AND h.IrsaliyeNo = f.FaturaNo AND h.CariKod = f.CariKodu)
                 GROUP BY f.CariKodu, c.CariIsim";
-            string cari = Rehber.GenelRehber("Faturalanmamış İrsaliyeler", sql, "CariKodu",
-                new Hashtable { ["@Irsaliye"] = (int)irsaliye, ["@Fatura"] = (int)faturaTip, ["@SirketKodu"] = Security.SirketKodu, ["@SubeKodu"] = Security.SubeKodu });
+            string cari = Rehber.GenelRehber(Db(), "Faturalanmamış İrsaliyeler", sql,
+                new Hashtable { ["@Irsaliye"] = (int)irsaliye, ["@Fatura"] = (int)faturaTip, ["@SirketKodu"] = Security.SirketKodu, ["@SubeKodu"] = Security.SubeKodu }, "CariKodu");
             if (cari == "") return;
             List<string> acik = AcikBelgeler(irsaliye, faturaTip, cari);
             using (var d = new TopluIrsFatInputDialog(faturaTip, cari))
@@ -239,7 +239,7 @@ namespace Britevan.Pridetec.SatisIslemleri
         {
             string sql = "SELECT FaturaNo AS IrsaliyeNo, Tarih, GenelToplam FROM Fatura WITH(NOLOCK) WHERE FaturaTip = " + (int)FaturaTips.AlisIrsaliyesi
                 + " AND SirketKodu = " + Security.SirketKodu + " AND SubeKodu = " + Security.SubeKodu + " AND CariKodu = @CariKodu";
-            string no = Rehber.GenelRehber("İrsaliye Rehberi", sql, "IrsaliyeNo", new Hashtable { ["@CariKodu"] = beCariKodu.Text });
+            string no = Rehber.GenelRehber(Db(), "İrsaliye Rehberi", sql, new Hashtable { ["@CariKodu"] = beCariKodu.Text }, "IrsaliyeNo");
             if (no == "" || V.ActiveEditor == null) return;
             V.ActiveEditor.Text = no;
             V.SetFocusedRowCellValue("IrsaliyeNo", no);
@@ -250,7 +250,7 @@ namespace Britevan.Pridetec.SatisIslemleri
         {
             string sql = "SELECT Id AS SiparisHareketId, FisNo AS SiparisNo, Tarih, StokKodu, Miktar, BrutFiyat AS Fiyat FROM StokHareket WITH(NOLOCK) WHERE FaturaTip = " + (int)FaturaTips.SaticiSiparisi
                 + " AND SirketKodu = " + Security.SirketKodu + " AND SubeKodu = " + Security.SubeKodu + " AND CariKod = @CariKodu AND StokKodu = @StokKodu";
-            string id = Rehber.GenelRehber("Sipariş Satırı Rehberi", sql, "SiparisHareketId", new Hashtable { ["@CariKodu"] = beCariKodu.Text, ["@StokKodu"] = Convert.ToString(V.GetFocusedRowCellValue("StokKodu")) });
+            string id = Rehber.GenelRehber(Db(), "Sipariş Satırı Rehberi", sql, new Hashtable { ["@CariKodu"] = beCariKodu.Text, ["@StokKodu"] = Convert.ToString(V.GetFocusedRowCellValue("StokKodu")) }, "SiparisHareketId");
             if (id == "" || V.ActiveEditor == null) return;
             V.ActiveEditor.Text = id;
             V.SetFocusedRowCellValue("SiparisHareketId", I(id));
