@@ -33,6 +33,9 @@ namespace Britevan.Pridetec
             return Properties.Settings.Default.sqltip == "MSSQL" ? CenterDbDype.MSSQL : CenterDbDype.SQLite;
         }
 
+        /// <summary>Merkez veritabanı: ayardaki tipe göre SQLite ya da SQL Server bağlantısı.</summary>
+        public static Veritabani MerkezVeritabani() => GetCenterDbType() == CenterDbDype.SQLite ? new SQLiteDatabase() : (Veritabani)new MsSQLDatabase();
+
         /// <summary>
         /// NIST zaman sunucusundan (daytime, port 13) saati okur; ağ yoksa ya da cevap okunamazsa yerel saati döner, hata atmaz.
         /// </summary>
@@ -88,7 +91,7 @@ namespace Britevan.Pridetec
 
         private static string TekDeger(string sql, Hashtable ht)
         {
-            DataTable dt = GetCenterDbType() == CenterDbDype.SQLite ? new SQLiteDatabase().GetDataTable(sql, ht) : new MsSQLDatabase().GetDataTable(sql, ht);
+            DataTable dt = MerkezVeritabani().GetDataTable(sql, ht);
             return dt.Rows.Count > 0 ? Convert.ToString(dt.Rows[0][0]) : "";
         }
 

@@ -58,7 +58,7 @@ namespace Britevan.Pridetec
 
         private static DataTable Oku(string sql, Hashtable ht = null)
         {
-            return Helper.GetCenterDbType() == Helper.CenterDbDype.SQLite ? new SQLiteDatabase().GetDataTable(sql, ht) : new MsSQLDatabase().GetDataTable(sql, ht);
+            return Helper.MerkezVeritabani().GetDataTable(sql, ht);
         }
 
         private static void Doldur(ComboBox cb, DataTable dt, string deger, string metin)

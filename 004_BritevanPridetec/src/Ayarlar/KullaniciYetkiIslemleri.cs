@@ -11,7 +11,7 @@ namespace Britevan.Pridetec.Ayarlar
         {
             var ht = new Hashtable { ["@KullaniciId"] = kullaniciId, ["@Ekran"] = ekranAdi };
             string sql = "select InsertIslem, UpdateIslem, DeleteIslem from KullaniciYetki with(nolock) where KullaniciId = @KullaniciId and Ekran = @Ekran";
-            DataTable dt = Helper.GetCenterDbType() == Helper.CenterDbDype.SQLite ? new SQLiteDatabase().GetDataTable(sql, ht) : new MsSQLDatabase().GetDataTable(sql, ht);
+            DataTable dt = Helper.MerkezVeritabani().GetDataTable(sql, ht);
             if (dt.Rows.Count == 0) return null;
             return new KullaniciYetkiDTO
             {

@@ -41,7 +41,7 @@ namespace Britevan.Pridetec.Ayarlar
             RunWorkerCompletedEventHandler bitti = null;
             calis = (s, e) =>
             {
-                Veritabani db = Helper.GetCenterDbType() == Helper.CenterDbDype.SQLite ? new SQLiteDatabase() : (Veritabani)new MsSQLDatabase();
+                Veritabani db = Helper.MerkezVeritabani();
                 int mukellefSayisi = 0;
                 for (int i = 0; i < numaralar.Count; i++)
                 {

@@ -47,7 +47,7 @@ namespace Britevan.Pridetec.Ayarlar
 
         private static DataTable Tablo(string sql, Hashtable ht = null)
         {
-            return Helper.GetCenterDbType() == Helper.CenterDbDype.SQLite ? new SQLiteDatabase().GetDataTable(sql, ht) : new MsSQLDatabase().GetDataTable(sql, ht);
+            return Helper.MerkezVeritabani().GetDataTable(sql, ht);
         }
 
         private static void Bilgi(string mesaj)

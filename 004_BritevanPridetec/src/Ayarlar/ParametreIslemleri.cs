@@ -139,7 +139,7 @@ namespace Britevan.Pridetec.Ayarlar
 
         protected static Veritabani Veritabani()
         {
-            return Helper.GetCenterDbType() == Helper.CenterDbDype.SQLite ? new SQLiteDatabase() : (Veritabani)new MsSQLDatabase();
+            return Helper.MerkezVeritabani();
         }
     }
 }

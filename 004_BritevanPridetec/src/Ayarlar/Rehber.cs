@@ -22,7 +22,7 @@ namespace Britevan.Pridetec
 
         public static string GenelRehber(string baslik, string sql, string donusAlani)
         {
-            return Goster(baslik, () => Helper.GetCenterDbType() == Helper.CenterDbDype.SQLite ? new SQLiteDatabase().GetDataTable(sql) : new MsSQLDatabase().GetDataTable(sql), donusAlani);
+            return Goster(baslik, () => Helper.MerkezVeritabani().GetDataTable(sql), donusAlani);
         }
 
         /// <summary>Sorguyu verilen SQL Server veritabanında çalıştırır.</summary>
@@ -36,7 +36,7 @@ namespace Britevan.Pridetec
         {
             var ht = new Hashtable { ["@RehberNo"] = no };
             string sql = "select Baslik, Sorgu, DonusAlani from OzelRehber with(nolock) where RehberNo = @RehberNo";
-            DataTable dt = Helper.GetCenterDbType() == Helper.CenterDbDype.SQLite ? new SQLiteDatabase().GetDataTable(sql, ht) : new MsSQLDatabase().GetDataTable(sql, ht);
+            DataTable dt = Helper.MerkezVeritabani().GetDataTable(sql, ht);
             if (dt.Rows.Count == 0) return "";
             return GenelRehber(Convert.ToString(dt.Rows[0]["Baslik"]), Convert.ToString(dt.Rows[0]["Sorgu"]), Convert.ToString(dt.Rows[0]["DonusAlani"]));
         }

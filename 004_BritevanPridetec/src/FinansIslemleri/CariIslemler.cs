@@ -19,7 +19,7 @@ namespace Britevan.Pridetec.FinansIslemleri
     {
         internal static Veritabani Db()
         {
-            return Helper.GetCenterDbType() == Helper.CenterDbDype.SQLite ? new SQLiteDatabase() : (Veritabani)new MsSQLDatabase();
+            return Helper.MerkezVeritabani();
         }
 
         /// <summary>Oturumdaki şirket ve şube kodları (sayı oldukları için metne doğrudan yazılır).</summary>

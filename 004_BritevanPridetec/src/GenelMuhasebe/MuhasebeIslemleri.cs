@@ -22,7 +22,7 @@ namespace Britevan.Pridetec.GenelMuhasebe
 
         public static Veritabani Veritabani()
         {
-            return Helper.GetCenterDbType() == Helper.CenterDbDype.SQLite ? new SQLiteDatabase() : (Veritabani)new MsSQLDatabase();
+            return Helper.MerkezVeritabani();
         }
 
         /// <summary>

@@ -28,7 +28,7 @@ namespace Britevan.Pridetec.OzelUygulama
                     return;
                 }
                 string tablo = ceDraft.Checked ? "XXGL_NETC_EXPORT_STG_DRAFT" : "XXGL_NETC_EXPORT_STG";
-                Veritabani db = Helper.GetCenterDbType() == Helper.CenterDbDype.SQLite ? new SQLiteDatabase() : (Veritabani)new MsSQLDatabase();
+                Veritabani db = Helper.MerkezVeritabani();
                 var ht = new Hashtable { ["@SirketKodu"] = Security.SirketKodu, ["@SubeKodu"] = Security.SubeKodu, ["@Donem"] = Security.Donem };
                 string sql = @"select f.ReferansNo, f.YevmiyeNo, f.Tarih, d.HesapKodu, p.HesapAdi, d.EvrakTarihi, d.EvrakNo, d.Aciklama, d.BorcAlacak, d.Tutar
                                from MuhasebeFis f with(nolock)

@@ -13,7 +13,7 @@ namespace Britevan.Pridetec.SabitKartIslemleri
     {
         public static Veritabani Db()
         {
-            return Helper.GetCenterDbType() == Helper.CenterDbDype.SQLite ? new SQLiteDatabase() : (Veritabani)new MsSQLDatabase();
+            return Helper.MerkezVeritabani();
         }
 
         /// <summary>Kod tablosundaki açıklama; kod tabloda yoksa (boş değilse) tabloya eklenir ve "" döner.</summary>

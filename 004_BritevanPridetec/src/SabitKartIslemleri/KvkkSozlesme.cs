@@ -83,7 +83,7 @@ namespace Britevan.Pridetec.SabitKartIslemleri
             StartPosition = FormStartPosition.CenterParent;
             var view = new GridView();
             view.OptionsBehavior.Editable = false;
-            var db = Helper.GetCenterDbType() == Helper.CenterDbDype.SQLite ? new SQLiteDatabase() : (Veritabani)new MsSQLDatabase();
+            var db = Helper.MerkezVeritabani();
             Controls.Add(new GridControl
             {
                 Dock = DockStyle.Fill,

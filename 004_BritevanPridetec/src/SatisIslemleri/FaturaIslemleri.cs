@@ -202,7 +202,7 @@ namespace Britevan.Pridetec.SatisIslemleri
 
         private static readonly Dictionary<string, string> KolonAdi = new Dictionary<string, string> { ["FaturaId"] = "Id", ["BelgeTip"] = "BelgeTipi" };
 
-        internal static Veritabani Db() => Helper.GetCenterDbType() == Helper.CenterDbDype.SQLite ? new SQLiteDatabase() : (Veritabani)new MsSQLDatabase();
+        internal static Veritabani Db() => Helper.MerkezVeritabani();
 
         private static bool Alis(FaturaTips tip) => tip == FaturaTips.AlisFaturasi || tip == FaturaTips.AlisIrsaliyesi || tip == FaturaTips.SaticiSiparisi;
 

@@ -55,7 +55,7 @@ namespace Britevan.Pridetec.ServisUygulamasi
             }
         }
 
-        static Veritabani Merkez() => Helper.GetCenterDbType() == Helper.CenterDbDype.SQLite ? new SQLiteDatabase() : (Veritabani)new MsSQLDatabase();
+        static Veritabani Merkez() => Helper.MerkezVeritabani();
 
         static void Gonder(string sablonTablosu, int tip, string cariKodu, string belgeNo, string tarih, string durum)
         {

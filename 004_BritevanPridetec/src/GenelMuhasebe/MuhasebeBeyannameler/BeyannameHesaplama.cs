@@ -5,6 +5,7 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using Britevan.Pridetec.Utilities;
 
 namespace Britevan.Pridetec.GenelMuhasebe.MuhasebeBeyannameler
 {
@@ -50,8 +51,6 @@ namespace Britevan.Pridetec.GenelMuhasebe.MuhasebeBeyannameler
 
         private static bool Hesap(Satir s, string kod) => s.HesapKodu == kod || s.HesapKodu.StartsWith(kod + ".");
 
-        private static DateTime AySonu(int yil, int ay) => new DateTime(yil, ay, DateTime.DaysInMonth(yil, ay));
-
         #region KDV-1
 
         /// <summary>KDV-1'in 43 satırı (sırası formun kutularına göredir).</summary>
@@ -61,7 +60,7 @@ namespace Britevan.Pridetec.GenelMuhasebe.MuhasebeBeyannameler
             decimal devreden = 0, kumulatifMatrah = 0;
             for (int a = 1; a <= ay; a++)
             {
-                var satirlar = Satirlar(new DateTime(yil, a, 1), AySonu(yil, a));
+                var satirlar = Satirlar(new DateTime(yil, a, 1), new DateTime(yil, a, 1).AyinSonGunu());
                 var hesaplanan = satirlar.Where(s => Hesap(s, "391") && s.BorcAlacak == "A").ToList();
                 var tam = hesaplanan.Where(s => string.IsNullOrEmpty(s.TevkifatKesri)).GroupBy(s => s.KdvOrani).OrderByDescending(g => g.Key).Take(4).ToList();
                 var kismi = hesaplanan.Where(s => !string.IsNullOrEmpty(s.TevkifatKesri)).GroupBy(s => new { s.KdvOrani, s.TevkifatKesri }).Take(4).ToList();
@@ -149,7 +148,7 @@ namespace Britevan.Pridetec.GenelMuhasebe.MuhasebeBeyannameler
         private static (decimal ticari, decimal gecmisZarar, decimal matrah, decimal hesaplanan) GeciciVergiMatrahi(int yil, int ceyrek, decimal oran)
         {
             if (ceyrek < 1) return (0, 0, 0, 0);
-            var satirlar = Satirlar(new DateTime(yil, 1, 1), AySonu(yil, ceyrek * 3));
+            var satirlar = Satirlar(new DateTime(yil, 1, 1), new DateTime(yil, ceyrek * 3, 1).AyinSonGunu());
             decimal ticari = satirlar.Where(s => (s.HesapKodu.StartsWith("6") || s.HesapKodu.StartsWith("7")) && !Hesap(s, "690") && !Hesap(s, "691") && !Hesap(s, "692"))
                 .Sum(s => s.Alacak - s.Borc);
             decimal gecmisZarar = Math.Min(Math.Max(ticari, 0), Math.Max(0, satirlar.Where(s => Hesap(s, "580")).Sum(s => s.Borc - s.Alacak)));
@@ -254,7 +253,7 @@ namespace Britevan.Pridetec.GenelMuhasebe.MuhasebeBeyannameler
         public static List<MuhasebeMuhtasarVergiTabiIslemlerDTO> Muhtasar(int yil, int ay)
         {
             var liste = Enumerable.Range(0, 31).Select(i => new MuhasebeMuhtasarVergiTabiIslemlerDTO()).ToList();
-            var satirlar = Satirlar(new DateTime(yil, ay, 1), AySonu(yil, ay));
+            var satirlar = Satirlar(new DateTime(yil, ay, 1), new DateTime(yil, ay, 1).AyinSonGunu());
             var kesintiler = satirlar.Where(s => Hesap(s, "360") && s.HesapKodu.Contains(".") && string.IsNullOrEmpty(s.TevkifatKesri) && s.Alacak > 0)
                 .GroupBy(s => s.HesapKodu).OrderBy(g => g.Key).Take(15).ToList();
             for (int i = 0; i < kesintiler.Count; i++)
