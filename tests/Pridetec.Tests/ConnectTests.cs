@@ -652,11 +652,18 @@ namespace Pridetec.Tests
             foreach (var (hesap, ba, tutar) in new[] { ("120.01.001", "B", 1180m), ("600.01", "A", 1000m), ("391.01", "A", 180m) })
                 db.Insert("MuhasebeFisDetay", new Hashtable(fis) { ["@SiraNo"] = ++sira, ["@HesapKodu"] = hesap, ["@BorcAlacak"] = ba, ["@Tutar"] = tutar, ["@EvrakNo"] = "F-1", ["@Aciklama"] = "Satış faturası" });
             db.Insert("HesapPlani", new Hashtable { ["@SirketKodu"] = 1, ["@SubeKodu"] = 1, ["@HesapKodu"] = "600.01", ["@HesapAdi"] = "Yurt İçi Satışlar" });
-            new OracleMapping().Kaydet(new DefaultMappingDTO { BooksId = "2021", Company = "01", SubCompany = "00", Lob = "10", CostCenter = "000", ProfitCentre = "P1", JeSource = "NET1", JeCategory = "Sales" },
-                new List<AccountMappingDTO> { new AccountMappingDTO { HesapKodu = "120", Account = "1200100" }, new AccountMappingDTO { HesapKodu = "600", Account = "6000100", CostCenter = "C60" } }, 1, 1);
             Gui.Sta(() =>
             {
                 var ekran = EkranAc<BrimerixOracleEntegrasyon>(MainAc(), "barBtnOracleAktar");
+                Adimlar(() => Gui.Alan<SimpleButton>(ekran, "btnAktarimAyar").PerformClick(), f =>
+                {
+                    var varsayilan = (DefaultMappingDTO)Gui.Alan<PropertyGrid>(f, "pgVarsayilan").SelectedObject;
+                    (varsayilan.BooksId, varsayilan.Company, varsayilan.SubCompany, varsayilan.Lob, varsayilan.CostCenter, varsayilan.ProfitCentre) = ("2021", "01", "00", "10", "000", "P1");
+                    var gv = Gui.Alan<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gvListe");
+                    SatirYaz(gv, -1, ("HesapKodu", "120"), ("Account", "1200100"));
+                    SatirYaz(gv, -1, ("HesapKodu", "600"), ("Account", "6000100"), ("CostCenter", "C60"));
+                    Gui.Alan<SimpleButton>(f, "btnTamam").PerformClick();
+                });
                 var islem = Gui.Alan<LabelControl>(ekran, "lblIslem");
                 Adimlar(() => Gui.Alan<SimpleButton>(ekran, "btnExcelEFaturaCari").PerformClick(), f => DosyaSec(f, mukellef));
                 Assert.True(Bekle(() => islem.Text == "İşlem: Mukellef Bilgileri aktarıldı."), islem.Text);
