@@ -30,9 +30,9 @@ namespace Britevan.Pridetec.Connect.XmlIslemleri
             _parametersDTOs = new BindingList<StoreProcedureParametersDTO>(parameters ?? new List<StoreProcedureParametersDTO>());
             Load += (s, e) =>
             {
-                ricbAlan.Items.AddRange(new MsSQLDatabase().GetDataTable("select * from ConnectSiparis where 1 = 0").Columns.Cast<DataColumn>().Select(c => c.ColumnName).ToList());
                 try
                 {
+                    ricbAlan.Items.AddRange(new MsSQLDatabase().GetDataTable("select * from ConnectSiparis where 1 = 0").Columns.Cast<DataColumn>().Select(c => c.ColumnName).ToList());
                     var db = new MsSQLDatabase(server, database, username, password);
                     DataTable dt = db.GetDataTable(@"select PARAMETER_NAME, DATA_TYPE from INFORMATION_SCHEMA.PARAMETERS
                                                      where SPECIFIC_SCHEMA + '.' + SPECIFIC_NAME = @Procedure or SPECIFIC_NAME = @Procedure
@@ -47,7 +47,7 @@ namespace Britevan.Pridetec.Connect.XmlIslemleri
                 }
                 catch (Exception ex)
                 {
-                    Msg.Err("Parametreler hedef veritabanından okunamadı.", ex, nameof(StoreProcedureParameters));
+                    Msg.Err("Parametreler okunamadı.", ex, nameof(StoreProcedureParameters));
                 }
                 gcListe.DataSource = _parametersDTOs;
                 gvListe.BestFitColumns();
