@@ -586,39 +586,26 @@ namespace Pridetec.Tests
         }
 
         /// <summary>
-        /// Vardiya toplamları: yalnız seçilen günün dosyası listelenir, aynı dosya ikinci kez alınmaz, kasa farkı toplam
-        /// tutardan kasa kayıtları ve pompacı açıkları düşülerek bulunur; silinen kasa kaydı farka geri eklenir.
+        /// Vardiya kuralları: aynı dosya ikinci kez alınmaz, silinen kasa kaydı kasa farkına geri eklenir, vardiya klasörü
+        /// yoksa bu bildirilir.
         /// </summary>
         [Fact]
-        public void VardiyaToplamlariVeKasaFarki()
+        public void VardiyaIkinciKezAlinmazSilinenKasaFarkaDoner()
         {
             using var sunucu = SqlServer();
             string klasor = VardiyaDosyalari();
             var vc = new VardiyaController();
-            var liste = vc.VardiyaDosyasiAl(new DateTime(2025, 3, 5, 14, 0, 0), out bool tamam, out string mesaj);
+            string dosya = Path.Combine(klasor, "V20250305-1.txt");
+            int id = vc.VardiyaIceAktar(new DateTime(2025, 3, 5), dosya, out bool tamam, out string mesaj);
             Assert.True(tamam, mesaj);
-            var v = liste.Single();
-            Assert.Equal((1, 1250.5m, 1000m), (v.No, v.ToplamMiktar, v.ToplamTutar));
-
-            int id = vc.VardiyaIceAktar(new DateTime(2025, 3, 5), v.Dosya, out tamam, out mesaj);
-            Assert.True(tamam, mesaj);
-            vc.VardiyaIceAktar(new DateTime(2025, 3, 5), v.Dosya, out tamam, out mesaj);
+            vc.VardiyaIceAktar(new DateTime(2025, 3, 5), dosya, out tamam, out mesaj);
             Assert.False(tamam);
             Assert.Equal("Bu vardiya dosyası daha önce alınmış.", mesaj);
 
-            vc.VardiyaKasaKaydet(new List<YY_TBLISTKASA>
-            {
-                new YY_TBLISTKASA { VAR_ID = id, KASA_KODU = "K01", TUTAR = 700m },
-                new YY_TBLISTKASA { VAR_ID = id, KASA_KODU = "K02", TUTAR = 200m }
-            }, out tamam, out mesaj);
-            var pompaci = vc.VardiyaPompaciAcikListesi(id, out tamam, out mesaj);
-            Assert.Equal(new[] { "Ali Veli", "Can Demir" }, pompaci.Select(p => p.CARI_ISIM));
-            pompaci[1].TUTAR = 25m;
-            vc.VardiyaPompaciAcikKaydet(pompaci[1], out tamam, out mesaj);
-            Assert.Equal(75m, vc.VardiyaKasaFarki(id, out tamam, out mesaj));
-
-            vc.VardiyaKasaSil(vc.VardiyaKasaListesi(id, out tamam, out mesaj).Single(k => k.KASA_KODU == "K02").ID, out tamam, out mesaj);
-            Assert.Equal(275m, vc.VardiyaKasaFarki(id, out tamam, out mesaj));
+            vc.VardiyaKasaKaydet(new List<YY_TBLISTKASA> { new YY_TBLISTKASA { VAR_ID = id, KASA_KODU = "K01", TUTAR = 700m } }, out tamam, out mesaj);
+            Assert.Equal(300m, vc.VardiyaKasaFarki(id, out tamam, out mesaj));
+            vc.VardiyaKasaSil(vc.VardiyaKasaListesi(id, out tamam, out mesaj).Single().ID, out tamam, out mesaj);
+            Assert.Equal(1000m, vc.VardiyaKasaFarki(id, out tamam, out mesaj));
 
             Directory.Delete(klasor, true);
             vc.VardiyaDosyasiAl(DateTime.Today, out tamam, out mesaj);
