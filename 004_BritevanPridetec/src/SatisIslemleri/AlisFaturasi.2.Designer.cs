@@ -1,5 +1,5 @@
 namespace Britevan.Pridetec.SatisIslemleri {
-    public partial class AlisFaturasi : System.Windows.Forms.Form {
+    public partial class AlisFaturasi : BelgeFormu {
         private void InitializeComponentPart4() {
             DevExpress.XtraEditors.Controls.EditorButtonImageOptions kdv5ButtonImageOptions = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();
             DevExpress.Utils.SerializableAppearanceObject kdv5ButtonAppearance = new DevExpress.Utils.SerializableAppearanceObject();

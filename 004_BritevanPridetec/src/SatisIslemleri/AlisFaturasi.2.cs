@@ -4,7 +4,7 @@
  */
 namespace Britevan.Pridetec.SatisIslemleri
 {
-    public partial class AlisFaturasi : System.Windows.Forms.Form
+    public partial class AlisFaturasi : BelgeFormu
     {
         private void InitializeComponentPart3()
         {

@@ -10,7 +10,7 @@ namespace Britevan.Pridetec.SatisIslemleri
     using System;
     using System.Windows.Forms;
 
-    public partial class AlisFaturasi : Form
+    public partial class AlisFaturasi : BelgeFormu
     {
         #region /* Initialize Component */
 

@@ -16,7 +16,7 @@ using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 
 namespace Britevan.Pridetec.SatisIslemleri
 {
-    public partial class AlisFaturasi : Form
+    public partial class AlisFaturasi : BelgeFormu
     {
         private void InitializeComponent()
         {

@@ -20,7 +20,7 @@ using Newtonsoft.Json;
 
 namespace Britevan.Pridetec.SatisIslemleri
 {
-    public partial class AlisFaturasi : Form
+    public partial class AlisFaturasi : BelgeFormu
     {
         /// <summary>
         /// Only sets properties on existing control fields, so the controls must already be created

@@ -1,7 +1,7 @@
 #pragma warning disable 1591
 
 namespace Britevan.Pridetec.SatisIslemleri {
-    public partial class AlisIrsaliyesi : System.Windows.Forms.Form {
+    public partial class AlisIrsaliyesi : BelgeFormu {
 
         private void InitializeComponentPart2() {
             DevExpress.XtraEditors.Controls.EditorButtonImageOptions editorButtonImageOptions1 = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();

@@ -9,7 +9,7 @@ using System.Windows.Forms;
 
 namespace Britevan.Pridetec.SatisIslemleri
 {
-    public partial class AlisIrsaliyesi : Form
+    public partial class AlisIrsaliyesi : BelgeFormu
     {
         private void InitializeComponentPart4()
         {

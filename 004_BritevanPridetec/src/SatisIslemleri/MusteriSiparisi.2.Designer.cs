@@ -1,5 +1,5 @@
 namespace Britevan.Pridetec.SatisIslemleri {
-    public partial class MusteriSiparisi : System.Windows.Forms.Form {
+    public partial class MusteriSiparisi : BelgeFormu {
         private void InitializeComponentPart3() {
             DevExpress.XtraEditors.Controls.EditorButtonImageOptions imageOptions101 = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject81 = new DevExpress.Utils.SerializableAppearanceObject();

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 namespace Britevan.Pridetec.SatisIslemleri
 {
 
-    public partial class MusteriSiparisi : Form
+    public partial class MusteriSiparisi : BelgeFormu
     {
 
         private void InitializeComponentPart4()

@@ -1,46 +1,11 @@
-// Generated from the designer parts of MusteriSiparisi: its fields (one per "this.x = new T()" line), constructor,
-// Dispose and the event handlers the designer wires, each handed to the shared BelgeEkrani.
+// The designer parts of MusteriSiparisi: its own fields (one per "this.x = new T()" line that BelgeFormu does not hold),
+// constructor (its document type) and its own event handlers, each handed to the shared BelgeEkrani.
 using System;
-using System.ComponentModel;
-using System.Windows.Forms;
-using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Grid;
 
 namespace Britevan.Pridetec.SatisIslemleri
 {
-    public partial class MusteriSiparisi : Form
+    public partial class MusteriSiparisi : BelgeFormu
     {
-        private IContainer components = null;
-        private DevExpress.XtraEditors.SplitContainerControl splitContainerControl1;
-        private DevExpress.XtraEditors.GroupControl groupControlUstBilgi;
-        private System.Windows.Forms.GroupBox groupBox2;
-        private DevExpress.XtraEditors.TextEdit txtCariAciklama3;
-        private DevExpress.XtraEditors.StyleController styleController1;
-        private DevExpress.XtraEditors.TextEdit txtCariAciklama2;
-        private DevExpress.XtraEditors.TextEdit txtCariAciklama1;
-        private DevExpress.XtraEditors.TextEdit txtTcKimlikNo;
-        private DevExpress.XtraEditors.TextEdit txtVergiNo;
-        private DevExpress.XtraEditors.TextEdit txtVergiDairesi;
-        private DevExpress.XtraEditors.TextEdit txtCariIl;
-        private DevExpress.XtraEditors.TextEdit txtCariIlce;
-        private DevExpress.XtraEditors.TextEdit txtCariAdres;
-        private DevExpress.XtraEditors.LabelControl labelControl16;
-        private DevExpress.XtraEditors.LabelControl labelControl15;
-        private DevExpress.XtraEditors.LabelControl labelControl14;
-        private DevExpress.XtraEditors.LabelControl labelControl13;
-        private DevExpress.XtraEditors.LabelControl labelControl12;
-        private DevExpress.XtraEditors.LabelControl labelControl11;
-        private DevExpress.XtraEditors.LabelControl labelControl10;
-        private DevExpress.XtraEditors.LabelControl labelControl9;
-        private DevExpress.XtraEditors.LabelControl labelControl8;
-        private DevExpress.XtraEditors.TextEdit txtCariAdi;
-        private DevExpress.XtraEditors.LabelControl labelControl7;
-        private System.Windows.Forms.GroupBox groupBox1;
-        private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
-        private System.Windows.Forms.ToolStripMenuItem belgeNumarasıDeğiştirToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem cariKoduDeğiştirToolStripMenuItem;
-        private System.Windows.Forms.ToolStripSeparator toolStripSeparator3;
         private System.Windows.Forms.ToolStripMenuItem siparişİşlemleriToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem açToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem kapatToolStripMenuItem;
@@ -48,165 +13,11 @@ namespace Britevan.Pridetec.SatisIslemleri
         private System.Windows.Forms.ToolStripMenuItem siparişiİrsaliyeleştirToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem siparişiFaturalaştırToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem sipariştenSatıcıSiparişiOluşturToolStripMenuItem;
-        private System.Windows.Forms.Panel panel1;
-        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
-        private DevExpress.XtraEditors.DateEdit deTeslimTarihi;
-        private DevExpress.XtraEditors.LabelControl labelControl36;
-        private DevExpress.XtraEditors.CheckEdit ceKdvDahil;
-        private DevExpress.XtraEditors.ButtonEdit beFiyatKodu;
-        private DevExpress.XtraEditors.LabelControl lblFiyatKodu;
-        private DevExpress.XtraEditors.SimpleButton btnEkAciklama;
-        private DevExpress.XtraEditors.LookUpEdit lueDovizTipi;
-        private DevExpress.XtraEditors.LabelControl labelDovizTipi;
-        private DevExpress.XtraEditors.ButtonEdit beProjeKodu;
-        private DevExpress.XtraEditors.LabelControl labelControl6;
-        private DevExpress.XtraEditors.LabelControl labelControl5;
-        private DevExpress.XtraEditors.ButtonEdit bePlasiyerKodu;
-        private DevExpress.XtraEditors.ComboBoxEdit cbTip;
-        private DevExpress.XtraEditors.DateEdit deTarih;
-        private DevExpress.XtraEditors.ButtonEdit beCariKodu;
-        private DevExpress.XtraEditors.ButtonEdit beBelgeNo;
-        private DevExpress.XtraEditors.LabelControl labelControl4;
-        private DevExpress.XtraEditors.LabelControl labelControl1;
-        private DevExpress.XtraEditors.LabelControl labelControl3;
-        private DevExpress.XtraEditors.LabelControl labelControl2;
-        private DevExpress.XtraEditors.SplitContainerControl splitContainerControl2;
-        private DevExpress.XtraEditors.GroupControl groupControlKalemBilgi;
-        private DevExpress.XtraGrid.GridControl gridFaturaKalem;
-        private System.Windows.Forms.ContextMenuStrip contextMenuStrip3;
-        private System.Windows.Forms.ToolStripMenuItem serilerToolStripMenuItem;
-        private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
-        private System.Windows.Forms.ToolStripMenuItem cariBazındaStokHareketleriToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem stokHareketİzlemeToolStripMenuItem;
-        private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
-        private System.Windows.Forms.ToolStripMenuItem barkodBasımıToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem tekliEtiketBasımıToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem çokluEtiketBasımıToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem excelİleKalemBilgileriGirToolStripMenuItem;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridViewFaturaKalem;
-        private DevExpress.XtraGrid.Columns.GridColumn colStokKodu;
-        private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit rbeStokKodu;
-        private DevExpress.XtraGrid.Columns.GridColumn colStokAdi;
-        private DevExpress.XtraGrid.Columns.GridColumn colEkAlan2;
-        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repItemEkAlan2;
-        private DevExpress.XtraGrid.Columns.GridColumn colPlasiyer;
-        private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit ribePlasiyerKodu;
-        private DevExpress.XtraGrid.Columns.GridColumn colProje;
-        private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit ribeProjeKodu;
-        private DevExpress.XtraGrid.Columns.GridColumn colDepo;
-        private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repLueDepoKodu;
-        private DevExpress.XtraGrid.Columns.GridColumn colFiyatKodu;
-        private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit ripbeFiyatKodu;
-        private DevExpress.XtraGrid.Columns.GridColumn colOlcuBirim;
-        private DevExpress.XtraEditors.Repository.RepositoryItemComboBox repItemcbOlcuBirim;
-        private DevExpress.XtraGrid.Columns.GridColumn colMiktar;
-        private DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit riMiktar;
-        private DevExpress.XtraGrid.Columns.GridColumn colBirim2;
-        private DevExpress.XtraGrid.Columns.GridColumn colBirim3;
-        private DevExpress.XtraGrid.Columns.GridColumn colKdv;
-        private DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit riSatirKdv;
-        private DevExpress.XtraGrid.Columns.GridColumn colDovizTipi;
-        private DevExpress.XtraGrid.Columns.GridColumn colDovizTipiString;
         private DevExpress.XtraGrid.Columns.GridColumn colDovizKuru;
-        private DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit riDovizKuru;
-        private DevExpress.XtraGrid.Columns.GridColumn colDovizFiyat;
-        private DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit riDovizFiyat;
-        private DevExpress.XtraGrid.Columns.GridColumn colDovizTutar;
-        private DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit riDovizTutar;
-        private DevExpress.XtraGrid.Columns.GridColumn colFiyat;
-        private DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit riFiyat;
-        private DevExpress.XtraGrid.Columns.GridColumn colTutar;
-        private DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit riTutar;
-        private DevExpress.XtraGrid.Columns.GridColumn colVadeGunu;
-        private DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit riseVadeGunu;
-        private DevExpress.XtraGrid.Columns.GridColumn colMalFazlasi;
-        private DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit riMalFazlasi;
-        private DevExpress.XtraGrid.Columns.GridColumn colIskonto1;
-        private DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit riIskonto1;
-        private DevExpress.XtraGrid.Columns.GridColumn colIskonto2;
-        private DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit riIskonto2;
-        private DevExpress.XtraGrid.Columns.GridColumn colIskonto3;
-        private DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit riIskonto3;
-        private DevExpress.XtraGrid.Columns.GridColumn colIskonto4;
-        private DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit riIskonto4;
-        private DevExpress.XtraGrid.Columns.GridColumn colIskonto5;
-        private DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit riIskonto5;
-        private DevExpress.XtraGrid.Columns.GridColumn colIskonto6;
-        private DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit riIskonto6;
-        private DevExpress.XtraGrid.Columns.GridColumn TeslimTarihi;
-        private DevExpress.XtraEditors.Repository.RepositoryItemDateEdit riDateTeslimTarihi;
-        private DevExpress.XtraGrid.Columns.GridColumn colSil;
-        private DevExpress.XtraGrid.Columns.GridColumn colBirimIndex;
-        private DevExpress.XtraGrid.Columns.GridColumn colBirimFiyat;
-        private DevExpress.XtraGrid.Columns.GridColumn colKarmaKoliVar;
-        private DevExpress.XtraGrid.Columns.GridColumn colSiparisHareketId;
-        private DevExpress.XtraGrid.Columns.GridColumn colIskontoluTutar;
-        private DevExpress.XtraEditors.GroupControl groupControlToplamBilgi;
-        private System.Windows.Forms.ContextMenuStrip contextMenuStrip2;
-        private System.Windows.Forms.ToolStripMenuItem erpProgramınaAktarToolStripMenuItem;
-        private DevExpress.XtraEditors.LabelControl labelDovizKuru;
-        private DevExpress.XtraEditors.SpinEdit seDovizKuru;
-        private DevExpress.XtraEditors.SimpleButton btnBelgeYazdir;
-        private DevExpress.XtraEditors.TextEdit txtFaturaAciklama;
-        private DevExpress.XtraEditors.LabelControl labelControl35;
-        private DevExpress.XtraEditors.LabelControl lblFatIrs;
-        private DevExpress.XtraEditors.DateEdit deVadeTarihi;
-        private DevExpress.XtraEditors.SpinEdit seVadeGun;
-        private DevExpress.XtraEditors.LabelControl labelControl34;
-        private DevExpress.XtraEditors.LabelControl labelControl33;
-        private DevExpress.XtraEditors.SimpleButton btnYeniBelge;
-        private DevExpress.XtraEditors.SimpleButton btnBelgeSil;
-        private DevExpress.XtraEditors.SimpleButton btnBelgeKaydet;
-        private DevExpress.XtraEditors.LabelControl labelControl32;
-        private DevExpress.XtraEditors.LabelControl labelControl31;
-        private DevExpress.XtraEditors.LabelControl labelControl30;
-        private DevExpress.XtraEditors.LabelControl labelControl29;
-        private DevExpress.XtraEditors.LabelControl labelControl28;
-        private DevExpress.XtraEditors.LabelControl labelControl27;
-        private DevExpress.XtraEditors.LabelControl labelControl26;
-        private DevExpress.XtraEditors.LabelControl labelControl25;
-        private DevExpress.XtraEditors.LabelControl labelControl24;
-        private DevExpress.XtraEditors.LabelControl labelControl23;
-        private DevExpress.XtraEditors.LabelControl labelControl22;
-        private DevExpress.XtraEditors.LabelControl labelControl21;
-        private DevExpress.XtraEditors.LabelControl labelControl20;
-        private DevExpress.XtraEditors.LabelControl labelControl19;
-        private DevExpress.XtraEditors.LabelControl labelControl18;
-        private DevExpress.XtraEditors.LabelControl labelControl17;
-        private DevExpress.XtraEditors.SpinEdit seKdv5Oran;
-        private DevExpress.XtraEditors.SpinEdit seKdv4Oran;
-        private DevExpress.XtraEditors.SpinEdit seKdv3Oran;
-        private DevExpress.XtraEditors.SpinEdit seKdv2Oran;
-        private DevExpress.XtraEditors.SpinEdit seKdv1Oran;
-        private DevExpress.XtraEditors.SpinEdit seGenelToplam;
-        private DevExpress.XtraEditors.SpinEdit seToplamKdv;
-        private DevExpress.XtraEditors.SpinEdit seKdv5Tutar;
-        private DevExpress.XtraEditors.SpinEdit seKdv4Tutar;
-        private DevExpress.XtraEditors.SpinEdit seKdv3Tutar;
-        private DevExpress.XtraEditors.SpinEdit seKdv2Tutar;
-        private DevExpress.XtraEditors.SpinEdit seKdv1Tutar;
-        private DevExpress.XtraEditors.SpinEdit seAraToplam;
-        private DevExpress.XtraEditors.SpinEdit seTevkifatTutar;
-        private DevExpress.XtraEditors.SpinEdit seFaturaAltMaliyetTutar;
-        private DevExpress.XtraEditors.SpinEdit seGenelIskonto3Oran;
-        private DevExpress.XtraEditors.SpinEdit seGenelIskonto3Tutar;
-        private DevExpress.XtraEditors.SpinEdit seGenelIskonto2Oran;
-        private DevExpress.XtraEditors.SpinEdit seGenelIskonto2Tutar;
-        private DevExpress.XtraEditors.SpinEdit seGenelIskonto1Oran;
-        private DevExpress.XtraEditors.SpinEdit seGenelIskonto1Tutar;
-        private DevExpress.XtraEditors.SpinEdit seSatirIskontosu;
-        private DevExpress.XtraEditors.SpinEdit seMalFazlasiIsk;
-        private DevExpress.XtraEditors.SpinEdit seBrutToplam;
-        private DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider dxErrorProvider1;
         private System.Windows.Forms.ToolStripMenuItem siparişOnayİşlemleriToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem onayToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem redToolStripMenuItem;
-        private DevExpress.XtraEditors.LabelControl lblOnayDurumu;
         private System.Windows.Forms.ToolStripMenuItem beklemeToolStripMenuItem;
-        private readonly BelgeEkrani _belge;
-
-        /// <summary>Açılışta yüklenecek belge numarası (başka ekrandan açılırken).</summary>
-        public string BelgeNo { get { return _belge.BelgeNo; } set { _belge.BelgeNo = value; } }
 
         public MusteriSiparisi()
         {
@@ -214,85 +25,13 @@ namespace Britevan.Pridetec.SatisIslemleri
             _belge = new BelgeEkrani(this, FaturaTips.MusteriSiparisi);
         }
 
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
-        private void contextMenuStrip2_Opening(object sender, CancelEventArgs e) => _belge.contextMenuStrip2_Opening(sender, e);
-        private void erpProgramınaAktarToolStripMenuItem_Click(object sender, EventArgs e) => _belge.erpProgramınaAktarToolStripMenuItem_Click(sender, e);
-        private void seDovizKuru_Validated(object sender, EventArgs e) => _belge.seDovizKuru_Validated(sender, e);
-        private void btnBelgeYazdir_Click(object sender, EventArgs e) => _belge.btnBelgeYazdir_Click(sender, e);
-        private void deVadeTarihi_Validated(object sender, EventArgs e) => _belge.deVadeTarihi_Validated(sender, e);
-        private void seVadeGun_Validated(object sender, EventArgs e) => _belge.seVadeGun_Validated(sender, e);
-        private void btnYeniBelge_Click(object sender, EventArgs e) => _belge.btnYeniBelge_Click(sender, e);
-        private void btnBelgeSil_Click(object sender, EventArgs e) => _belge.btnBelgeSil_Click(sender, e);
-        private void btnBelgeKaydet_Click(object sender, EventArgs e) => _belge.btnBelgeKaydet_Click(sender, e);
-        private void seTevkifatTutar_Validated(object sender, EventArgs e) => _belge.seTevkifatTutar_Validated(sender, e);
-        private void seGenelIskonto3Oran_Validated(object sender, EventArgs e) => _belge.seGenelIskonto3Oran_Validated(sender, e);
-        private void seGenelIskonto3Tutar_Validated(object sender, EventArgs e) => _belge.seGenelIskonto3Tutar_Validated(sender, e);
-        private void seGenelIskonto2Oran_Validated(object sender, EventArgs e) => _belge.seGenelIskonto2Oran_Validated(sender, e);
-        private void seGenelIskonto2Tutar_Validated(object sender, EventArgs e) => _belge.seGenelIskonto2Tutar_Validated(sender, e);
-        private void seGenelIskonto1Oran_Validated(object sender, EventArgs e) => _belge.seGenelIskonto1Oran_Validated(sender, e);
-        private void seGenelIskonto1Tutar_Validated(object sender, EventArgs e) => _belge.seGenelIskonto1Tutar_Validated(sender, e);
         private void onayToolStripMenuItem_Click(object sender, EventArgs e) => _belge.onayToolStripMenuItem_Click(sender, e);
         private void redToolStripMenuItem_Click(object sender, EventArgs e) => _belge.redToolStripMenuItem_Click(sender, e);
         private void beklemeToolStripMenuItem_Click(object sender, EventArgs e) => _belge.beklemeToolStripMenuItem_Click(sender, e);
-        private void MusteriSiparisi_FormClosing(object sender, FormClosingEventArgs e) => _belge.FormClosing(sender, e);
-        private void SatisFaturasi_Load(object sender, EventArgs e) => _belge.Yukle();
-        private void contextMenuStrip1_Opening(object sender, CancelEventArgs e) => _belge.contextMenuStrip1_Opening(sender, e);
-        private void belgeNumarasıDeğiştirToolStripMenuItem_Click(object sender, EventArgs e) => _belge.belgeNumarasıDeğiştirToolStripMenuItem_Click(sender, e);
-        private void cariKoduDeğiştirToolStripMenuItem_Click(object sender, EventArgs e) => _belge.cariKoduDeğiştirToolStripMenuItem_Click(sender, e);
         private void açToolStripMenuItem_Click(object sender, EventArgs e) => _belge.açToolStripMenuItem_Click(sender, e);
         private void kapatToolStripMenuItem_Click(object sender, EventArgs e) => _belge.kapatToolStripMenuItem_Click(sender, e);
         private void siparişiİrsaliyeleştirToolStripMenuItem_Click(object sender, EventArgs e) => _belge.siparişiİrsaliyeleştirToolStripMenuItem_Click(sender, e);
         private void siparişiFaturalaştırToolStripMenuItem_Click(object sender, EventArgs e) => _belge.siparişiFaturalaştırToolStripMenuItem_Click(sender, e);
         private void sipariştenSatıcıSiparişiOluşturToolStripMenuItem_Click(object sender, EventArgs e) => _belge.sipariştenSatıcıSiparişiOluşturToolStripMenuItem_Click(sender, e);
-        private void ceKdvDahil_CheckedChanged(object sender, EventArgs e) => _belge.ceKdvDahil_CheckedChanged(sender, e);
-        private void beFiyatKodu_ButtonClick(object sender, ButtonPressedEventArgs e) => _belge.beFiyatKodu_ButtonClick(sender, e);
-        private void btnEkAciklama_Click(object sender, EventArgs e) => _belge.btnEkAciklama_Click(sender, e);
-        private void lueDovizTipi_EditValueChanged(object sender, EventArgs e) => _belge.lueDovizTipi_EditValueChanged(sender, e);
-        private void beProjeKodu_ButtonClick(object sender, ButtonPressedEventArgs e) => _belge.beProjeKodu_ButtonClick(sender, e);
-        private void beProjeKodu_Validated(object sender, EventArgs e) => _belge.beProjeKodu_Validated(sender, e);
-        private void bePlasiyerKodu_ButtonClick(object sender, ButtonPressedEventArgs e) => _belge.bePlasiyerKodu_ButtonClick(sender, e);
-        private void bePlasiyerKodu_Validated(object sender, EventArgs e) => _belge.bePlasiyerKodu_Validated(sender, e);
-        private void deTarih_Validated(object sender, EventArgs e) => _belge.deTarih_Validated(sender, e);
-        private void beCariKodu_ButtonClick(object sender, ButtonPressedEventArgs e) => _belge.beCariKodu_ButtonClick(sender, e);
-        private void beCariKodu_Validated(object sender, EventArgs e) => _belge.beCariKodu_Validated(sender, e);
-        private void beBelgeNo_ButtonClick(object sender, ButtonPressedEventArgs e) => _belge.beBelgeNo_ButtonClick(sender, e);
-        private void beBelgeNo_Validated(object sender, EventArgs e) => _belge.beBelgeNo_Validated(sender, e);
-        private void contextMenuStrip3_Opening(object sender, CancelEventArgs e) => _belge.contextMenuStrip3_Opening(sender, e);
-        private void serilerToolStripMenuItem_Click(object sender, EventArgs e) => _belge.serilerToolStripMenuItem_Click(sender, e);
-        private void cariBazındaStokHareketleriToolStripMenuItem_Click(object sender, EventArgs e) => _belge.cariBazındaStokHareketleriToolStripMenuItem_Click(sender, e);
-        private void stokHareketİzlemeToolStripMenuItem_Click(object sender, EventArgs e) => _belge.stokHareketİzlemeToolStripMenuItem_Click(sender, e);
-        private void tekliEtiketBasımıToolStripMenuItem_Click(object sender, EventArgs e) => _belge.tekliEtiketBasımıToolStripMenuItem_Click(sender, e);
-        private void çokluEtiketBasımıToolStripMenuItem_Click(object sender, EventArgs e) => _belge.çokluEtiketBasımıToolStripMenuItem_Click(sender, e);
-        private void excelİleKalemBilgileriGirToolStripMenuItem_Click(object sender, EventArgs e) => _belge.excelİleKalemBilgileriGirToolStripMenuItem_Click(sender, e);
-        private void gridViewFaturaKalem_RowCellClick(object sender, RowCellClickEventArgs e) => _belge.gridViewFaturaKalem_RowCellClick(sender, e);
-        private void gridViewFaturaKalem_MasterRowExpanded(object sender, CustomMasterRowEventArgs e) => _belge.gridViewFaturaKalem_MasterRowExpanded(sender, e);
-        private void gridViewFaturaKalem_ShownEditor(object sender, EventArgs e) => _belge.gridViewFaturaKalem_ShownEditor(sender, e);
-        private void gridViewFaturaKalem_ValidateRow(object sender, ValidateRowEventArgs e) => _belge.gridViewFaturaKalem_ValidateRow(sender, e);
-        private void rbeStokKodu_ButtonClick(object sender, ButtonPressedEventArgs e) => _belge.rbeStokKodu_ButtonClick(sender, e);
-        private void rbeStokKodu_KeyDown(object sender, KeyEventArgs e) => _belge.rbeStokKodu_KeyDown(sender, e);
-        private void rbeStokKodu_Validating(object sender, CancelEventArgs e) => _belge.rbeStokKodu_Validating(sender, e);
-        private void repItemEkAlan2_Validating(object sender, CancelEventArgs e) => _belge.repItemEkAlan2_Validating(sender, e);
-        private void ribePlasiyerKodu_ButtonClick(object sender, ButtonPressedEventArgs e) => _belge.ribePlasiyerKodu_ButtonClick(sender, e);
-        private void ribePlasiyerKodu_Validating(object sender, CancelEventArgs e) => _belge.ribePlasiyerKodu_Validating(sender, e);
-        private void ribeProjeKodu_ButtonClick(object sender, ButtonPressedEventArgs e) => _belge.ribeProjeKodu_ButtonClick(sender, e);
-        private void ribeProjeKodu_Validating(object sender, CancelEventArgs e) => _belge.ribeProjeKodu_Validating(sender, e);
-        private void ripbeFiyatKodu_ButtonClick(object sender, ButtonPressedEventArgs e) => _belge.ripbeFiyatKodu_ButtonClick(sender, e);
-        private void ripbeFiyatKodu_Validating(object sender, CancelEventArgs e) => _belge.ripbeFiyatKodu_Validating(sender, e);
-        private void repItemcbOlcuBirim_SelectedIndexChanged(object sender, EventArgs e) => _belge.repItemcbOlcuBirim_SelectedIndexChanged(sender, e);
-        private void riMiktar_ValueChanged(object sender, EventArgs e) => _belge.riMiktar_ValueChanged(sender, e);
-        private void riMiktar_Validating(object sender, CancelEventArgs e) => _belge.riMiktar_Validating(sender, e);
-        private void riDovizKuru_ValueChanged(object sender, EventArgs e) => _belge.riDovizKuru_ValueChanged(sender, e);
-        private void riDovizFiyat_ValueChanged(object sender, EventArgs e) => _belge.riDovizFiyat_ValueChanged(sender, e);
-        private void riDovizTutar_ValueChanged(object sender, EventArgs e) => _belge.riDovizTutar_ValueChanged(sender, e);
-        private void riFiyat_ValueChanged(object sender, EventArgs e) => _belge.riFiyat_ValueChanged(sender, e);
-        private void riTutar_ValueChanged(object sender, EventArgs e) => _belge.riTutar_ValueChanged(sender, e);
     }
 }

@@ -1,6 +1,6 @@
 namespace Britevan.Pridetec.SatisIslemleri
 {
-    public partial class MusteriSiparisi : System.Windows.Forms.Form
+    public partial class MusteriSiparisi : BelgeFormu
     {
         private void InitializeComponent()
         {

@@ -1,6 +1,6 @@
 namespace Britevan.Pridetec.SatisIslemleri
 {
-    public partial class SaticiSiparisi : System.Windows.Forms.Form
+    public partial class SaticiSiparisi : BelgeFormu
     {
         private void InitializeComponentPart2()
         {

@@ -1,6 +1,6 @@
 namespace Britevan.Pridetec.SatisIslemleri
 {
-    public partial class SaticiSiparisi : System.Windows.Forms.Form
+    public partial class SaticiSiparisi : BelgeFormu
     {
         /// <summary>
         /// Creates the supplier order's controls (the same layout as the customer order's, without its order-status

@@ -11,7 +11,7 @@ using DevExpress.XtraEditors.Controls;
 
 namespace Britevan.Pridetec.SatisIslemleri
 {
-    public partial class SatisFaturasi : Form
+    public partial class SatisFaturasi : BelgeFormu
     {
         /// <summary>
         /// Only the discount fields get Validated handlers; the gross, free-goods and line-discount

@@ -1,6 +1,6 @@
 namespace Britevan.Pridetec.SatisIslemleri
 {
-    public partial class SatisFaturasi : System.Windows.Forms.Form
+    public partial class SatisFaturasi : BelgeFormu
     {
         private void InitializeComponentPart4()
         {

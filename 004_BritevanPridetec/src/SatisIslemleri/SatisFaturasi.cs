@@ -7,7 +7,7 @@ using DevExpress.XtraEditors;
 
 namespace Britevan.Pridetec.SatisIslemleri
 {
-    public partial class SatisFaturasi : Form
+    public partial class SatisFaturasi : BelgeFormu
     {
         /// <summary>
         /// Creates all controls first, then suspends initialization before configuring them.

@@ -4,7 +4,7 @@
  */
 namespace Britevan.Pridetec.SatisIslemleri
 {
-    public partial class SatisIrsaliyesi : System.Windows.Forms.Form
+    public partial class SatisIrsaliyesi : BelgeFormu
     {
         private void InitializeComponentPart4()
         {

@@ -2,7 +2,7 @@ using System;
 
 namespace Britevan.Pridetec.SatisIslemleri
 {
-    public partial class SatisIrsaliyesi : System.Windows.Forms.Form
+    public partial class SatisIrsaliyesi : BelgeFormu
     {
         private void InitializeComponentPart2()
         {

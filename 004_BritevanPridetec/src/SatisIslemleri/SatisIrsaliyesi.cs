@@ -15,7 +15,7 @@ using Application = System.Windows.Forms.Application;
 
 namespace Britevan.Pridetec.SatisIslemleri
 {
-    public partial class SatisIrsaliyesi : Form
+    public partial class SatisIrsaliyesi : BelgeFormu
     {
         /// <summary>
         /// Layout is suspended and BeginInit is called on each editor before any property is set,
