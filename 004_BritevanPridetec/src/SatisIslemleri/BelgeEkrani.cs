@@ -24,7 +24,7 @@ namespace Britevan.Pridetec.SatisIslemleri
     /// Fatura, irsaliye ve sipariş ekranlarının ortak işleyişi (DepolarArasiTransfer'in aynı adlı olaylarının kuralları,
     /// belge türüne göre): ekranın kontrollerine adlarıyla ulaşır; belgeyi numarasıyla açar, kalem girişini (stok kodu,
     /// barkod, terazi barkodu, birim, fiyat, döviz, fiyat kodu, iskonto, KDV) yürütür, toplamları hesaplar, kaydeder,
-    /// siler ve basar. Her ekran kendi olaylarını bu sınıfın aynı adlı yöntemlerine bağlar.
+    /// siler ve basar. Her ekran olaylarını (ortak olanları BelgeFormu'nda) bu sınıfın aynı adlı yöntemlerine bağlar.
     /// </summary>
     public partial class BelgeEkrani
     {
