@@ -90,10 +90,12 @@ namespace Pridetec.Tests
 
         /// <summary>
         /// tetik'i çalıştırır; bu sırada açılan kalıcı (modal) pencerenin metinlerini toplar ve pencereyi kapatır.
+        /// Önceden açık pencereler (Main gibi) dokunulmadan kalır.
         /// </summary>
         public static string ModalYakala(Action tetik, params Form[] bilinen)
         {
             var metinler = new List<string>();
+            bilinen = bilinen.Concat(Application.OpenForms.Cast<Form>()).ToArray();
             var timer = new System.Windows.Forms.Timer { Interval = 200 };
             timer.Tick += (s, e) =>
             {
