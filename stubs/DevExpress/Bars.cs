@@ -401,7 +401,7 @@ namespace DevExpress.XtraTabbedMdi
     public class XtraTabbedMdiManager : Component, ISupportInitialize
     {
         Form parent;
-        readonly TabControl strip = new TabControl { Dock = DockStyle.Top, Height = 24 };
+        readonly TabControl strip = new XtraTab.PaintSafeTabControl { Dock = DockStyle.Top, Height = 24 };
         bool syncing;
 
         public XtraTabbedMdiManager() { strip.SelectedIndexChanged += (s, e) => ActivateSelected(); }

@@ -374,7 +374,20 @@ namespace DevExpress.XtraTab
         }
     }
 
-    public class XtraTabControl : TabControl, ISupportInitialize
+    /// <summary>A TabControl that Mono can paint after its pages change: Mono's TabControl may keep a selected index
+    /// past its last page (pages hidden or removed) and then throws on every paint, which stops the window's thread.</summary>
+    public class PaintSafeTabControl : TabControl
+    {
+        static readonly System.Reflection.FieldInfo selectedIndex = typeof(TabControl).GetField("selected_index", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+
+        protected override void WndProc(ref Message m)
+        {
+            if (m.Msg == 0x000F && SelectedIndex >= TabCount) selectedIndex?.SetValue(this, TabCount - 1);
+            base.WndProc(ref m);
+        }
+    }
+
+    public class XtraTabControl : PaintSafeTabControl, ISupportInitialize
     {
         XtraTabPage previous;
         DefaultBoolean showTabHeader;
