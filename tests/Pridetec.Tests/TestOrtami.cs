@@ -73,13 +73,7 @@ namespace Pridetec.Tests
                 typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", BindingFlags.NonPublic | BindingFlags.Static)?.SetValue(null, baglam);
                 try { eylem(); }
                 catch (Exception ex) { hata = ex; }
-                finally
-                {
-                    foreach (var f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
-                    // Mono'nun yerel çizim nesneleri, başka bir testin penceresi çizilirken değil, burada sonlandırılsın.
-                    GC.Collect();
-                    GC.WaitForPendingFinalizers();
-                }
+                finally { foreach (var f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose(); }
             }) { IsBackground = true };
             t.SetApartmentState(ApartmentState.STA);
             t.Start();
