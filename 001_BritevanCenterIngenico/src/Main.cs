@@ -3200,6 +3200,7 @@ namespace Britevan.Center.Ingenico
                 }
             }
             PerfLog("ProcessBatchCommand | sonuc retcode=" + retcode + " FNo=" + m_stTicket.FNo + " ZNo=" + m_stTicket.ZNo + " toplam=" + m_stTicket.TotalReceiptAmount + " odeme=" + m_stTicket.TotalReceiptPayment);
+            batchModeCommandsList.Clear();
             sonuc.Add(retcode, m_stTicket);
             return sonuc;
         }
@@ -3640,6 +3641,7 @@ namespace Britevan.Center.Ingenico
         {
             try
             {
+                notifyIcon1.Dispose();
                 Environment.Exit(1);
             }
             catch (Exception)

@@ -195,12 +195,12 @@ namespace GmpSampleSim
 
         public static int prepare_PrintUserMessage(byte[] buffer, int bufferLen, ref ST_USER_MESSAGE[] messages, ushort count)
         {
-            return GMPSmartDLL.Record(buffer, bufferLen, SubCommand.PrintUserMessage, messages.Take(count).ToArray());
+            return GMPSmartDLL.Record(buffer, bufferLen, SubCommand.PrintUserMessage, (object)messages.Take(count).ToArray());
         }
 
         public static int prepare_PrintUserMessage_Ex(byte[] buffer, int bufferLen, ref ST_USER_MESSAGE[] messages, ushort count)
         {
-            return GMPSmartDLL.Record(buffer, bufferLen, SubCommand.PrintUserMessage_Ex, messages.Take(count).ToArray());
+            return GMPSmartDLL.Record(buffer, bufferLen, SubCommand.PrintUserMessage_Ex, (object)messages.Take(count).ToArray());
         }
 
         public static uint FP3_GetTaxRates(uint hInt, ref int total, ref int received, ref ST_TAX_RATE[] taxRates, int maxCount)

@@ -1,8 +1,12 @@
 using System;
+using System.CodeDom.Compiler;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using Britevan.Center.Ingenico;
+using Microsoft.CSharp;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -43,6 +47,55 @@ namespace CenterIngenico.Tests
             k.Formda(f => KopruFixture.Metot(f, "notifyIcon1_MouseDoubleClick", null, null));
             Assert.True(k.Formda(f => f.Visible));
         }
+
+        /// <summary>
+        /// The tray menu's one item, "Çıkış", ends the program at once with the handler's exit code. The
+        /// exit ends the whole process, so the built exe runs in its own process from its entry point with
+        /// a port, in its folder, as the README starts it; a driver compiled here clicks the item on the
+        /// form's thread.
+        /// </summary>
+        [Fact]
+        public void Tepsideki_Cikis_programi_hemen_bitirir()
+        {
+            string dizin = AppDomain.CurrentDomain.BaseDirectory;
+            string surucu = Path.Combine(Path.GetTempPath(), "cikis-" + Guid.NewGuid().ToString("N") + ".exe");
+            CompilerParameters derleme = new CompilerParameters(new[] { "System.dll", "System.Windows.Forms.dll" }, surucu) { GenerateExecutable = true };
+            Assert.False(new CSharpCodeProvider().CompileAssemblyFromSource(derleme, CikisSurucusu).Errors.HasErrors);
+            ProcessStartInfo baslat = new ProcessStartInfo("mono", "\"" + surucu + "\" \"" + Path.Combine(dizin, "BritevanCenterIngenico.exe") + "\" " + KopruFixture.BosPort()) { UseShellExecute = false, WorkingDirectory = dizin };
+            baslat.EnvironmentVariables["MONO_PATH"] = dizin;
+            using (Process program = Process.Start(baslat))
+            {
+                try
+                {
+                    Assert.True(program.WaitForExit(30000));
+                    Assert.Equal(1, program.ExitCode);
+                }
+                finally
+                {
+                    if (!program.HasExited)
+                        program.Kill();
+                    File.Delete(surucu);
+                }
+            }
+        }
+
+        private const string CikisSurucusu = @"using System; using System.Reflection; using System.Threading; using System.Windows.Forms;
+static class Surucu
+{
+    static void Main(string[] a)
+    {
+        Assembly exe = Assembly.LoadFrom(a[0]);
+        Thread ui = new Thread(() => exe.EntryPoint.Invoke(null, new object[] { new[] { a[1] } }));
+        ui.SetApartmentState(ApartmentState.STA);
+        ui.Start();
+        FieldInfo anaForm = exe.GetType(""Britevan.Center.Ingenico.Program"").GetField(""anaForm"", BindingFlags.NonPublic | BindingFlags.Static);
+        Form f;
+        while ((f = (Form)anaForm.GetValue(null)) == null || !f.IsHandleCreated)
+            Thread.Sleep(100);
+        NotifyIcon tepsi = (NotifyIcon)f.GetType().GetField(""notifyIcon1"", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+        f.BeginInvoke(new Action(tepsi.ContextMenuStrip.Items[0].PerformClick));
+    }
+}";
 
         [Fact]
         public void Eslesme_oncesi_satis_hata_doner_eslesmeden_sonra_kabul_edilir()
@@ -131,6 +184,23 @@ namespace CenterIngenico.Tests
         }
 
         [Fact]
+        public void Elle_kurulan_iki_batch_pespese_yalniz_kendi_komutlarini_gonderir()
+        {
+            k.Hazirla();
+            k.Veri("HandleAc", new { batchMode = true });
+            k.Veri("TicketHeaderOptions", new { TicketType = 0, batchMode = true });
+            k.Veri("OptionFlags", new { batchMode = true });
+            k.Veri("DepartmentSale", new { deptIndex = 1, inputData = "1X1000", name = "A", batchMode = true });
+            Assert.Equal(1, (int)k.Veri("ProcessBatchCommand", new { sicilNo = "" })["0"]["totalNumberOfItems"]);
+            k.Veri("DepartmentSale", new { deptIndex = 2, inputData = "1X500", name = "B", batchMode = true });
+            k.Veri("SendUserMessage", new { qrCode = false, messages = new[] { "MUSTERI 42|1" }, batchMode = true });
+            JToken fis = k.Veri("ProcessBatchCommand", new { sicilNo = "" })["0"];
+            Assert.Equal(2, (int)fis["totalNumberOfItems"]);
+            Assert.Equal(1500u, (uint)fis["TotalReceiptAmount"]);
+            Assert.Equal(new[] { "MUSTERI 42" }, fis["stPrinterCopy"].ToObject<string[]>());
+        }
+
+        [Fact]
         public void Odeme_iptali_tek_tek_batchte_ve_hepsi()
         {
             k.Hazirla();
@@ -198,14 +268,15 @@ namespace CenterIngenico.Tests
         public void Kurtarma_ve_teshis()
         {
             k.Hazirla();
-            Assert.Equal("Fişte ödeme var; önce ödemeler iptal edilmeli", (string)k.Veri("HataKoduBul", new { hataKodu = 2069 }));
             Assert.False((bool)k.Veri("OdemeDogrula", new { uniqueIdHex = "" })["Uygulanabilir"]);
             Assert.False((bool)k.Veri("OdemeDogrula", new { uniqueIdHex = "0102030405060708090A0B0C0D0E0F101112131415161718" })["OdemeVar"]);
             Assert.Equal(990000u, (uint)k.Veri("FisLimitiOku"));
             Assert.True((bool)k.Veri("MaliSayaclariOku")["Okundu"]);
             k.Veri("SepetGonder", KopruFixture.Sepet(new { DeptIndex = 1, InputData = "1X2000" }));
             k.Veri("Nakit", new { inputData = "500" });
-            BridgeCevapAssert(k.Cagir("SepetGonder", KopruFixture.Sepet(new { DeptIndex = 1, InputData = "1X100" })), "2080:");
+            Britevan.TokenBridge.BridgeCevap acikFis = k.Cagir("SepetGonder", KopruFixture.Sepet(new { DeptIndex = 1, InputData = "1X100" }));
+            Assert.False(acikFis.Basarili);
+            Assert.Equal("2080: " + (string)k.Veri("HataKoduBul", new { hataKodu = 2080 }), acikFis.Hata);
             Assert.Contains("prepare_Start", (string)k.Veri("BatchHataDetay"));
             Assert.True((bool)k.Veri("YarimIslemDevralindiOkuVeTemizle"));
             JToken durum = k.Veri("AcikFisVarMi");

@@ -25,10 +25,7 @@ namespace CenterIngenico.Tests
 
         public KopruFixture()
         {
-            TcpListener bos = new TcpListener(IPAddress.Loopback, 0);
-            bos.Start();
-            Port = ((IPEndPoint)bos.LocalEndpoint).Port;
-            bos.Stop();
+            Port = BosPort();
             Thread ui = new Thread(() => Program.Main(new[] { Port.ToString() }));
             ui.SetApartmentState(ApartmentState.STA);
             ui.IsBackground = true;
@@ -46,6 +43,15 @@ namespace CenterIngenico.Tests
                 }
             }
             EslesmedenSatis = Cagir("SepetGonder", new { sepet = new { TicketType = 0, Kalemler = new[] { new { DeptIndex = 1, InputData = "1X100", Name = "A" } } } });
+        }
+
+        public static int BosPort()
+        {
+            TcpListener bos = new TcpListener(IPAddress.Loopback, 0);
+            bos.Start();
+            int port = ((IPEndPoint)bos.LocalEndpoint).Port;
+            bos.Stop();
+            return port;
         }
 
         public BridgeCevap Cagir(string komut, object data = null)
