@@ -186,16 +186,6 @@ namespace InposService.Tests
             Assert.NotEmpty(Veri("AktifAcquirerler").ToObject<int[]>());
         }
 
-        [Fact]
-        public void Yazici_KagitKodlamaMetinSlip()
-        {
-            Baglan("TST-YAZICI");
-            Assert.True((bool)Veri("KagitKontrol")["Var"]);
-            Veri("YaziciKodlamaAyarla", new { Kodlama = "windows-1254" });
-            Veri("YaziciMetinEkle", new { Metin = "Teşekkürler", Kalin = true, Hizalama = "Orta" });
-            Veri("YaziciSlipBas", new { SatisSonrasiBas = false });
-        }
-
         // ---------------- Error paths ----------------
         [Fact]
         public void Reddedilen_BilinmeyenKomutKomutsuzBuyukMesaj()

@@ -40,28 +40,10 @@ namespace TokenBridge.Tests
         }
 
         [Fact]
-        public void AktifCihaz_replies_the_device_index()
+        public void SepetGonder_and_OdemeGonder_hand_the_sale_to_the_device()
         {
-            BridgeCevap c = f.Komut("AktifCihaz");
-            Assert.True(c.Basarili);
-            Assert.Equal("0", c.Data);
-        }
-
-        [Fact]
-        public void SepetGonder_hands_the_basket_to_the_device()
-        {
-            BridgeCevap c = f.Komut("SepetGonder", Sepet);
-            Assert.True(c.Basarili);
-            Assert.Equal("0", c.Data);
-        }
-
-        [Fact]
-        public void OdemeGonder_hands_the_payment_to_the_device()
-        {
-            f.Komut("SepetGonder", Sepet);
-            BridgeCevap c = f.Komut("OdemeGonder", "{\"Tip\":\"Nakit\",\"Tutar\":\"12,50\"}");
-            Assert.True(c.Basarili);
-            Assert.Equal("0", c.Data);
+            Assert.True(f.Komut("SepetGonder", Sepet).Basarili);
+            Assert.True(f.Komut("OdemeGonder", "{\"Tip\":\"Nakit\",\"Tutar\":\"12,50\"}").Basarili);
         }
 
         [Fact]

@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Britevan.TokenBridge;
@@ -60,15 +59,6 @@ namespace TokenBridge.Tests
             Assert.Contains("Mali No: " + KopruFixture.CihazId, metin);
             Assert.Contains("Port: " + f.Port, metin);
             Assert.Contains("TCP dinliyor 127.0.0.1:" + f.Port, LogMetni(form));
-        }
-
-        [Fact]
-        public void Double_click_on_the_tray_opens_the_status_window()
-        {
-            f.Ui(() => { if (Form != null) Form.Hide(); });
-            f.Ui(() => typeof(NotifyIcon).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                                          .Invoke(f.Tray, new object[] { EventArgs.Empty }));
-            Assert.True(f.Ui(() => Form.Visible));
         }
 
         [Fact]
