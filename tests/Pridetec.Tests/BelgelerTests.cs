@@ -55,6 +55,14 @@ namespace Pridetec.Tests
 
         public static BelgeEkrani Belge(Form f) => Gui.Alan<BelgeEkrani>(f, "_belge");
 
+        /// <summary>Önizleme penceresindeki raporun sayfalarına yazılan metinler.</summary>
+        public static string SayfaMetni(Form onizleme)
+        {
+            object rapor = onizleme.Controls.OfType<DevExpress.XtraPrinting.Preview.DocumentViewer>().Single().DocumentSource;
+            var sayfalar = (IEnumerable)typeof(DevExpress.XtraReports.UI.XtraReport).GetField("pages", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(rapor);
+            return string.Join("\n", sayfalar.Cast<IEnumerable>().SelectMany(s => s.Cast<object>()).Select(o => Gui.Alan<string>(o, "Text")));
+        }
+
         /// <summary>Ekranın olay yöntemini çağırır (kontrolün olayı tetiklenmiş gibi).</summary>
         public static void Olay(Form f, string ad, EventArgs e = null)
         {
@@ -248,6 +256,9 @@ namespace Pridetec.Tests
 
                 BelgeVerisi.Yanitla(() => { BelgeVerisi.Olay(f, "btnBelgeYazdir_Click"); BelgeVerisi.Bekle(1000); });
                 Form onizleme = Application.OpenForms.Cast<Form>().Single(x => x.Text == "HizliSatisDizayn");
+                string[] sayfa = BelgeVerisi.SayfaMetni(onizleme).Split('\n');
+                Assert.Contains("STK2", sayfa);
+                Assert.Contains(sayfa, m => decimal.TryParse(m, out decimal tutar) && tutar == b.faturaKalemList[1].Tutar);
                 onizleme.Close();
 
                 string silMesaj = BelgeVerisi.Yanitla(() => BelgeVerisi.Olay(f, "btnBelgeSil_Click"), DialogResult.Yes, DialogResult.OK);
@@ -411,6 +422,23 @@ namespace Pridetec.Tests
                 BelgeVerisi.Yanitla(() => BelgeVerisi.Olay(fat, "btnBelgeKaydet_Click"), DialogResult.No);
                 Assert.Equal(-2m, StokIslemler.StokBakiye("STK1", 1, DateTime.Now, false));
                 Assert.Empty(BelgeEkrani.AcikBelgeler(FaturaTips.SatisIrsaliyesi, FaturaTips.SatisFaturasi, "M001"));
+            });
+        }
+
+        /// <summary>e-Fatura açıkken kaydedilen satış faturasının "e-Fatura Oluştur"u verdiği numara "Gib Fatura Numarası"nda görünür.</summary>
+        [Fact]
+        public void EFaturaNumarasiFaturadaGorunur()
+        {
+            BelgeVerisi.Hazirla();
+            new ParametreIslemleri().Kaydet("EFatura", new EFaturaParametre { EFatura = true, EFaturaSeri = "EFT" });
+            Gui.Sta(() =>
+            {
+                var main = new Main();
+                main.Show();
+                var fat = Kaydet<SatisFaturasi>(main, "barBtnSatisFaturasi", "M001", 1);
+                Assert.True(BelgeVerisi.Belge(fat).panelEFaturaIslem.Visible);
+                BelgeVerisi.Yanitla(() => BelgeVerisi.Olay(fat, "btnEFaturaOlustur_Click"), DialogResult.OK);
+                Assert.Equal("EFT" + DateTime.Now.Year + "000000001", Gui.Alan<TextEdit>(fat, "txtEFaturaNo").Text);
             });
         }
 

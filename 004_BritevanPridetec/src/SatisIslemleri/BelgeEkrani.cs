@@ -50,7 +50,7 @@ namespace Britevan.Pridetec.SatisIslemleri
         private readonly ParametreIslemleri _parametreIslemleri = new ParametreIslemleri();
 
         // Ekranın kontrolleri (aynı adlı alanlar; ekranda olmayanlar null kalır).
-        public ButtonEdit beBelgeNo, beCariKodu, bePlasiyerKodu, beProjeKodu, beFiyatKodu, txtEFaturaNo;
+        public ButtonEdit beBelgeNo, beCariKodu, bePlasiyerKodu, beProjeKodu, beFiyatKodu;
         public DateEdit deTarih, deVadeTarihi, deTeslimTarihi, deIptalTarih;
         public ComboBoxEdit cbTip;
         public CheckEdit ceKdvDahil, ceInternetSatis;
@@ -59,7 +59,7 @@ namespace Britevan.Pridetec.SatisIslemleri
             seGenelIskonto1Tutar, seGenelIskonto2Tutar, seGenelIskonto3Tutar, seAraToplam, seToplamKdv, seGenelToplam, seTevkifatTutar, seFaturaAltMaliyetTutar,
             seKdv1Oran, seKdv2Oran, seKdv3Oran, seKdv4Oran, seKdv5Oran, seKdv1Tutar, seKdv2Tutar, seKdv3Tutar, seKdv4Tutar, seKdv5Tutar;
         public TextEdit txtCariAdi, txtCariAdres, txtCariIlce, txtCariIl, txtVergiDairesi, txtVergiNo, txtTcKimlikNo, txtCariAciklama1, txtCariAciklama2, txtCariAciklama3,
-            txtFaturaAciklama, txtIptalBelgeNo;
+            txtFaturaAciklama, txtIptalBelgeNo, txtEFaturaNo;
         public LabelControl labelControl5, labelControl6, labelControl20, labelControl21, labelControl22, labelControl23, lblOnayDurumu;
         public SimpleButton btnBelgeKaydet, btnBelgeSil, btnYeniBelge, btnBelgeYazdir, btnEkAciklama, btnEFaturaOlustur;
         public Panel panelEFaturaIslem, panelEFaturaSonuc, panelIptal;
