@@ -23,11 +23,12 @@ namespace Pridetec.Tests
     /// <summary>Hızlı satış ekranı, ödeme ekranı, tutar penceresi ve yazarkasaya fiş gönderimi.</summary>
     public class HizliSatisTests
     {
-        /// <summary>İki stok (KDV dahil 12 TL %20, 55 TL %10) ve ödeme düğmelerini açan satış parametreleri.</summary>
+        /// <summary>İki stok (KDV dahil 12 TL %20, 55 TL %10), ödeme düğmelerini açan satış parametreleri ve önizlenen satış faturası dizaynı.</summary>
         private static void Hazirla(object yazarkasa = null)
         {
             TestVeritabani.Hazirla();
             var db = new SQLiteDatabase();
+            db.Insert("Dizayn", new Hashtable { ["@DizaynAdi"] = "Fiş", ["@DizaynTipi"] = "Satış Faturası", ["@DizaynYolu"] = Path.GetTempFileName(), ["@BaskiOnizleme"] = true });
             db.Insert("CariKarti", new Hashtable { ["@CariKodu"] = "M001", ["@CariIsim"] = "Ayşe Müşteri" });
             db.Insert("StokKarti", new Hashtable { ["@StokKodu"] = "STK1", ["@StokAdi"] = "Kalem", ["@OlcuBirim1"] = "AD", ["@SatisFiyat1"] = 12m, ["@SatisKdvOran"] = 20m, ["@Barkod1"] = "8690000000011" });
             db.Insert("StokKarti", new Hashtable { ["@StokKodu"] = "STK2", ["@StokAdi"] = "Defter", ["@OlcuBirim1"] = "AD", ["@SatisFiyat1"] = 55m, ["@SatisKdvOran"] = 10m });
@@ -125,6 +126,31 @@ namespace Pridetec.Tests
             Assert.Equal(91m, Convert.ToDecimal(fatura.Rows[0]["GenelToplam"]));
             Assert.Equal(2, Sorgu("select Id from StokHareket where GCKod = 'C'").Rows.Count);
             Assert.Equal(91m, Convert.ToDecimal(Sorgu("select Tutar from HizliSatisTahsilat where OdemeTipi = 'NAKİT'").Rows[0][0]));
+        }
+
+        /// <summary>Ödeme ekranında "Basım" açıkken kaydedilen satış dizaynıyla basılır (önizlenir), kapalıyken basılmaz.</summary>
+        [Fact]
+        public void BasimAcikkenSatisBasilirKapalikenBasilmaz()
+        {
+            Hazirla();
+            Gui.Sta(() =>
+            {
+                var main = new Main();
+                main.Show();
+                Gui.Alan<BarButtonItem>(main, "barBtnHizliSatis").PerformClick();
+                var hs = main.MdiChildren.OfType<HizliSatis>().Single();
+                Func<Form[]> onizlemeler = () => Application.OpenForms.Cast<Form>().Where(f => f.Text == "HizliSatisDizayn").ToArray();
+                foreach (bool basim in new[] { true, false })
+                {
+                    int once = onizlemeler().Length;
+                    Gui.Alan<TextEdit>(hs, "txtStokKodu").Text = basim ? "STK1" : "STK2";
+                    Tikla(hs, "btnEkle");
+                    Modalda<HizliSatisOdeme>(() => Tikla(hs, "btnOdeme"), f => { Gui.Alan<CheckEdit>(f, "ceBasim").Checked = basim; Tikla(f, "btnNakit"); });
+                    Assert.Equal(basim ? once + 1 : once, onizlemeler().Length);
+                }
+                Assert.Contains("STK1", BelgeVerisi.SayfaMetni(onizlemeler().Single()).Split('\n'));
+            });
+            Assert.Equal(2, Sorgu("select Id from Fatura").Rows.Count);
         }
 
         /// <summary>

@@ -246,8 +246,6 @@ namespace Britevan.Pridetec.SatisIslemleri
 
         #region Yazdır, ek açıklama, e-belge
 
-        private DizaynHelper.DizaynTipi DizaynTipi => (DizaynHelper.DizaynTipi)Enum.Parse(typeof(DizaynHelper.DizaynTipi), Tip.ToString());
-
         /// <summary>Belgeyi kendi dizaynıyla basar (birden çok dizayn varsa seçtirir); e-belgeyse e-belge görüntüsünü açar.</summary>
         public void btnBelgeYazdir_Click(object sender, EventArgs e)
         {
@@ -259,33 +257,40 @@ namespace Britevan.Pridetec.SatisIslemleri
                     faturaIslemler.EIrsaliyePDF(EFaturaUUID.Value, dpEIrsaliyeTestService.Direction.Outgoing);
                     return;
                 }
-                var dizaynHelper = new DizaynHelper();
-                List<DizaynDTO> dizaynlar = dizaynHelper.DizaynOku(DizaynTipi);
-                DizaynDTO dizayn = dizaynlar.FirstOrDefault();
-                if (dizayn == null)
-                {
-                    XtraMessageBox.Show("Dizayn bulunamadı!..", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    return;
-                }
-                if (dizaynlar.Count > 1)
-                {
-                    string id = Rehber.GenelRehber("Dizayn Seç", "SELECT Id, DizaynAdi, Aciklama FROM Dizayn WITH(NOLOCK) WHERE DizaynTipi = '" + DizaynHelper.DizaynTipiAdi(DizaynTipi) + "'", "Id");
-                    dizayn = dizaynlar.FirstOrDefault(q => q.Id == I(id));
-                    if (dizayn == null) return;
-                }
-                var rpr = new HizliSatisDizayn(dizayn.KopyaSayisi);
-                rpr.LoadLayout(dizayn.DizaynYolu);
-                DataTable dt = dizaynHelper.BelgeSource(Tip, beBelgeNo.Text, beCariKodu.Text);
-                dt.TableName = Tip.ToString();
-                rpr.DataSource = dt;
-                rpr.DataMember = dt.TableName;
-                if (dizayn.BaskiOnizleme) rpr.ShowRibbonPreview();
-                else rpr.Print(dizayn.YaziciAdi);
+                DizaynlaBas(Tip, beBelgeNo.Text, beCariKodu.Text);
             }
             catch (Exception ex)
             {
                 Msg.Err("İşlem tamamlanamadı.", ex, Form.Name);
             }
+        }
+
+        /// <summary>Prints a saved document with its type's design (picked if there are several): preview or the design's printer.</summary>
+        public static void DizaynlaBas(FaturaTips tip, string belgeNo, string cariKodu)
+        {
+            var dizaynTipi = (DizaynHelper.DizaynTipi)Enum.Parse(typeof(DizaynHelper.DizaynTipi), tip.ToString());
+            var dizaynHelper = new DizaynHelper();
+            List<DizaynDTO> dizaynlar = dizaynHelper.DizaynOku(dizaynTipi);
+            DizaynDTO dizayn = dizaynlar.FirstOrDefault();
+            if (dizayn == null)
+            {
+                XtraMessageBox.Show("Dizayn bulunamadı!..", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            if (dizaynlar.Count > 1)
+            {
+                string id = Rehber.GenelRehber("Dizayn Seç", "SELECT Id, DizaynAdi, Aciklama FROM Dizayn WITH(NOLOCK) WHERE DizaynTipi = '" + DizaynHelper.DizaynTipiAdi(dizaynTipi) + "'", "Id");
+                dizayn = dizaynlar.FirstOrDefault(q => q.Id == I(id));
+                if (dizayn == null) return;
+            }
+            var rpr = new HizliSatisDizayn(dizayn.KopyaSayisi);
+            rpr.LoadLayout(dizayn.DizaynYolu);
+            DataTable dt = dizaynHelper.BelgeSource(tip, belgeNo, cariKodu);
+            dt.TableName = tip.ToString();
+            rpr.DataSource = dt;
+            rpr.DataMember = dt.TableName;
+            if (dizayn.BaskiOnizleme) rpr.ShowRibbonPreview();
+            else rpr.Print(dizayn.YaziciAdi);
         }
 
         public void btnEkAciklama_Click(object sender, EventArgs e)

@@ -430,8 +430,7 @@ namespace Britevan.Pridetec.SatisIslemleri
         /// <summary>
         /// Başlığı (Ust) ve fatKalems'i yazar: faturaId &gt; 0 ise o belge güncellenir (kalemler Id'leriyle güncellenir,
         /// listede olmayanlar silinir), değilse yeni belge eklenir; aynı numaralı belge varsa hata verir. Seriler ve
-        /// transferin giren hareketleri her kayıtta yeniden yazılır. kasaKodu, yazdirmaTip ve yazdir hızlı satışın
-        /// tahsilat/fiş basımı içindir; belge ekranları kendi yazdır düğmeleriyle basar.
+        /// transferin giren hareketleri her kayıtta yeniden yazılır.
         /// </summary>
         public bool Kaydet(int faturaId, string kasaKodu, YazdirmaTip yazdirmaTip, bool onayli, object odemeler, bool yazdir)
         {
@@ -524,6 +523,10 @@ namespace Britevan.Pridetec.SatisIslemleri
                     db.Insert("StokHareket", giren, true);
                 }
             }
+            // yazdir: the quick sale's "Basım" box prints the saved document with its design; the other arguments are not used.
+            if (yazdir)
+                try { BelgeEkrani.DizaynlaBas(u.FaturaTip, u.FaturaNo, u.CariKodu); }
+                catch (Exception ex) { Msg.Err("Belge basılamadı.", ex, "FaturaIslemleri.Kaydet"); }
             return true;
         }
 
