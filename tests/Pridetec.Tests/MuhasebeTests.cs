@@ -281,6 +281,12 @@ namespace Pridetec.Tests
                 Assert.Equal("50", Kutu(r, "txtTablo04YurticiAlimlaraIliskinKdvTL"));
                 Assert.Equal("150", Kutu(r, "txtTablo05OdenmesiGerekenKdvTL"));
                 Assert.Equal("00", Kutu(r, "txtTablo05OdenmesiGerekenKdvKR"));
+                // Lira kutusu kuruş kutusuna yapışık basılmaz (200,00 "20000" gibi okunmasın).
+                foreach (var lira in r.GetType().GetFields(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Where(a => a.Name.EndsWith("TL")))
+                {
+                    var tl = (XRControl)lira.GetValue(r);
+                    Assert.True(tl.LocationFloat.X + tl.WidthF < Gui.Alan<XRControl>(r, lira.Name.Replace("TL", "KR")).LocationFloat.X, lira.Name);
+                }
             });
         }
 
