@@ -212,15 +212,11 @@ namespace DevExpress.XtraEditors.Repository
         public SearchMode SearchMode { get; set; }
         public bool ShowHeader { get; set; } = true;
 
-        /// <summary>One column for each field of the data source's rows.</summary>
+        /// <summary>One column for each field of the data source's item type (an untyped list's first row), rows or none.</summary>
         public void PopulateColumns()
         {
             Columns.Clear();
-            IList rows = Rows();
-            PropertyDescriptorCollection props = rows is ITypedList tl ? tl.GetItemProperties(null)
-                : rows.Count > 0 ? TypeDescriptor.GetProperties(rows[0]) : null;
-            if (props == null) return;
-            foreach (PropertyDescriptor p in props) Columns.Add(new LookUpColumnInfo(p.Name, p.Name));
+            foreach (PropertyDescriptor p in ListBindingHelper.GetListItemProperties(Rows())) Columns.Add(new LookUpColumnInfo(p.Name, p.Name));
         }
     }
 

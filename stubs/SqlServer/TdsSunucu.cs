@@ -1,8 +1,9 @@
 // Stand-in for a Microsoft SQL Server, which cannot be had here. It answers SqlClient over TDS 7.4 on 127.0.0.1
 // (pre-login without encryption, login, SQL batches, sp_executesql calls with their parameters) and keeps the database
 // in a SQLite file through part 004's SQLiteDatabase, which adapts the T-SQL the program sends. Its schema is the
-// program's own (Veritabani/Sema), as a SQL Server set up by the program has. Transactions, cursors and other stored
-// procedures are not served; such a request gets a SQL error back.
+// program's own (Veritabani/Sema), as a SQL Server set up by the program has; INFORMATION_SCHEMA's TABLES, COLUMNS,
+// ROUTINES and PARAMETERS describe it, and sys.databases names it (any database name reaches the same file).
+// Transactions, cursors and other stored procedures are not served (ROUTINES is empty); such a request gets a SQL error.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -13,6 +14,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading;
 using Britevan.Pridetec;
 
@@ -32,12 +34,32 @@ namespace SqlServerStandIn
         {
             if (!SQLiteNewDatabase.DatabaseGuncelle(dosya)) throw new InvalidOperationException("Veritabanı kurulamadı: " + dosya);
             _baglanti = "Data Source=" + dosya;
+            foreach (string gorunum in Katalog)
+                new SQLiteDatabase(_baglanti).ExecuteNonQuery(gorunum);
             _dinleyici = new TcpListener(IPAddress.Loopback, port);
             _dinleyici.Start();
             new Thread(Kabul) { IsBackground = true }.Start();
         }
 
         public void Dispose() => _dinleyici.Stop();
+
+        /// <summary>INFORMATION_SCHEMA.X ve sys.X görünümleri (sorgularda INFORMATION_SCHEMA_X, sys_X olur) SQLite kataloğundan.</summary>
+        static readonly string[] Katalog =
+        {
+            @"CREATE VIEW IF NOT EXISTS INFORMATION_SCHEMA_TABLES AS SELECT 'Pridetec' AS TABLE_CATALOG, 'dbo' AS TABLE_SCHEMA, name AS TABLE_NAME,
+                CASE type WHEN 'view' THEN 'VIEW' ELSE 'BASE TABLE' END AS TABLE_TYPE
+                FROM sqlite_master WHERE type IN ('table', 'view') AND name NOT LIKE 'sqlite%' AND name NOT LIKE 'INFORMATION%' AND name <> 'sys_databases'",
+            @"CREATE VIEW IF NOT EXISTS INFORMATION_SCHEMA_COLUMNS AS SELECT t.TABLE_CATALOG, t.TABLE_SCHEMA, t.TABLE_NAME, c.name AS COLUMN_NAME,
+                c.cid + 1 AS ORDINAL_POSITION, lower(CASE WHEN instr(c.type, '(') > 0 THEN substr(c.type, 1, instr(c.type, '(') - 1) ELSE c.type END) AS DATA_TYPE,
+                CASE WHEN instr(c.type, '(') > 0 THEN CAST(substr(c.type, instr(c.type, '(') + 1) AS INTEGER) END AS CHARACTER_MAXIMUM_LENGTH,
+                CASE c.""notnull"" WHEN 0 THEN 'YES' ELSE 'NO' END AS IS_NULLABLE
+                FROM INFORMATION_SCHEMA_TABLES t, pragma_table_info(t.TABLE_NAME) c",
+            @"CREATE VIEW IF NOT EXISTS INFORMATION_SCHEMA_ROUTINES AS SELECT 'Pridetec' AS ROUTINE_CATALOG, 'dbo' AS ROUTINE_SCHEMA,
+                '' AS ROUTINE_NAME, 'PROCEDURE' AS ROUTINE_TYPE WHERE 0",
+            @"CREATE VIEW IF NOT EXISTS INFORMATION_SCHEMA_PARAMETERS AS SELECT 'dbo' AS SPECIFIC_SCHEMA, '' AS SPECIFIC_NAME, '' AS PARAMETER_NAME,
+                '' AS DATA_TYPE, 0 AS ORDINAL_POSITION WHERE 0",
+            "CREATE VIEW IF NOT EXISTS sys_databases AS SELECT 'master' AS name, 1 AS database_id UNION ALL SELECT 'Pridetec', 5"
+        };
 
         static void Main(string[] args)
         {
@@ -296,6 +318,7 @@ namespace SqlServerStandIn
         void Calistir(Yazici y, string sql, Hashtable prm, bool rpc)
         {
             var db = new SQLiteDatabase(_baglanti);
+            sql = Regex.Replace(sql, @"\b(INFORMATION_SCHEMA|sys)\.(\w+)", "$1_$2", RegexOptions.IgnoreCase);
             string ilk = sql.TrimStart().Split(new[] { ' ', '\t', '\r', '\n', '(' }, 2)[0].ToLowerInvariant();
             try
             {

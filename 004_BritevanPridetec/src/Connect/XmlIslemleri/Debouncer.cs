@@ -1,26 +1,35 @@
 using System;
-using System.Threading;
 
 namespace Britevan.Pridetec.Utilities
 {
     /// <summary>
-    /// Art arda gelen çağrıları birleştirir: Invoke her çağrıldığında bekleme yeniden başlar, eylem son çağrıdan
-    /// bekleme süresi kadar sonra bir kez, zamanlayıcı iş parçacığında çalışır.
+    /// Joins calls in quick succession: each Invoke restarts the wait, and the action runs once on the window's
+    /// thread when the wait passes with no further call. Flush runs a pending action at once.
     /// </summary>
     public class Debouncer : IDisposable
     {
-        private readonly TimeSpan _bekleme;
         private readonly Action _eylem;
-        private readonly Timer _timer;
+        private readonly System.Windows.Forms.Timer _timer;
 
         public Debouncer(TimeSpan bekleme, Action eylem)
         {
-            _bekleme = bekleme;
             _eylem = eylem;
-            _timer = new Timer(_ => _eylem(), null, Timeout.Infinite, Timeout.Infinite);
+            _timer = new System.Windows.Forms.Timer { Interval = (int)bekleme.TotalMilliseconds };
+            _timer.Tick += (s, e) => Flush();
         }
 
-        public void Invoke() => _timer.Change(_bekleme, Timeout.InfiniteTimeSpan);
+        public void Invoke()
+        {
+            _timer.Stop();
+            _timer.Start();
+        }
+
+        public void Flush()
+        {
+            if (!_timer.Enabled) return;
+            _timer.Stop();
+            _eylem();
+        }
 
         public void Dispose() => _timer.Dispose();
     }

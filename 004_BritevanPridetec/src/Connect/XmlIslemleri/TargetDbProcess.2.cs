@@ -110,6 +110,8 @@ namespace Britevan.Pridetec.Connect.XmlIslemleri
 
         private void FormStart()
         {
+            // A save still waiting runs before the settings are read again (Oku).
+            _searchDebouncer.Flush();
             // The handler is called directly with null sender and args, so it must not read them.
             cbStokKaynak_SelectedIndexChanged(null, null);
             cbSatisKanaliSec.Properties.DataSource = ConnectHelper.GetAvailablePlatforms();

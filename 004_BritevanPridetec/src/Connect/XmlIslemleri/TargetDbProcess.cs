@@ -85,6 +85,8 @@ namespace Britevan.Pridetec.Connect.XmlIslemleri
             // The debouncer is created before any worker starts, so it is ready as soon as the
             // form can raise input events.
             _searchDebouncer = new Debouncer(TimeSpan.FromSeconds(0.75), Kaydet);
+            // A save still waiting runs before the window goes.
+            FormClosing += (s, e) => _searchDebouncer.Flush();
             Sync.DoWork += Sync_DoWork;
             Sync.RunWorkerCompleted += Sync_RunWorkerCompleted;
             // CancelAsync throws InvalidOperationException unless this flag is set, so each worker
