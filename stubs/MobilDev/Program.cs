@@ -5,7 +5,7 @@
 //   POST /ivt/{id}/verify    {gsm, code} -> {verified}; a verified record becomes the phone's consent.
 //   GET  /ivt?gsm=...        the phone's consent (kvkk.process.id, etkShare, msisdn.status/call.id, email.status.id,
 //                            email.email; 1 = given) or 404.
-// Every request needs an Authorization bearer token (the access token 004 holds); nothing is kept after it stops.
+// The bearer token 004 sends (its MobilDevAccessToken, empty unless set) is not checked; nothing is kept after it stops.
 using System;
 using System.Collections.Generic;
 using System.Net;
@@ -27,11 +27,6 @@ namespace MobilDev
 
         static object Isle(HttpListenerRequest istek, ref int durum)
         {
-            if (string.IsNullOrWhiteSpace((istek.Headers["Authorization"] ?? "").Replace("Bearer", "")))
-            {
-                durum = 401;
-                return new { hata = "token yok" };
-            }
             string[] yol = istek.Url.AbsolutePath.Trim('/').Split('/');
             if (istek.HttpMethod == "GET" && yol[0] == "ivt")
             {

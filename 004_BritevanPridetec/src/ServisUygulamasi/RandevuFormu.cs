@@ -358,9 +358,9 @@ public partial class RandevuFormu : Form
                                 WHERE r.SirketKodu = " + Security.SirketKodu.ToString() + " AND r.SubeKodu = " + Security.SubeKodu.ToString();
         // The chosen RandevuNo replaces the editor text; the record itself is loaded later by
         // beRandevuNo_Validated.
-        beRandevuNo.Text = Rehber.GenelRehber(
+        beRandevuNo.Text = Rehber.GenelRehber(new MsSQLDatabase(),
             "Randevu Listesi", 
-            sorgu,
+            sorgu, null,
             "RandevuNo"
         );
     }
@@ -374,9 +374,9 @@ public partial class RandevuFormu : Form
     
     private void beUzman_ButtonClick(object sender, ButtonPressedEventArgs e)
     {
-        beUzman.Text = Rehber.GenelRehber(
+        beUzman.Text = Rehber.GenelRehber(new MsSQLDatabase(),
             "Uzman Listesi", 
-            "select Id, AdiSoyadi, Unvan, Alan, Telefon from Uzman with(nolock) where Aktif = 1",
+            "select Id, AdiSoyadi, Unvan, Alan, Telefon from Uzman with(nolock) where Aktif = 1", null,
             "Id"
         );
     }
@@ -429,9 +429,9 @@ public partial class RandevuFormu : Form
 
     private void beKurum_ButtonClick(object sender, ButtonPressedEventArgs e)
     {
-        beKurum.Text = Rehber.GenelRehber(
+        beKurum.Text = Rehber.GenelRehber(new MsSQLDatabase(),
             "Kurum Listesi", 
-            "select Id, KurumAdi, Ilce, Sehir from Kurum with(nolock) where Aktif = 1",
+            "select Id, KurumAdi, Ilce, Sehir from Kurum with(nolock) where Aktif = 1", null,
             "Id"
         );
     }

@@ -38,7 +38,7 @@ namespace Britevan.Pridetec.Connect.XmlIslemleri
                                         "   where ce.Faturalandi = 0";
 
             // Id is passed as the key column, alongside the list title and the query.
-            Rehber.GenelRehber("Aktarılmayan Sipariş Listesi", query, "Id");
+            Rehber.GenelRehber(new MsSQLDatabase(), "Aktarılmayan Sipariş Listesi", query, null, "Id");
         }
 
 

@@ -65,8 +65,7 @@ CREATE TABLE ConnectSiparis (
 );
 
 CREATE TABLE ConnectSiparisEk (
-    Id int IDENTITY(1,1) PRIMARY KEY,
-    SiparisId int NOT NULL,
+    SiparisId int NOT NULL PRIMARY KEY,
     Faturalandi bit NOT NULL DEFAULT 0
 );
 

@@ -137,7 +137,7 @@ namespace Britevan.Connect.V2.Akaryakit
                              	KasaAdi
                              FROM Kasa WITH(NOLOCK) WHERE SubeKodu = " + Security.SubeKodu.ToString();
 
-            ((DevExpress.XtraEditors.ButtonEdit)gridViewKasa.ActiveEditor).Text = Rehber.GenelRehber("Kasa Listesi", query, "KasaKodu");
+            ((DevExpress.XtraEditors.ButtonEdit)gridViewKasa.ActiveEditor).Text = Rehber.GenelRehber(new MsSQLDatabase(), "Kasa Listesi", query, null, "KasaKodu");
         }
 
         private void ribeKasaKodu_Validating(object sender, CancelEventArgs e)
