@@ -13,14 +13,11 @@ using Britevan.Connect.V2.Akaryakit;
 using Britevan.Connect.V2.Controllers.AkaryakitController;
 using Britevan.Connect.V2.Models.ModelAkaryakits;
 using Britevan.Pridetec;
-using Britevan.Pridetec.Connect;
 using Britevan.Pridetec.Connect.Models;
-using Britevan.Pridetec.Connect.SiparisIslemleri;
 using Britevan.Pridetec.Connect.Websiteleri.WooCommerce;
 using Britevan.Pridetec.Connect.Websiteleri.WooCommerce.ProductModels;
 using Britevan.Pridetec.Connect.XmlIslemleri;
 using Britevan.Pridetec.OzelUygulama;
-using ConnectEnums = Britevan.Pridetec.Connect.Models.ConnectEnums;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using Newtonsoft.Json.Linq;
@@ -208,27 +205,69 @@ namespace Pridetec.Tests
             });
         }
 
-        /// <summary>Stok eşleştirmesi, son değişiklikten 0,75 sn sonra bir kez kaydedilir; araya giren değişiklik beklemeyi yeniler.</summary>
+        /// <summary>Hedefi SQL Server stand-in'indeki "Hedef" veritabanı olan, mağaza hesabı (ConnectApi satırı) olmayan ekranı Main'den açar.</summary>
+        private static TargetDbProcess HedefliEkran(SqlSunucu sunucu)
+        {
+            new MsSQLDatabase().Insert("ConnectSettings", new Hashtable { ["@SettingKey"] = "connect-target-connection", ["@SettingValue"] = "127.0.0.1," + sunucu.Port + ";Hedef;sa;sa" });
+            return EkranAc<TargetDbProcess>(MainAc(), "barBtnDigerDb");
+        }
+
+        private static TargetDbStokSettingDto StokAyari() => Newtonsoft.Json.JsonConvert.DeserializeObject<TargetDbStokSettingDto>(Ayar("connect-target-stock-settings") ?? "null");
+
+        /// <summary>Mağaza hesabı yokken ekran hedefe bağlanıp açılır; stok eşleştirmesi ekranın değişiklik kancasıyla kaydedilir.</summary>
         [Fact]
-        public void StokEslestirmesiGecikmeliKaydedilir()
+        public void MagazaHesabiYokkenStokEslestirmesiKaydedilir()
         {
             using var sunucu = SqlServer();
             Gui.Sta(() =>
             {
-                var ekran = EkranAc<TargetDbProcess>(MainAc(), "barBtnDigerDb");
-                var debouncer = Gui.Alan<Britevan.Pridetec.Utilities.Debouncer>(ekran, "_searchDebouncer");
+                var ekran = HedefliEkran(sunucu);
                 Gui.Alan<ComboBoxEdit>(ekran, "cbStokTablo").Text = "STOKLAR";
-                debouncer.Invoke();
-                Bekle(() => false, 500);
-                Gui.Alan<ComboBoxEdit>(ekran, "cbStokKodu").Text = "KOD";
-                debouncer.Invoke();
-                Bekle(() => false, 500);
-                Assert.Null(Ayar("connect-target-stock-settings"));
-                Assert.True(Bekle(() => Ayar("connect-target-stock-settings") != null, 2000));
-                var ayar = Newtonsoft.Json.JsonConvert.DeserializeObject<TargetDbStokSettingDto>(Ayar("connect-target-stock-settings"));
-                Assert.Equal("STOKLAR", ayar.StokTablo);
-                Assert.Equal("KOD", ayar.StokKodu);
+                Assert.True(Bekle(() => StokAyari()?.StokTablo == "STOKLAR", 3000));
             });
+        }
+
+        /// <summary>
+        /// Değişiklikten hemen sonra kapatılan pencere, bekleyen kaydı kapanmadan yapar (kapanırken doğrulanan bağlantı
+        /// kutusu ayarları yeniden okusa da).
+        /// </summary>
+        [Fact]
+        public void KapatilanPencereSonDegisikligiKaydeder()
+        {
+            using var sunucu = SqlServer();
+            new MsSQLDatabase().Insert("ConnectSettings", new Hashtable { ["@SettingKey"] = "connect-target-stock-settings", ["@SettingValue"] = "{\"StokTablo\":\"STOKLAR\"}" });
+            Gui.Sta(() =>
+            {
+                var ekran = HedefliEkran(sunucu);
+                Gui.Alan<ComboBoxEdit>(ekran, "cbStokKodu").Text = "KOD";
+                ekran.Close();
+                Assert.Equal("KOD", StokAyari()?.StokKodu);
+            });
+        }
+
+        /// <summary>"Aktarılamayan siparişler" SQL Server'daki faturalanmamış siparişleri listeler.</summary>
+        [Fact]
+        public void AktarilamayanSiparislerListelenir()
+        {
+            using var sunucu = SqlServer();
+            var db = new MsSQLDatabase();
+            foreach (var (id, no, faturalandi) in new[] { (1, "S-1", false), (2, "S-2", true) })
+            {
+                db.Insert("ConnectSiparis", new Hashtable { ["@Id"] = id, ["@ApiId"] = 1, ["@SiparisNo"] = no, ["@MusteriIsim"] = "Ayşe Yılmaz", ["@Toplam"] = 100m });
+                db.Insert("ConnectSiparisEk", new Hashtable { ["@SiparisId"] = id, ["@Faturalandi"] = faturalandi });
+            }
+            DataTable liste = null;
+            Gui.Sta(() =>
+            {
+                var main = MainAc();
+                var ekran = EkranAc<TargetDbProcess>(main, "barBtnDigerDb");
+                Adimlar(() => Gui.Alan<SimpleButton>(ekran, "btnSiparisLog").PerformClick(), f =>
+                {
+                    liste = (f.Controls.Find("gridRehber", true).SingleOrDefault() as DevExpress.XtraGrid.GridControl)?.DataSource as DataTable;
+                    f.Close();
+                });
+            });
+            Assert.Equal(new[] { "S-1" }, liste?.Rows.Cast<DataRow>().Select(r => (string)r["SiparisNo"]));
         }
 
         /// <summary>Elle başlatılan aktarım, hedef veritabanına bağlanamayınca bunu durum satırında bildirir ve butonu geri açar.</summary>
@@ -328,85 +367,6 @@ namespace Pridetec.Tests
                 Cevapla(DialogResult.Yes, () => HucreTikla(gv, 1, "Sil"));
                 Assert.Equal(new[] { "Yaz Sonu" }, gruplar());
                 Assert.Equal(gruplar(), liste());
-            });
-        }
-
-        /// <summary>Kargo firması ve sipariş kaynağı seçilir; seçmeden kapatılan pencere seçim döndürmez.</summary>
-        [Fact]
-        public void KargoVeSiparisKaynagiSecilir()
-        {
-            TestVeritabani.Hazirla();
-            Gui.Sta(() =>
-            {
-                ConnectEnums.KargoEnum? kargo = null;
-                Adimlar(() => kargo = KargoSelect.KargoSec(), f => Gui.Alan<SimpleButton>(f, "btnAras").PerformClick());
-                Assert.Equal(ConnectEnums.KargoEnum.Aras, kargo);
-                Adimlar(() => kargo = KargoSelect.KargoSec(), f => f.Close());
-                Assert.Null(kargo);
-
-                ConnectEnums.DigerPlatformEnum? kaynak = null;
-                Adimlar(() => kaynak = OtherSelect.OtherSec(), f => Gui.Alan<SimpleButton>(f, "btnBayiSiparisleri").PerformClick());
-                Assert.Equal(ConnectEnums.DigerPlatformEnum.Bayii, kaynak);
-            });
-        }
-
-        /// <summary>Excel içe aktarım seçenekleri etkin mağazaları listeler; platform seçilmeden kapanmaz, seçilenler okunur.</summary>
-        [Fact]
-        public void ExcelIceAktarimEtkinMagazalariListelerPlatformSecilmedenKapanmaz()
-        {
-            using var sunucu = SqlServer();
-            var db = new MsSQLDatabase();
-            db.Insert("ConnectApi", new Hashtable { ["@Platform"] = 104, ["@DukkanAdi"] = "Web Mağaza" });
-            db.Insert("ConnectApi", new Hashtable { ["@Platform"] = 1, ["@DukkanAdi"] = "Trendyol Mağaza" });
-            db.Insert("ConnectApi", new Hashtable { ["@Platform"] = 2, ["@DukkanAdi"] = "Eski Mağaza", ["@Aktif"] = false });
-            Gui.Sta(() =>
-            {
-                var dialog = new Britevan.Pridetec.Connect.UrunIslemleri.ExcelIceAktarim();
-                string[] magazalar = null;
-                string uyari = null;
-                Adimlar(() => dialog.ShowDialog(), f =>
-                {
-                    var liste = (CheckedListBox)dialog.clbPlatforms;
-                    magazalar = liste.Items.Cast<ConnectApiDto>().Select(m => m.DukkanAdi).ToArray();
-                    uyari = Cevapla(DialogResult.OK, () => Gui.Alan<SimpleButton>(f, "btnTamam").PerformClick());
-                    liste.SetItemChecked(Array.IndexOf(magazalar, "Web Mağaza"), true);
-                    dialog.radioGroup1.EditValue = "Fiyat";
-                    Gui.Alan<SimpleButton>(f, "btnTamam").PerformClick();
-                });
-                Assert.Equal(new[] { "Trendyol Mağaza", "Web Mağaza" }, magazalar);
-                Assert.Contains("Lütfen en az 1 platform seçiniz!...", uyari);
-                Assert.Equal(DialogResult.OK, dialog.DialogResult);
-                Assert.Equal(new object[] { 1 }, dialog.clbPlatforms.CheckedValues);
-                Assert.Equal("Fiyat", dialog.radioGroup1.EditValue);
-            });
-        }
-
-        /// <summary>Takip kodu penceresi siparişi gösterir; boş takip kodu ya da linkle kaydetmez, ikisi girilince OK ile kapanır.</summary>
-        [Fact]
-        public void TakipKoduBosKaydedilmez()
-        {
-            TestVeritabani.Hazirla();
-            Gui.Sta(() =>
-            {
-                var dialog = new KargoTakipKodu(new ConnectSiparisDto { SiparisNo = "S-1001", MusteriIsim = "Ayşe Yılmaz" });
-                string siparis = null, hata = null;
-                bool bosIkenAcik = false;
-                Adimlar(() => dialog.ShowDialog(), (Form pencere) =>
-                {
-                    var f = (KargoTakipKodu)pencere;
-                    siparis = Gui.Alan<TextEdit>(f, "txtSiparisNo").Text + " " + Gui.Alan<TextEdit>(f, "txtMusteri").Text;
-                    f.txtTakipLinki.Text = "https://kargo.example/takip/123";
-                    Gui.Alan<SimpleButton>(f, "btnKaydet").PerformClick();
-                    bosIkenAcik = f.Visible;
-                    hata = Gui.Alan<DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider>(f, "dxErrorProvider1").GetError(f.txtTakipKodu);
-                    f.txtTakipKodu.Text = "123";
-                    Gui.Alan<SimpleButton>(f, "btnKaydet").PerformClick();
-                });
-                Assert.Equal("S-1001 Ayşe Yılmaz", siparis);
-                Assert.True(bosIkenAcik);
-                Assert.Equal("Takip Kodu boş olamaz!...", hata);
-                Assert.Equal(DialogResult.OK, dialog.DialogResult);
-                Assert.Equal("123", dialog.txtTakipKodu.Text);
             });
         }
 

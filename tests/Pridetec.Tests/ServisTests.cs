@@ -133,7 +133,7 @@ namespace Pridetec.Tests
 
         /// <summary>
         /// Randevu Listesi butonu randevu formunu açar: müşteriye randevu SQL Server'a (burada SQL Server stand-in'i) kaydedilir,
-        /// numarasıyla yeniden açılıp durumu değiştirilir ve yeni durumuyla okunur; iptal durumu iptal tarihi ister.
+        /// randevu rehberinden seçilip durumu değiştirilir ve numarasıyla yeni durumuyla okunur; iptal durumu iptal tarihi ister.
         /// </summary>
         [Fact]
         public void RandevuKaydedilirDurumuDegisirYenidenAcilir()
@@ -147,6 +147,9 @@ namespace Pridetec.Tests
                 var ms = new MsSQLDatabase();
                 ms.Insert("Uzman", new Hashtable { ["@AdiSoyadi"] = "Zeynep Kaya", ["@Unvan"] = "Dr.", ["@Alan"] = "Diş" });
                 ms.Insert("Kurum", new Hashtable { ["@KurumAdi"] = "Merkez Klinik" });
+                // Randevu rehberinin sorgusu randevuyu SQL Server'daki cari ve hizmet kartlarıyla birleştirir.
+                ms.Insert("CariKarti", new Hashtable { ["@CariKodu"] = "M001", ["@CariIsim"] = "Ayşe Yılmaz", ["@UlkeKodu"] = "TR", ["@SirketKodu"] = 1, ["@SubeKodu"] = 1 });
+                ms.Insert("StokKarti", new Hashtable { ["@StokKodu"] = "HZM1", ["@StokAdi"] = "Muayene" });
                 try
                 {
                     Gui.Sta(() =>
@@ -171,8 +174,11 @@ namespace Pridetec.Tests
                         Assert.True(frm.IsDisposed);
 
                         frm = Ekran<RandevuFormu>(main, "barBtnRandevu");
-                        Assert.Equal("000000000000002", Gui.Kontrol(frm, "beRandevuNo").Text);
-                        Gui.Kontrol(frm, "beRandevuNo").Text = no;
+                        var randevuNo = (ButtonEdit)Gui.Kontrol(frm, "beRandevuNo");
+                        Assert.Equal("000000000000002", randevuNo.Text);
+                        ModalIsle(() => randevuNo.PerformClick(randevuNo.Properties.Buttons[0]),
+                            f => typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { new KeyEventArgs(Keys.Enter) }), main);
+                        Assert.Equal(no, randevuNo.Text);
                         Cagir(frm, "beRandevuNo_Validated");
                         Assert.Equal("Randevu Güncelleme Girişi", frm.Text);
                         Assert.Equal("Muayene", Gui.Kontrol(frm, "txtHizmet").Text);
@@ -251,8 +257,8 @@ namespace Pridetec.Tests
         }
 
         /// <summary>
-        /// Hızlı satıştan açılan sözleşmede kefil cari olarak kaydedilip listeye eklenir, sözleşme dizaynıyla önizlenir ve
-        /// Tamam işlemi tamamlanmış sayar.
+        /// Bir satışın belge numarası, müşterisi ve ürünleriyle doğrudan kurulan açık hesap sözleşmesinde (onu açan ekran yok)
+        /// kefil cari olarak kaydedilip listeye eklenir, sözleşme dizaynıyla önizlenir ve Tamam işlemi tamamlanmış sayar.
         /// </summary>
         [Fact]
         public void KefilEklenirSozlesmeOnizlenirKaydedilir()
