@@ -1,6 +1,8 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Configuration;
+using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -284,40 +286,40 @@ namespace Pridetec.Tests
             });
         }
 
-        /// <summary>E-Fatura mükellef güncellemesi numarası olan carileri mükellef servisine sorar, mükellefleri listeye yazar.</summary>
+        /// <summary>
+        /// Ayarlar Program.Main'in ilk açılış adımından (Upgrade, Save) sonra yeniden okunduğu gibiyken servis adresleri
+        /// varsayılanındadır; e-Fatura mükellef güncellemesi numarası olan carileri o adresteki mükellef servisine
+        /// (stubs/EFaturaMukellefKontrol) sorar, mükellefleri listeye yazar.
+        /// </summary>
         [Fact]
         public void MukellefGuncellemesiCarileriSorarMukellefleriListeyeYazar()
         {
+            var ayar = Britevan.Pridetec.Properties.Settings.Default;
+            _ = ayar.UpgradeRequired; // Mono user.config'in yolunu ilk okumada belirler
+            string userConfig = (string)typeof(SettingsProvider).Assembly.GetType("System.Configuration.CustomizableFileSettingsProvider")
+                .GetProperty("UserLocalFullPath", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            if (File.Exists(userConfig)) File.Delete(userConfig); // ilk açılış
+            ayar.Reload();
+            if (ayar.UpgradeRequired) // Program.Main'deki adım
+            {
+                ayar.Upgrade();
+                ayar.UpgradeRequired = false;
+                ayar.Save();
+            }
+            ayar.Reload(); // sonraki açılış user.config'ten okur
+            Assert.Equal(new[] { "http://localhost:41971/", "http://localhost:41972/", "http://localhost:41973/" }, new[] { ayar.EFaturaMukellefServisi, ayar.MobilDevServisi, ayar.FigenSoftServisi });
+
             TestVeritabani.Hazirla();
             Ekle("CariKarti", new Hashtable { ["@CariKodu"] = "C1", ["@VergiNumarasi"] = "1111111111" });
             Ekle("CariKarti", new Hashtable { ["@CariKodu"] = "C2", ["@TcKimlikNo"] = "22222222222" });
             Ekle("CariKarti", new Hashtable { ["@CariKodu"] = "C3" });
-            var bos = new TcpListener(IPAddress.Loopback, 0);
-            bos.Start();
-            int port = ((IPEndPoint)bos.LocalEndpoint).Port;
-            bos.Stop();
-            var servis = new HttpListener();
-            servis.Prefixes.Add("http://127.0.0.1:" + port + "/");
-            servis.Start();
-            new Thread(() =>
-            {
-                try
-                {
-                    while (true)
-                    {
-                        var c = servis.GetContext();
-                        bool mukellef = c.Request.QueryString["no"] == "1111111111";
-                        byte[] cevap = Encoding.UTF8.GetBytes("{\"mukellef\":" + (mukellef ? "true" : "false") + ",\"unvan\":\"A Ltd\",\"alias\":\"urn:mail:defaultpk@a\",\"tip\":\"OZEL\"}");
-                        c.Response.OutputStream.Write(cevap, 0, cevap.Length);
-                        c.Response.Close();
-                    }
-                }
-                catch (HttpListenerException) { }
-                catch (ObjectDisposedException) { }
-            }) { IsBackground = true }.Start();
-            Britevan.Pridetec.Properties.Settings.Default.EFaturaMukellefServisi = "http://127.0.0.1:" + port;
+            string kayitlar = Path.Combine(Path.GetTempPath(), "mukellef-" + Guid.NewGuid().ToString("N") + ".json");
+            File.WriteAllText(kayitlar, "[{\"no\":\"1111111111\",\"unvan\":\"A Ltd\",\"alias\":\"urn:mail:defaultpk@a\",\"tip\":\"OZEL\"}]");
+            string exe = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/EFaturaMukellefKontrol/bin/Debug/EFaturaMukellefKontrol.exe"));
+            var servis = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + ayar.EFaturaMukellefServisi + " \"" + kayitlar + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
             try
             {
+                Assert.NotNull(servis.StandardOutput.ReadLine()); // dinlemeye başlayınca yazar
                 Gui.Sta(() =>
                 {
                     var frm = new Parametre();
@@ -336,8 +338,8 @@ namespace Pridetec.Tests
             }
             finally
             {
-                Britevan.Pridetec.Properties.Settings.Default.EFaturaMukellefServisi = "";
-                servis.Stop();
+                servis.Kill();
+                servis.WaitForExit(5000);
             }
         }
 

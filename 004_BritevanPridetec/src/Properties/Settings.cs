@@ -9,6 +9,13 @@ namespace Britevan.Pridetec.Properties
 
         public static Settings Default => defaultInstance;
 
+        /// <summary>Mono saves a setting still at its default as empty: give each its value first.</summary>
+        public override void Save()
+        {
+            foreach (SettingsProperty p in Properties) this[p.Name] = this[p.Name];
+            base.Save();
+        }
+
         [UserScopedSetting, DefaultSettingValue("True")]
         public bool UpgradeRequired { get => (bool)this[nameof(UpgradeRequired)]; set => this[nameof(UpgradeRequired)] = value; }
 
