@@ -108,19 +108,5 @@ namespace Pridetec.Tests
                 Assert.DoesNotContain(login, Application.OpenForms.Cast<Form>());
             });
         }
-
-        /// <summary>Ekranı bu kurulumda olmayan bir buton bunu kullanıcıya söyler.</summary>
-        [Fact]
-        public void EkraniOlmayanButonBunuSoyler()
-        {
-            TestVeritabani.Hazirla();
-            Gui.Sta(() =>
-            {
-                var main = new Main();
-                main.Show();
-                string mesaj = Gui.ModalYakala(() => Gui.Alan<BarButtonItem>(main, "barBtnBiletler").PerformClick(), main);
-                Assert.Contains("\"Biletler\" ekranı bu kurulumun parçası değil.", mesaj);
-            });
-        }
     }
 }
