@@ -8,8 +8,8 @@ using System.Windows.Forms;
 namespace Britevan.Pridetec
 {
     /// <summary>
-    /// Güncelleme denetimi: sürüm sunucusuna bu sürümü (Program.updateVersion) sorar ve cevabı gösterir
-    /// ("UPDATE" ise yeni sürüm vardır). Sunucuya ulaşılamazsa bunu söyler.
+    /// Update check: asks the version server about this version (Program.updateVersion) and shows the answer
+    /// ("UPDATE" means a newer version). Says so when the server cannot be reached.
     /// </summary>
     public class AppUpdate : Form
     {

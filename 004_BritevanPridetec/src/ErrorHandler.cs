@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace Britevan.Pridetec
 {
-    /// <summary>Yakalanmamış hataları günlüğe yazar; istenirse kullanıcıya gösterir.</summary>
+    /// <summary>Logs unhandled errors; shows them to the user when asked.</summary>
     public static class ErrorHandler
     {
         public static void Handle(Exception ex, string kaynak, bool goster)

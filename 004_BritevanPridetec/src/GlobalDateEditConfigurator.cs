@@ -4,8 +4,8 @@ using System.Threading;
 namespace Britevan.Pridetec
 {
     /// <summary>
-    /// Tarih alanlarının gün.ay.yıl biçiminde gösterilip okunması için arayüz iş parçacığının kültürünü
-    /// (tarih deseni dd.MM.yyyy) ayarlar; Shutdown eski kültürü geri koyar.
+    /// Sets the UI thread's culture (date pattern dd.MM.yyyy) so date fields show and parse day.month.year;
+    /// Shutdown restores the old culture.
     /// </summary>
     public static class GlobalDateEditConfigurator
     {

@@ -5,7 +5,7 @@ namespace Britevan.Pridetec
 {
     public partial class Helper
     {
-        /// <summary>Bu makinede kurulu SQL Server örneklerinin adları (kayıt defterinden); kurulu değilse boş.</summary>
+        /// <summary>Names of the SQL Server instances installed on this machine (from the registry); empty if none.</summary>
         public static string[] GetLocalSqlServerInstanceNames()
         {
             try

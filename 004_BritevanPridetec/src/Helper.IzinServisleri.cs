@@ -7,9 +7,9 @@ using Newtonsoft.Json.Linq;
 namespace Britevan.Pridetec
 {
     /// <summary>
-    /// İzin (IVT/İYS) servisleriyle konuşan Helper üyeleri. MobilDev ve FigenSoft'un adresleri ayarlardadır
-    /// (MobilDevServisi, FigenSoftServisi; varsayılanı bu makinedeki stand-in'ler). İstekler JSON'dur; servise
-    /// ulaşılamazsa sorgular null, işlemler başarısız döner ve günlüğe yazılır.
+    /// Helper members that talk to the consent (IVT/İYS) services. The MobilDev and FigenSoft addresses are settings
+    /// (MobilDevServisi, FigenSoftServisi; by default on this machine). Requests are JSON; if a service cannot be
+    /// reached, queries return null, operations fail, and the log gets a line.
     /// </summary>
     public partial class Helper
     {
@@ -39,13 +39,13 @@ namespace Britevan.Pridetec
         private static string MobilDev => Properties.Settings.Default.MobilDevServisi;
         private static string FigenSoft => Properties.Settings.Default.FigenSoftServisi;
 
-        /// <summary>Telefonun MobilDev'deki izinleri; kaydı yoksa null.</summary>
+        /// <summary>The phone's consents at MobilDev; null if there is no record.</summary>
         public static MobilDevIvtCheck GetMobilDevIvtCheck(string token, string gsm)
         {
             return IzinIstegi(MobilDev, "/ivt?gsm=" + Uri.EscapeDataString(gsm ?? ""), token, null)?.ToObject<MobilDevIvtCheck>();
         }
 
-        /// <summary>İzinleri MobilDev'e gönderir; servis telefona doğrulama kodu yollar ve kaydın numarasını döner.</summary>
+        /// <summary>Sends the consents to MobilDev; the service sends the phone a verification code and returns the record's number.</summary>
         public static string SetMobilDevIvt(string token, string collectorId, CariKartiDTO cari)
         {
             return (string)IzinIstegi(MobilDev, "/ivt", token, new
@@ -60,7 +60,7 @@ namespace Britevan.Pridetec
             return (bool?)IzinIstegi(MobilDev, "/ivt/" + Uri.EscapeDataString(id ?? "") + "/verify", token, new { gsm, code })?["verified"] ?? false;
         }
 
-        /// <summary>Telefonun/e-postanın FigenSoft'taki izinleri; kaydı yoksa null.</summary>
+        /// <summary>The phone's/e-mail's consents at FigenSoft; null if there is no record.</summary>
         public static FgReceiverQueryResponse FigenSoftReceiverQuery(string apiKey, string gsm, string email)
         {
             return IzinIstegi(FigenSoft, "/receiver/query", apiKey, new { gsm, email })?.ToObject<FgReceiverQueryResponse>();
@@ -84,7 +84,7 @@ namespace Britevan.Pridetec
         public static FigenSoftResponse FigenSoftPersonAddWithDoubleOptinMultiCode(string apiKey, FgPersonAddWithMultiCodeRequest request) => FigenSoftIslem("/person/add", apiKey, request);
     }
 
-    /// <summary>MobilDev izin sorgusunun cevabı (id 1: izin var).</summary>
+    /// <summary>Answer of the MobilDev consent query (id 1: consent given).</summary>
     public class MobilDevIvtCheck
     {
         public class Durum { public int id { get; set; } }

@@ -1,6 +1,6 @@
 namespace Britevan.Pridetec
 {
-    /// <summary>Helper'ın kartların kullandığı üyeleri: şirket/şube seçimi ve telefon numarası biçimi.</summary>
+    /// <summary>Helper members used by the cards: company/branch choice and phone number format.</summary>
     public partial class Helper
     {
         public static string SirketRehber()
@@ -14,7 +14,7 @@ namespace Britevan.Pridetec
             return Rehber.GenelRehber("Şube Rehberi", "SELECT SirketKodu, SubeKodu, SubeAdi FROM Sube WITH(NOLOCK) WHERE Aktif = 1 AND SirketKodu = " + sirket, "SubeKodu");
         }
 
-        /// <summary>Telefonu 10 haneli yerel numaraya indirir: boşluk, parantez ve tireler, +90/90/0 ön eki atılır.</summary>
+        /// <summary>Reduces a phone to a 10-digit local number: drops spaces, brackets, dashes and a +90/90/0 prefix.</summary>
         public static string RemoveCountryCode(string telefon)
         {
             string s = System.Text.RegularExpressions.Regex.Replace(telefon ?? "", @"[^\d]", "");

@@ -1,4 +1,4 @@
-// Servis alanının kullandığı Helper üyeleri (helper-members.md: kartlar/servis).
+// Helper members used by the service area.
 using System;
 using System.Collections;
 using System.Linq;
@@ -8,8 +8,8 @@ namespace Britevan.Pridetec
     public partial class Helper
     {
         /// <summary>
-        /// Telefonu gösterim biçimine getirir: rakamlar 3-3-2-2 gruplanır (5321234567 → "532 123 45 67"); başta 0 varsa
-        /// 4-3-2-2 ("0532 123 45 67"). Rakam dışı karakterler atılır, fazla rakamlar son gruba eklenir.
+        /// Formats a phone for display: digits grouped 3-3-2-2 (5321234567 → "532 123 45 67"); with a leading 0,
+        /// 4-3-2-2 ("0532 123 45 67"). Non-digits are dropped, extra digits join the last group.
         /// </summary>
         public static string FormatPhoneDisplay(string telefon)
         {
@@ -32,7 +32,7 @@ namespace Britevan.Pridetec.Utilities
 {
     public static class TarihUzantilari
     {
-        /// <summary>Tarihin ayının son günü (saat 00:00).</summary>
+        /// <summary>Last day of the date's month (00:00).</summary>
         public static DateTime AyinSonGunu(this DateTime tarih) => new DateTime(tarih.Year, tarih.Month, DateTime.DaysInMonth(tarih.Year, tarih.Month));
     }
 }

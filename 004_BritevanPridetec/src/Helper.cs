@@ -12,13 +12,13 @@ using System.Windows.Forms;
 namespace Britevan.Pridetec
 {
     /// <summary>
-    /// Programın ortak yardımcıları. Dosyalar sınıfı Britevan.Pridetec.Helper, Britevan.Pridetec.Utilities.Helper
-    /// ve "Helper" adlarıyla kullanır; hepsi bu sınıftır (Utilities.Helper ondan türer). Diğer üyeler kendi
-    /// dosyalarında bu partial sınıfa eklenir.
+    /// The program's shared helpers. Files use the class as Britevan.Pridetec.Helper, Britevan.Pridetec.Utilities.Helper
+    /// and "Helper"; all are this class (Utilities.Helper derives from it). Other members are added to this partial
+    /// class in their own files.
     /// </summary>
     public partial class Helper
     {
-        /// <summary>Merkez veritabanı tipi. SQLITE ve CenterDB_SQLite, SQLite'ın dosyalarda geçen diğer yazılışlarıdır.</summary>
+        /// <summary>Central database type. SQLITE and CenterDB_SQLite are the other spellings of SQLite in the files.</summary>
         public enum CenterDbDype
         {
             SQLite,
@@ -27,17 +27,17 @@ namespace Britevan.Pridetec
             CenterDB_SQLite = SQLite
         }
 
-        /// <summary>Ayarlardaki sqltip "MSSQL" ise MSSQL, değilse SQLite.</summary>
+        /// <summary>MSSQL if the sqltip setting is "MSSQL", else SQLite.</summary>
         public static CenterDbDype GetCenterDbType()
         {
             return Properties.Settings.Default.sqltip == "MSSQL" ? CenterDbDype.MSSQL : CenterDbDype.SQLite;
         }
 
-        /// <summary>Merkez veritabanı: ayardaki tipe göre SQLite ya da SQL Server bağlantısı.</summary>
+        /// <summary>The central database: an SQLite or SQL Server connection by the type in the settings.</summary>
         public static Veritabani MerkezVeritabani() => GetCenterDbType() == CenterDbDype.SQLite ? new SQLiteDatabase() : (Veritabani)new MsSQLDatabase();
 
         /// <summary>
-        /// NIST zaman sunucusundan (daytime, port 13) saati okur; ağ yoksa ya da cevap okunamazsa yerel saati döner, hata atmaz.
+        /// Reads the time from the NIST time server (daytime, port 13); with no network or an unreadable answer returns local time, never throws.
         /// </summary>
         public static DateTime GetNISTDate()
         {
@@ -95,7 +95,7 @@ namespace Britevan.Pridetec
             return dt.Rows.Count > 0 ? Convert.ToString(dt.Rows[0][0]) : "";
         }
 
-        /// <summary>Program klasöründeki logs/Pridetec_yyyy-MM-dd.log dosyasına bir satır yazar; yazılamazsa sessiz geçer.</summary>
+        /// <summary>Writes a line to logs/Pridetec_yyyy-MM-dd.log in the program folder; silent if it cannot.</summary>
         public static void LogKaydet(string mesaj, object detay)
         {
             try
@@ -111,8 +111,8 @@ namespace Britevan.Pridetec
         }
 
         /// <summary>
-        /// HTML e-postayı Genel parametrelerdeki SMTP hesabıyla gönderir; alıcı "Gönderilecek Email Adresleri",
-        /// boşsa SMTP hesabının kendisi. SMTP tanımlı değilse ya da gönderilemezse false.
+        /// Sends an HTML e-mail through the SMTP account of the Genel parameters, to "Gönderilecek Email Adresleri",
+        /// or to the SMTP account itself when empty. False if no SMTP is set or sending fails.
         /// </summary>
         public static bool SystemEmailSend(string html)
         {
@@ -158,7 +158,7 @@ namespace Britevan.Pridetec
             return CultureInfo.InvariantCulture.Calendar.GetWeekOfYear(time, CalendarWeekRule.FirstFourDayWeek, DayOfWeek.Monday);
         }
 
-        /// <summary>ISO 8601 haftasının pazartesi günü.</summary>
+        /// <summary>Monday of the ISO 8601 week.</summary>
         public static DateTime WeekToDate(int year, int weekOfYear)
         {
             DateTime jan1 = new DateTime(year, 1, 1);
@@ -170,6 +170,6 @@ namespace Britevan.Pridetec
 
 namespace Britevan.Pridetec.Utilities
 {
-    /// <summary>Britevan.Pridetec.Helper'ın bu ad altındaki kullanımı için.</summary>
+    /// <summary>For Britevan.Pridetec.Helper used under this name.</summary>
     public class Helper : Britevan.Pridetec.Helper { }
 }

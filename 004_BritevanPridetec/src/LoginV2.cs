@@ -7,9 +7,9 @@ using System.Windows.Forms;
 namespace Britevan.Pridetec
 {
     /// <summary>
-    /// Giriş penceresi: kullanıcı adı ve şifre Kullanicilar tablosunda sınanır, seçilen şirket, şube ve dönem
-    /// Security'ye yazılır ve Main açılır. Main "Oturum Kapat" ile kapanırsa giriş yeniden gösterilir,
-    /// başka türlü kapanırsa program biter.
+    /// Login window: user name and password are checked against Kullanicilar, the chosen company, branch and period
+    /// go to Security and Main opens. If Main closes through "Oturum Kapat" the login shows again; closed any other
+    /// way, the program ends.
     /// </summary>
     public class LoginV2 : Form
     {

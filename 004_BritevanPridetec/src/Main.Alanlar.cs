@@ -388,10 +388,10 @@ namespace Britevan.Pridetec
         private DevExpress.XtraBars.BarButtonItem barButtonItem11;
         private System.Windows.Forms.Timer timerAppFaturaTalimat;
 
-        /// <summary>Parametre ekranının Özel Parametre tablosu; Main açılırken oturumdaki şirket ve şube için okunur.</summary>
+        /// <summary>The Özel Parametre grid of the Parametre screen; read for the session's company and branch when Main opens.</summary>
         public static List<OzelParametreDTO> _ozelParametres = new List<OzelParametreDTO>();
 
-        /// <summary>"Oturum Kapat" ile kapandıysa true: LoginV2 giriş penceresini yeniden gösterir.</summary>
+        /// <summary>True if closed through "Oturum Kapat": LoginV2 shows the login again.</summary>
         public bool OturumKapatildi { get; private set; }
 
         public Main()

@@ -10,7 +10,7 @@ namespace Britevan.Pridetec
 {
     public partial class Main
     {
-        /// <summary>Ekranı bu kurulumda olmayan bir butona basıldığında kullanıcıya söyler.</summary>
+        /// <summary>Tells the user when a button whose screen is not in this installation is clicked.</summary>
         private void EkranYok(ItemClickEventArgs e)
         {
             XtraMessageBox.Show("\"" + e.Item.Caption + "\" ekranı bu kurulumun parçası değil.", "Bilgi", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -688,7 +688,7 @@ namespace Britevan.Pridetec
             if (!string.IsNullOrEmpty(id)) VardiyaAc(System.Convert.ToInt32(id), false);
         }
 
-        /// <summary>Vardiyanın kasa kayıtlarını, ardından pompacı açıklarını kalan kasa farkıyla açar; yalnız yeni vardiya düzenlenir.</summary>
+        /// <summary>Opens the shift's cash lines, then the attendants' shortfalls, with the cash difference left; only a new shift is edited.</summary>
         private void VardiyaAc(int vardiyaId, bool yeni)
         {
             var vardiya = new Britevan.Connect.V2.Controllers.AkaryakitController.VardiyaController();

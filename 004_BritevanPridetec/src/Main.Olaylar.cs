@@ -121,8 +121,8 @@ namespace Britevan.Pridetec
         #region Zamanlayıcılar
 
         /// <summary>
-        /// Arka plan işleri (ERP, web mağaza, e-fatura mükellef, bilet, Zoho, otomatik rapor ve XML aktarımı)
-        /// bu kurulumun parçası değildir: zamanlayıcı ilk tıkta durur.
+        /// The background jobs (ERP, web store, e-invoice taxpayers, tickets, Zoho, automatic report and XML transfer)
+        /// are not part of this installation: the timer stops on its first tick.
         /// </summary>
         private static void ZamanlayiciDurdur(object sender)
         {

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace Britevan.Pridetec
 {
-    /// <summary>Kullanıcıya hata mesajı gösterir, günlüğe yazar ve hata raporu göndermeyi önerir.</summary>
+    /// <summary>Shows the user an error message, logs it and offers to send an error report.</summary>
     public static class Msg
     {
         public static void Err(string mesaj, Exception ex, string kaynak)

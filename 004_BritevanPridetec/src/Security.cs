@@ -2,7 +2,7 @@ using System;
 
 namespace Britevan.Pridetec
 {
-    /// <summary>Oturum bilgileri: giriş yapan kullanıcı, seçilen şirket, şube ve dönem; lisans demo durumu.</summary>
+    /// <summary>Session details: the logged-in user, the chosen company, branch and period; the licence demo state.</summary>
     public static class Security
     {
         public static int KullaniciId;

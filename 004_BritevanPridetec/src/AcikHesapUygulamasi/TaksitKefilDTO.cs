@@ -2,7 +2,7 @@ using System;
 
 namespace Britevan.Pridetec.AcikHesapUygulamasi
 {
-    /// <summary>Açık hesap satışının bir taksiti.</summary>
+    /// <summary>An instalment of an open-account sale.</summary>
     public class TaksitDTO
     {
         public long Id { get; set; }
@@ -13,7 +13,7 @@ namespace Britevan.Pridetec.AcikHesapUygulamasi
         public DateTime OdemeTarihi { get; set; }
     }
 
-    /// <summary>Açık hesap satışında müşteriye kefil olan cari.</summary>
+    /// <summary>A customer who stands guarantor in an open-account sale.</summary>
     public class CariKefil
     {
         public long Id { get; set; }

@@ -2,7 +2,7 @@ using Newtonsoft.Json;
 
 namespace Britevan.Pridetec.Ayarlar
 {
-    /// <summary>Şirket kaydı (Sirket tablosu); beyanname başlıkları okur.</summary>
+    /// <summary>A company row (Sirket); the returns read their headers from it.</summary>
     public partial class SirketBilgisi
     {
         public int SirketKodu { get; set; }
@@ -18,7 +18,7 @@ namespace Britevan.Pridetec.Ayarlar
         public MaliMusavirBilgisi MaliMusavir { get; set; }
     }
 
-    /// <summary>Şirketin mali müşaviri (beyannameyi düzenleyen).</summary>
+    /// <summary>The company's accountant (who prepares the returns).</summary>
     public partial class MaliMusavirBilgisi
     {
         public string VergiSicilNo { get; set; }
@@ -28,7 +28,7 @@ namespace Britevan.Pridetec.Ayarlar
         public string Soyadi { get; set; }
     }
 
-    /// <summary>Şube kaydı (Sube tablosu).</summary>
+    /// <summary>A branch row (Sube).</summary>
     public partial class SubeBilgisi
     {
         public int SirketKodu { get; set; }
@@ -39,7 +39,7 @@ namespace Britevan.Pridetec.Ayarlar
         public string TcKimlikNo { get; set; }
     }
 
-    /// <summary>Kullanıcının bir ekrandaki hakları (KullaniciYetki tablosu).</summary>
+    /// <summary>A user's rights on one screen (KullaniciYetki).</summary>
     public partial class KullaniciYetkiDTO
     {
         public bool InsertIslem { get; set; }
@@ -58,7 +58,7 @@ namespace Britevan.Pridetec.Ayarlar
         public int SubeKodu { get; set; }
     }
 
-    /// <summary>E-Fatura, e-Arşiv ve e-İrsaliyede standart çıkan açıklama satırı.</summary>
+    /// <summary>Standard note line printed on e-invoices, e-archive invoices and e-waybills.</summary>
     public partial class EBelgeAciklama
     {
         public int Id { get; set; }
@@ -66,7 +66,7 @@ namespace Britevan.Pridetec.Ayarlar
         [JsonIgnore] public string Sil => "Sil";
     }
 
-    /// <summary>Programdaki ölçü biriminin e-Fatura ölçü birimi karşılığı.</summary>
+    /// <summary>The e-invoice unit code of a unit used in the program.</summary>
     public partial class EFaturaOlcuBirimEslesme
     {
         public string CenterOlcuBirim { get; set; }

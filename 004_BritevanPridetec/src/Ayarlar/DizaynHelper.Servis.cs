@@ -1,4 +1,4 @@
-// DizaynHelper'ın servis belgesi ve açık hesap sözleşmesi baskısı için üyeleri.
+// DizaynHelper members that print service documents and open-account contracts.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -11,7 +11,7 @@ namespace Britevan.Pridetec.Ayarlar.DizaynIslemleri
 {
     public partial class DizaynHelper
     {
-        /// <summary>Tipin adı verilen tasarımı (oturumun şirket ve şubesinde); yoksa null.</summary>
+        /// <summary>The named design of the type (session's company and branch); null if none.</summary>
         public DizaynDTO DizaynOku(DizaynTipi tip, string dizaynAdi)
         {
             var prm = new Hashtable { ["@DizaynTipi"] = DizaynTipiAdi(tip), ["@DizaynAdi"] = dizaynAdi, ["@SirketKodu"] = Security.SirketKodu, ["@SubeKodu"] = Security.SubeKodu };
@@ -19,7 +19,7 @@ namespace Britevan.Pridetec.Ayarlar.DizaynIslemleri
                 .Rows.Cast<DataRow>().Select(DizaynSatiri).FirstOrDefault();
         }
 
-        /// <summary>Servis belgesinin baskı verisi: belgenin her kalemi için bir satır, başlık ve cari bilgileriyle.</summary>
+        /// <summary>Print data of a service document: one row per item, with header and customer fields.</summary>
         public DataTable ServisBelgesiSource(long servisId)
         {
             return FaturaIslemleri.Db().GetDataTable(@"SELECT S.BelgeNo, S.Tarih, S.Durumu, S.TeslimTarihi, S.TeslimAlanKisi, S.TeslimAlanTelefon,
@@ -34,8 +34,8 @@ namespace Britevan.Pridetec.Ayarlar.DizaynIslemleri
         }
 
         /// <summary>
-        /// Açık hesap (taksitli satış) sözleşmesinin baskı verisi. İlk tablo her taksit için bir satırdır ve sözleşme
-        /// başlığını (müşteri, tutar) taşır; ardından Urunler ve Kefiller tabloları gelir.
+        /// Print data of an open-account (instalment) contract: the first table has one row per instalment with the
+        /// contract header (customer, amount); the Urunler and Kefiller tables follow.
         /// </summary>
         public DataSet AcikHesapSozlesmeSource(decimal odemeTutari, int tahsilatId, int sozlesmeId, CariKartiDTO musteri, List<CariKartiDTO> kefiller,
             List<HizliSatisUrunSatisList> urunler, List<TaksitDTO> taksitler, string belgeNo)

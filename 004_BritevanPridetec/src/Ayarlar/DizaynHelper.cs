@@ -7,7 +7,7 @@ using Britevan.Pridetec.SatisIslemleri;
 
 namespace Britevan.Pridetec.Ayarlar.DizaynIslemleri
 {
-    /// <summary>Yazdırma dizaynı: Dizayn tablosunun bir satırı.</summary>
+    /// <summary>A print design: one row of the Dizayn table.</summary>
     public partial class DizaynDTO
     {
         public int Id { get; set; }
@@ -18,12 +18,12 @@ namespace Britevan.Pridetec.Ayarlar.DizaynIslemleri
         public string YaziciAdi { get; set; }
     }
 
-    /// <summary>Belge dizaynlarını okur ve raporlara veri kaynağı hazırlar.</summary>
+    /// <summary>Reads document designs and prepares the data sources of the reports.</summary>
     public partial class DizaynHelper
     {
         public enum DizaynTipi { EIrsaliye, DepolarArasiTransfer, SatisFaturasi, AlisFaturasi, SatisIrsaliyesi, AlisIrsaliyesi, MusteriSiparisi, SaticiSiparisi, ServisBelgesi, AcikHesapSozlesme }
 
-        /// <summary>Dizayn.DizaynTipi kolonunda tutulan ad.</summary>
+        /// <summary>The name kept in the Dizayn.DizaynTipi column.</summary>
         public static string DizaynTipiAdi(DizaynTipi tip)
         {
             switch (tip)
@@ -56,7 +56,7 @@ namespace Britevan.Pridetec.Ayarlar.DizaynIslemleri
 
         public DataTable DepolarArasiTransferSource(string belgeNo, string cariKodu) => BelgeSource(FaturaTips.DepolarArasiTransfer, belgeNo, cariKodu);
 
-        /// <summary>Belgenin her kalemi bir satır: başlık ve cari alanları, kalem alanları ve stok adı.</summary>
+        /// <summary>One row per document item: header and customer fields, item fields and stock name.</summary>
         public DataTable BelgeSource(FaturaTips faturaTip, string belgeNo, string cariKodu)
         {
             return FaturaIslemleri.Db().GetDataTable(@"select f.FaturaNo, f.Tarih, f.OdemeTarihi, f.CariKodu, c.CariIsim, c.CariAdres, c.CariIl, c.CariIlce,
@@ -76,7 +76,7 @@ namespace Britevan.Pridetec.Ayarlar.DizaynIslemleri
 
 namespace Britevan.Pridetec.SatisIslemleri
 {
-    /// <summary>Belge raporu: dizaynın yerleşimiyle yüklenir, kopya sayısı kadar basar.</summary>
+    /// <summary>Document report: loaded with the design's layout, printed as many times as the copy count.</summary>
     public partial class HizliSatisDizayn : DevExpress.XtraReports.UI.XtraReport
     {
         private readonly int _kopya;

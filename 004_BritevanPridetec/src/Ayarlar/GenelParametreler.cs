@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace Britevan.Pridetec.Ayarlar
 {
-    /// <summary>Parametre ekranının Genel sekmesi.</summary>
+    /// <summary>The Genel tab of the Parametre screen.</summary>
     public partial class GenelParametreler
     {
         public bool PlasiyerUygulamasi { get; set; }
@@ -100,7 +100,7 @@ namespace Britevan.Pridetec.Ayarlar
         public bool FiyatGorBakiye { get; set; }
     }
 
-    /// <summary>Parametre ekranının Satış sekmesi.</summary>
+    /// <summary>The Satış tab of the Parametre screen.</summary>
     public partial class SatisParametre
     {
         public bool MalBaziIskontosuUygulansin { get; set; }
@@ -215,7 +215,7 @@ namespace Britevan.Pridetec.Ayarlar
         public bool EkAciklama10Zorunlu { get; set; }
     }
 
-    /// <summary>Parametre ekranının Alış sekmesi.</summary>
+    /// <summary>The Alış tab of the Parametre screen.</summary>
     public partial class AlisParametreleri
     {
         public bool MalBaziIskontosuUygulansin { get; set; }
@@ -264,7 +264,7 @@ namespace Britevan.Pridetec.Ayarlar
         public string EkAciklama10 { get; set; }
     }
 
-    /// <summary>Parametre ekranının Yazarkasa sekmesi.</summary>
+    /// <summary>The Yazarkasa tab of the Parametre screen.</summary>
     public partial class YazarkasaParametreleri
     {
         public bool YazarKasaBaglantisiVarMi { get; set; }
@@ -297,7 +297,7 @@ namespace Britevan.Pridetec.Ayarlar
         public int TeraziBaudrate { get; set; } = 115200;
     }
 
-    /// <summary>Parametre ekranının Bilet sekmesi.</summary>
+    /// <summary>The Bilet tab of the Parametre screen.</summary>
     public partial class BiletParametreleri
     {
         public bool BiletUygulamasi { get; set; }
@@ -314,7 +314,7 @@ namespace Britevan.Pridetec.Ayarlar
         public string UyeCariKodSeri { get; set; }
     }
 
-    /// <summary>Parametre ekranının Müşteri Ekranı sekmesi.</summary>
+    /// <summary>The Müşteri Ekranı tab of the Parametre screen.</summary>
     public partial class MusteriEkraniParametreleri
     {
         public bool MusteriEkraniVarMi { get; set; }
@@ -325,7 +325,7 @@ namespace Britevan.Pridetec.Ayarlar
         public string KayanYazi { get; set; }
     }
 
-    /// <summary>Parametre ekranının Restoran sekmesi.</summary>
+    /// <summary>The Restoran tab of the Parametre screen.</summary>
     public partial class RestoranParametreleri
     {
         public bool RestoranUygulamasiVarMi { get; set; }
@@ -345,7 +345,7 @@ namespace Britevan.Pridetec.Ayarlar
         public string AdisyonYoneticiSifresi { get; set; } = "";
     }
 
-    /// <summary>Parametre ekranının Üretim sekmesi.</summary>
+    /// <summary>The Üretim tab of the Parametre screen.</summary>
     public partial class UretimParametre
     {
         public bool MusteriSiparisiZorunluMu { get; set; }
@@ -363,7 +363,7 @@ namespace Britevan.Pridetec.Ayarlar
         public List<UretimKullaniciSahaFields> KullaniciSahaFields { get; set; } = new List<UretimKullaniciSahaFields>();
     }
 
-    /// <summary>Parametre ekranının E-Fatura sekmesi.</summary>
+    /// <summary>The E-Fatura tab of the Parametre screen.</summary>
     public partial class EFaturaParametre
     {
         public bool EFatura { get; set; }
@@ -408,7 +408,7 @@ namespace Britevan.Pridetec.Ayarlar
         public List<EFaturaOlcuBirimEslesme> OlcuBirimleri { get; set; } = new List<EFaturaOlcuBirimEslesme>();
     }
 
-    /// <summary>Parametre ekranının Mağazacılık sekmesi.</summary>
+    /// <summary>The Mağazacılık tab of the Parametre screen.</summary>
     public partial class MagazacilikParametre
     {
         public bool MagazacilikVarMi { get; set; }

@@ -4,7 +4,7 @@ using System.Data;
 
 namespace Britevan.Pridetec.Ayarlar
 {
-    /// <summary>Ekran haklarını KullaniciYetki tablosundan okur; kullanıcının o ekran için kaydı yoksa null döner.</summary>
+    /// <summary>Reads screen rights from KullaniciYetki; null when the user has no row for that screen.</summary>
     public static partial class KullaniciYetkiIslemleri
     {
         public static KullaniciYetkiDTO KullaniciYetkiKontrol(int kullaniciId, string ekranAdi)
@@ -25,8 +25,8 @@ namespace Britevan.Pridetec.Ayarlar
     public static partial class KullaniciIslemleri
     {
         /// <summary>
-        /// Kullanıcı listelerine eklenen " and ..." koşulu: verilen şirketin (ve şubenin) kullanıcıları ile bütün
-        /// şirketlerde/şubelerde (0) çalışanlar. -1 o kısıtı kaldırır; tablolu ise kolonlar Kullanicilar. ile yazılır.
+        /// " and ..." condition of the user lists: users of the given company (and branch) and those working in all
+        /// companies/branches (0). -1 drops that limit; with tablolu the columns are written as Kullanicilar.
         /// </summary>
         public static string GetKullaniciGenelFilter(bool tablolu, int sirketKodu, int subeKodu)
         {

@@ -2,7 +2,7 @@ using System;
 
 namespace Britevan.Pridetec.Ayarlar
 {
-    // Sekmelerin denetimleriyle parametre sınıfları arasındaki aktarım: Goster sınıftan ekrana, Topla ekrandan sınıfa.
+    // Moves values between the tabs' controls and the parameter classes: Goster class to screen, Topla screen to class.
     public partial class Parametre
     {
         private void Goster(GenelParametreler p)

@@ -21,7 +21,7 @@ namespace Britevan.Pridetec.Ayarlar
 {
     public partial class Parametre
     {
-        /// <summary>e-Fatura ölçü birimi kodları (hedef ölçü seçimi).</summary>
+        /// <summary>e-Invoice unit codes (target unit choice).</summary>
         private static readonly object[] EFaturaOlcuBirimleri =
         {
             new { Kod = "C62", Aciklama = "Adet" }, new { Kod = "KGM", Aciklama = "Kilogram" }, new { Kod = "GRM", Aciklama = "Gram" },
@@ -82,7 +82,7 @@ namespace Britevan.Pridetec.Ayarlar
             if (!string.IsNullOrEmpty(kod)) beKatkiPayiCariKodu.Text = kod;
         }
 
-        /// <summary>Barkodsuz ürün grubu, yanındaki listede seçilen koddan (grup kodu, kod 1-5 ya da alfa sayısal saha) seçilir.</summary>
+        /// <summary>The no-barcode product group is picked from the code chosen in the list beside it (group code, code 1-5 or alphanumeric field).</summary>
         private void beBarkodsuzGrup_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
             int secim = cbBarkodsuzGrup.SelectedIndex;
@@ -140,7 +140,7 @@ namespace Britevan.Pridetec.Ayarlar
             cb.EditValue = secili;
         }
 
-        /// <summary>MobilDev hesabı servisin oturum ve toplayıcı listesini ister; o servis bu kurulumda yok.</summary>
+        /// <summary>The MobilDev account asks the service for its session and collector list; that service is not in this installation.</summary>
         private void txtMobildevApiSecret_Validated(object sender, EventArgs e)
         {
         }
@@ -149,7 +149,7 @@ namespace Britevan.Pridetec.Ayarlar
 
         #region Tablolar
 
-        /// <summary>"Sil" kolonuna tıklanan satırı siler.</summary>
+        /// <summary>Deletes the row whose "Sil" column is clicked.</summary>
         private static void SilTiklandi(object sender, RowCellClickEventArgs e)
         {
             if (e.Column != null && e.Column.FieldName == "Sil" && e.RowHandle >= 0)
@@ -222,7 +222,7 @@ namespace Britevan.Pridetec.Ayarlar
 
         #region Bağlantılar
 
-        /// <summary>Belge serilerinin yanındaki "daha fazla" bağlantıları ek seri tanım ekranını açar; o ekran bu kurulumda yok.</summary>
+        /// <summary>The "more" links beside the document series open the extra series screen; that screen is not in this installation.</summary>
         private static void EkSeriEkraniYok()
         {
             Bilgi("Ek belge serisi tanımları ekranı bu kurulumun parçası değil.");
@@ -241,7 +241,7 @@ namespace Britevan.Pridetec.Ayarlar
 
         #region İşlemler
 
-        /// <summary>Seçilen şubenin parametrelerini bu şubeye kopyalar ve ekranı yeniden okur.</summary>
+        /// <summary>Copies the chosen branch's parameters to this branch and reloads the screen.</summary>
         private void diğerŞubelerdenParametreleriKopyalaToolStripMenuItem_Click(object sender, EventArgs e)
         {
             string secilen = Rehber.GenelRehber("Şube Rehberi", "select Sube.SirketKodu, Sube.SubeKodu, Sirket.FirmaAdi, Sube.SubeAdi from Sube with(nolock) inner join Sirket with(nolock) on Sirket.SirketKodu = Sube.SirketKodu");
@@ -258,7 +258,7 @@ namespace Britevan.Pridetec.Ayarlar
             return DevExpress.XtraEditors.XtraMessageBox.Show(soru, "Onay", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
         }
 
-        /// <summary>Adisyon işlemlerinde sorulacak 6 haneli yönetici şifresini üretir; Kaydet ile saklanır.</summary>
+        /// <summary>Makes the 6-digit supervisor password asked for bill operations; Kaydet keeps it.</summary>
         private void btnAdisyonSilmeSifresi_Click(object sender, EventArgs e)
         {
             var bayt = new byte[4];
@@ -268,8 +268,8 @@ namespace Britevan.Pridetec.Ayarlar
         }
 
         /// <summary>
-        /// Seçili yazarkasaya bağlantıyı dener: Ingenico cihazları bu bilgisayardaki Ingenico servisine, Beko cihazları
-        /// köprüye, diğerleri TCP/IP adresine ya da seri porta bağlanır.
+        /// Tries the chosen cash register: Ingenico devices through the Ingenico service on this computer, Beko
+        /// devices through the bridge, the others at their TCP/IP address or serial port.
         /// </summary>
         private void btnYazarkasaBaglantiAc_Click(object sender, EventArgs e)
         {

@@ -76,7 +76,7 @@ namespace Britevan.Pridetec.Ayarlar
             }
         }
 
-        /// <summary>Oturumdaki şirket ve şubenin bütün sekmelerini okur ve gösterir.</summary>
+        /// <summary>Reads and shows every tab of the session's company and branch.</summary>
         private void ParametreleriGoster()
         {
             Text = "Parametre - " + Helper.GetSirketAdi(Security.SirketKodu.ToString()) + " / " + Helper.GetSubeAdi(Security.SirketKodu.ToString(), Security.SubeKodu.ToString());
@@ -117,13 +117,13 @@ namespace Britevan.Pridetec.Ayarlar
             beDepoKodu_Validated(beDepoKodu, EventArgs.Empty);
             beDepoHucre_Validated(beDepoHucre, EventArgs.Empty);
             beSatisDovizTipi_Validated(beSatisDovizTipi, EventArgs.Empty);
-            // Bu seçeneklerin denetimleri tasarımda açık durur; kapalı kayıtta da kapansınlar.
+            // These options' controls are enabled in the designer; disable them when the saved option is off.
             ceCariKartKullTanimli_CheckedChanged(ceCariKartKullTanimli, EventArgs.Empty);
             ceStokKartKullTanimli_CheckedChanged(ceStokKartKullTanimli, EventArgs.Empty);
             ceMamulAltKirilim_CheckedChanged(ceMamulAltKirilim, EventArgs.Empty);
         }
 
-        /// <summary>Sekmeyi (ve varsa ek kaydı) yazar, sonucu kullanıcıya söyler.</summary>
+        /// <summary>Writes the tab (and its extra row, if any) and tells the user the result.</summary>
         private bool Kaydet<T>(string tip, T parametreler, Action ekKayit = null)
         {
             try
@@ -231,7 +231,7 @@ namespace Britevan.Pridetec.Ayarlar
             if (!ceTwoFactor.Checked || _genelParametreler == null) return;
             if (string.IsNullOrEmpty(_genelParametreler.TwoFactorPass))
                 _genelParametreler.TwoFactorPass = Guid.NewGuid().ToString("N").Substring(0, 16);
-            // Authenticator uygulamasının okuyacağı kurulum kodu; anahtar, GoogleAuth'un kontrol ettiği TwoFactorPass'tir.
+            // Setup code for the authenticator app; its key is TwoFactorPass, which GoogleAuth checks.
             var kurulum = new TwoFactorAuthenticator().GenerateSetupCode("Pridetec", "Sirket" + Security.SirketKodu + "-Sube" + Security.SubeKodu, _genelParametreler.TwoFactorPass, false);
             var yazici = new BarcodeWriter { Format = BarcodeFormat.QR_CODE, Options = new QrCodeEncodingOptions { Width = 200, Height = 200, Margin = 1 } };
             pictureEdit1.Image = yazici.Write(kurulum.OtpauthUri);
@@ -287,7 +287,7 @@ namespace Britevan.Pridetec.Ayarlar
             seHizliSatisKurus.Enabled = ceHizliSatisKurus.Checked;
         }
 
-        /// <summary>Genellikle fiş ve genellikle sipariş satışı birlikte seçilemez.</summary>
+        /// <summary>Receipt sale and order sale as the usual sale exclude each other.</summary>
         private void ceSiparisSatisi_CheckedChanged(object sender, EventArgs e)
         {
             if (ceSiparisSatisi.Checked) ceFisSatisi.Checked = false;
@@ -372,7 +372,7 @@ namespace Britevan.Pridetec.Ayarlar
             cbSatisDovizTipi.Enabled = labelControl1.Enabled = ceSatisDovizTakibiYapilsin.Checked;
         }
 
-        /// <summary>Fiyat değişmezse tutar da değişmez (belgelerde fiyat ve tutar kolonları birlikte kilitlenir).</summary>
+        /// <summary>If the price cannot change, neither can the amount (documents lock both columns together).</summary>
         private void ceSatisIrsaliyeFaturadaFiyatDegismesin_CheckedChanged(object sender, EventArgs e)
         {
             ceSatisIrsaliyeFaturadaTutarDegismesin.Enabled = !ceSatisIrsaliyeFaturadaFiyatDegismesin.Checked;
@@ -434,7 +434,7 @@ namespace Britevan.Pridetec.Ayarlar
             panel3.Enabled = cbYazarkasaBaglantiTipi.SelectedIndex == 1;
         }
 
-        /// <summary>Yazarkasaya gönderilecek barkod ve fiyat seçimi yalnız Hugin'de (ürün yönetimi).</summary>
+        /// <summary>Barcode and price choice for the register only on Hugin (product management).</summary>
         private void cbYazarkasaModeli_SelectedIndexChanged(object sender, EventArgs e)
         {
             string model = Convert.ToString(cbYazarkasaModeli.EditValue);
@@ -526,7 +526,7 @@ namespace Britevan.Pridetec.Ayarlar
             lblKatkiPayiCariKodu.Visible = beKatkiPayiCariKodu.Visible = ceEczaneUygulamasi.Checked;
         }
 
-        /// <summary>Seçilen şirketin şubeleri sabit şube listesine gelir.</summary>
+        /// <summary>The chosen company's branches fill the fixed-branch list.</summary>
         private void lueSirketKodu_EditValueChanged(object sender, EventArgs e)
         {
             lueSubeKodu.EditValue = null;

@@ -1,9 +1,9 @@
 namespace Britevan.Pridetec.Ayarlar
 {
-    /// <summary>ParametreIslemleri'nin kartların adını andığı üyeleri (ayarların sürümüyle birleşir).</summary>
+    /// <summary>ParametreIslemleri members named by the cards.</summary>
     public partial class ParametreIslemleri
     {
-        /// <summary>Ekonomik indirim ayarları (HizliStokCogalt.5.cs'in "using static" satırı bu tipi anar; üyesi kullanılmaz).</summary>
+        /// <summary>Economic discount settings (named by the "using static" line of HizliStokCogalt.5.cs; no member is used).</summary>
         public class EkonomikIndirimModel
         {
         }

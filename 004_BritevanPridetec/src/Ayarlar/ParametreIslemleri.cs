@@ -8,9 +8,9 @@ using Newtonsoft.Json;
 namespace Britevan.Pridetec.Ayarlar
 {
     /// <summary>
-    /// Parametreler şirket ve şube başına Parametre tablosunda tutulur: her sekme (Tip) bir satırdır, değeri
-    /// sekmenin sınıfının JSON'udur. Girişten önce (Security.SirketKodu 0 iken) ilk kayıt okunur; kayıt yoksa
-    /// varsayılan değerler döner. Özel parametreler OzelParametre tablosundadır; şirket ve şube kayıtları da buradan okunur.
+    /// Parameters are kept per company and branch in the Parametre table: one row per tab (Tip), its value the
+    /// JSON of the tab's class. Before login (Security.SirketKodu 0) the first row is read; with no row the
+    /// defaults are returned. Custom parameters are in OzelParametre; company and branch rows are read here too.
     /// </summary>
     public partial class ParametreIslemleri
     {
@@ -25,7 +25,7 @@ namespace Britevan.Pridetec.Ayarlar
         public EFaturaParametre EFaturaParametreOku() => Oku<EFaturaParametre>("EFatura");
         public MagazacilikParametre MagazacilikParametreOku() => Oku<MagazacilikParametre>("Magazacilik");
 
-        /// <summary>Oturumdaki şirket ve şubenin parametreleri; girişten önce ilk kayıt.</summary>
+        /// <summary>Parameters of the session's company and branch; before login, the first row.</summary>
         public T Oku<T>(string tip) where T : new()
         {
             if (Security.SirketKodu != 0) return Oku<T>(tip, Security.SirketKodu, Security.SubeKodu);
@@ -33,7 +33,7 @@ namespace Britevan.Pridetec.Ayarlar
             return Coz<T>(Veritabani().GetDataTable("select top 1 Deger from Parametre with(nolock) where Tip = @Tip order by SirketKodu, SubeKodu", ht));
         }
 
-        /// <summary>Verilen şirket ve şubenin parametreleri; kaydı yoksa varsayılan değerler.</summary>
+        /// <summary>Parameters of the given company and branch; defaults when there is no row.</summary>
         public T Oku<T>(string tip, int sirketKodu, int subeKodu) where T : new()
         {
             var ht = new Hashtable { ["@Tip"] = tip, ["@SirketKodu"] = sirketKodu, ["@SubeKodu"] = subeKodu };
@@ -46,7 +46,7 @@ namespace Britevan.Pridetec.Ayarlar
             return string.IsNullOrEmpty(json) ? new T() : JsonConvert.DeserializeObject<T>(json);
         }
 
-        /// <summary>Sekmenin değerlerini oturumdaki şirket ve şube için yazar.</summary>
+        /// <summary>Writes the tab's values for the session's company and branch.</summary>
         public bool Kaydet<T>(string tip, T deger) => Kaydet(tip, deger, Security.SirketKodu, Security.SubeKodu);
 
         public bool Kaydet<T>(string tip, T deger, int sirketKodu, int subeKodu)
@@ -73,7 +73,7 @@ namespace Britevan.Pridetec.Ayarlar
             }).ToList();
         }
 
-        /// <summary>Şirket ve şubenin özel parametrelerini verilen listeyle değiştirir.</summary>
+        /// <summary>Replaces the company and branch's custom parameters with the given list.</summary>
         public void OzelParametreKaydet(List<OzelParametreDTO> liste, int sirketKodu, int subeKodu)
         {
             var db = Veritabani();
@@ -82,7 +82,7 @@ namespace Britevan.Pridetec.Ayarlar
                 db.Insert("OzelParametre", new Hashtable { ["@SirketKodu"] = sirketKodu, ["@SubeKodu"] = subeKodu, ["@GrupKodu"] = p.GrupKodu, ["@Anahtar"] = p.Anahtar, ["@Deger"] = p.Deger });
         }
 
-        /// <summary>Bir şubenin bütün parametre sekmelerini ve özel parametrelerini başka bir şubeye kopyalar.</summary>
+        /// <summary>Copies every parameter tab and the custom parameters of one branch to another.</summary>
         public void ParametreKopyala(int kaynakSirketKodu, int kaynakSubeKodu, int sirketKodu, int subeKodu)
         {
             var ht = new Hashtable { ["@SirketKodu"] = kaynakSirketKodu, ["@SubeKodu"] = kaynakSubeKodu };
@@ -119,7 +119,7 @@ namespace Britevan.Pridetec.Ayarlar
             };
         }
 
-        /// <summary>Oturumdaki şirketin verilen şubesi.</summary>
+        /// <summary>The given branch of the session's company.</summary>
         public SubeBilgisi SubeBilgiOku(int subeKodu)
         {
             var ht = new Hashtable { ["@SirketKodu"] = Security.SirketKodu, ["@SubeKodu"] = subeKodu };
@@ -146,7 +146,7 @@ namespace Britevan.Pridetec.Ayarlar
 
 namespace Britevan.Pridetec
 {
-    /// <summary>Kullanıcı tanımlı özel parametre (Parametre ekranındaki Özel Parametre tablosu).</summary>
+    /// <summary>A user-defined custom parameter (the Özel Parametre grid of the Parametre screen).</summary>
     public class OzelParametreDTO
     {
         public string GrupKodu { get; set; }

@@ -25,13 +25,13 @@ namespace Britevan.Pridetec
             return Goster(baslik, () => Helper.MerkezVeritabani().GetDataTable(sql), donusAlani);
         }
 
-        /// <summary>Sorguyu verilen SQL Server veritabanında çalıştırır.</summary>
+        /// <summary>Runs the query on the given SQL Server database.</summary>
         public static string GenelRehber(string sunucu, string veritabani, string kullaniciAdi, string sifre, string baslik, string sql, string donusAlani)
         {
             return Goster(baslik, () => new MsSQLDatabase(sunucu, veritabani, kullaniciAdi, sifre).GetDataTable(sql), donusAlani);
         }
 
-        /// <summary>Kullanıcı tanımlı rehber: OzelRehber tablosundaki n numaralı başlık, sorgu ve dönüş alanı.</summary>
+        /// <summary>User-defined pick list: title, query and return field number n in the OzelRehber table.</summary>
         public static string OzelRehber(int no)
         {
             var ht = new Hashtable { ["@RehberNo"] = no };
@@ -75,7 +75,7 @@ namespace Britevan.Pridetec
                         if (e.KeyCode == Keys.Enter) { sec(); e.Handled = true; }
                         else if (e.KeyCode == Keys.Escape) frm.Close();
                     };
-                    // Aranan metni herhangi bir kolonunda içeren satırlar kalır.
+                    // Keep the rows that hold the search text in any column.
                     txtAra.EditValueChanged += (s, e) =>
                     {
                         string aranan = txtAra.Text.Replace("'", "''").Replace("[", "[[]").Replace("%", "[%]").Replace("*", "[*]");

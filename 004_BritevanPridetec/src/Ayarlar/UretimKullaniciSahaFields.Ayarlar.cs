@@ -2,7 +2,7 @@ using Newtonsoft.Json;
 
 namespace Britevan.Pridetec.Ayarlar
 {
-    /// <summary>Üretimde kullanıcı tanımlı saha (Parametre > Üretim tablosu; UretimKullaniciTanimliSahalar ekranı kurar).</summary>
+    /// <summary>A user-defined production field (Parametre > Üretim grid; the UretimKullaniciTanimliSahalar screen builds it).</summary>
     public partial class UretimKullaniciSahaFields
     {
         public int Sira { get; set; }

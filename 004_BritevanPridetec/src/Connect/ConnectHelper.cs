@@ -7,7 +7,7 @@ using Britevan.Pridetec.Connect.Models;
 
 namespace Britevan.Pridetec.Connect
 {
-    /// <summary>Satış kanalı hesapları (mağazalar): ConnectApi tablosu, Aktif olanlar seçilebilir.</summary>
+    /// <summary>Sales-channel accounts (stores): the ConnectApi table; active ones can be chosen.</summary>
     public static partial class ConnectHelper
     {
         public static List<ConnectApiDto> GetAvailablePlatforms()
@@ -21,7 +21,7 @@ namespace Britevan.Pridetec.Connect
             }).ToList();
         }
 
-        /// <summary>Hesabın kanalı; kayıt yoksa hiçbir kanala karşılık gelmeyen 0 döner.</summary>
+        /// <summary>The account's channel; 0 (no channel) when there is no row.</summary>
         public static ConnectEnums.AllPlatformEnum GetPlatformByApiId(int apiId)
         {
             DataTable dt = new MsSQLDatabase().GetDataTable("select Platform from ConnectApi with(nolock) where ApiId = @ApiId", new Hashtable { ["@ApiId"] = apiId });

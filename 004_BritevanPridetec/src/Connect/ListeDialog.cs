@@ -1,6 +1,6 @@
 /*
- * Bir listeyi tabloda düzenleyen pencere (KategoriOznitelik, StoreProcedureParameters, AktarimParametre): "Sil"
- * kolonuna tıklanan satır silinir; Tamam düzenlemeyi bitirir ve Tamamla() true dönerse pencere OK ile kapanır.
+ * Window that edits a list in a grid (KategoriOznitelik, StoreProcedureParameters, AktarimParametre): clicking
+ * the "Sil" column deletes the row; Tamam ends the edit and closes with OK when Tamamla() returns true.
  */
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -41,7 +41,7 @@ namespace Britevan.Pridetec
             StartPosition = FormStartPosition.CenterParent;
         }
 
-        /// <summary>Tabloya sıradaki kolonu ekler.</summary>
+        /// <summary>Adds the next column to the grid.</summary>
         protected GridColumn Kolon(string baslik, string alan, bool duzenlenir = true, RepositoryItem editor = null)
         {
             var kolon = new GridColumn { Caption = baslik, FieldName = alan, Name = "col" + alan, ColumnEdit = editor, Visible = true, VisibleIndex = gvListe.Columns.Count };
@@ -51,7 +51,7 @@ namespace Britevan.Pridetec
             return kolon;
         }
 
-        /// <summary>Tamam'da çalışır; false dönerse pencere açık kalır.</summary>
+        /// <summary>Runs on Tamam; returning false keeps the window open.</summary>
         protected virtual bool Tamamla() => true;
     }
 }

@@ -7,7 +7,7 @@ using Britevan.Pridetec.SatisIslemleri;
 
 namespace Britevan.Pridetec.EFaturaIslemleri
 {
-    /// <summary>e-İrsaliye/e-Fatura oluşturmadan önce alıcıyı onaylatır: belgenin cari bilgilerini gösterir.</summary>
+    /// <summary>Has the recipient confirmed before an e-waybill/e-invoice is made: shows the document's customer details.</summary>
     public partial class EIrsaliyeCaris : Form
     {
         public EIrsaliyeCaris(int faturaId)

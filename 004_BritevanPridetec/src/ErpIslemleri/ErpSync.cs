@@ -9,8 +9,8 @@ using NetsisErp;
 namespace Britevan.Pridetec.ErpIslemleri
 {
     /// <summary>
-    /// ERP (Netsis) bağlantısı: belgeleri ERP'ye yazar, ERP'deki alış faturalarını listeler ve okur. ERP burada
-    /// stubs/NetsisErp'teki dosya deposudur; klasörü veritabanı dosyasının yanındaki "netsis" klasörüdür.
+    /// ERP (Netsis) link: writes documents to the ERP, lists and reads its purchase invoices. The ERP is the
+    /// NetsisErp file store in the "netsis" folder beside the database file.
     /// </summary>
     public partial class ErpSync
     {
@@ -33,20 +33,20 @@ namespace Britevan.Pridetec.ErpIslemleri
             return new NetsisDepo(Path.Combine(klasor, "netsis"));
         }
 
-        /// <summary>ERP'deki alış faturaları (cari ve numara süzgeciyle): FATIRS_NO, CARI_KODU, TARIH, tutarlar.</summary>
+        /// <summary>Purchase invoices in the ERP (filtered by customer and number): FATIRS_NO, CARI_KODU, TARIH, amounts.</summary>
         public DataTable ErpAlisFaturaListesiGet(string cariKodu, string faturaNo) => Depo().BelgeListesi(NetsisTip(FaturaTips.AlisFaturasi), cariKodu, faturaNo);
 
-        /// <summary>ERP'deki alış faturası; yoksa null.</summary>
+        /// <summary>A purchase invoice in the ERP; null if none.</summary>
         public NetsisBelge ErpAlisFaturaGet(string cariKodu, string faturaNo)
         {
             return Depo().Belgeler(NetsisTip(FaturaTips.AlisFaturasi), cariKodu, faturaNo).FirstOrDefault(b => b.FATIRS_NO == faturaNo);
         }
     }
 
-    /// <summary>Belgenin ERP'ye aktarımı.</summary>
+    /// <summary>Transfer of a document to the ERP.</summary>
     public static class ErpSyncStatus
     {
-        /// <summary>Kayıtlı belgeyi kalemleriyle ERP'ye yazar ve Aktarildi işaretler; belge yoksa ya da hata olursa false.</summary>
+        /// <summary>Writes the saved document with its items to the ERP and marks it Aktarildi; false if there is no document or on error.</summary>
         public static bool ErpSyncRun(FaturaTips faturaTip, string belgeNo)
         {
             try

@@ -10,10 +10,10 @@ using Britevan.Pridetec.SatisIslemleri;
 namespace Britevan.Pridetec.FinansIslemleri
 {
     /// <summary>
-    /// Cari kartlarla ilgili ortak işlemler: oturumdaki şirket/şubeye göre liste kısıtları (sorgulara
-    /// " AND ..." olarak eklenir), kod kontrolleri, cari okuma, bakiye ve e-fatura mükellef sorgusu.
-    /// Bir kart SirketKodu/SubeKodu -1 ise her yerde geçerlidir; Sube*HaricTutulacak tablolarındaki
-    /// şubelerde görünmez.
+    /// Shared customer card operations: list limits for the session's company/branch (added to queries as
+    /// " AND ..."), code checks, customer reads, balance and the e-invoice taxpayer query.
+    /// A card with SirketKodu/SubeKodu -1 holds everywhere; it is hidden in the branches of the
+    /// Sube*HaricTutulacak tables.
     /// </summary>
     public static partial class CariIslemler
     {
@@ -22,17 +22,17 @@ namespace Britevan.Pridetec.FinansIslemleri
             return Helper.MerkezVeritabani();
         }
 
-        /// <summary>Oturumdaki şirket ve şube kodları (sayı oldukları için metne doğrudan yazılır).</summary>
+        /// <summary>The session's company and branch codes (numbers, so written straight into the text).</summary>
         internal static string Sirket => Security.SirketKodu.ToString(CultureInfo.InvariantCulture);
         internal static string Sube => Security.SubeKodu.ToString(CultureInfo.InvariantCulture);
 
-        /// <summary>tablo.SirketKodu/SubeKodu oturumdakine eşit ya da -1 olan satırlar.</summary>
+        /// <summary>Rows whose tablo.SirketKodu/SubeKodu equal the session's or -1.</summary>
         internal static string SirketSubeKisit(string tablo)
         {
             return " AND " + tablo + ".SirketKodu IN (-1, " + Sirket + ") AND " + tablo + ".SubeKodu IN (-1, " + Sube + ")";
         }
 
-        /// <summary>CariKarti sorgularına eklenen kısıt; aktif true ise pasif kartlar da elenir.</summary>
+        /// <summary>Limit added to CariKarti queries; with aktif true, passive cards are left out too.</summary>
         public static string GetCariGenelFilter(bool aktif)
         {
             return SirketSubeKisit("CariKarti")
@@ -44,7 +44,7 @@ namespace Britevan.Pridetec.FinansIslemleri
 
         public static string GetProjeGenelFilter(bool aktif) => aktif ? " AND Proje.Aktif = 1" : "";
 
-        /// <summary>Grup/rapor kod tablosu (sorguda "sg" adıyla) için, verilen şube hariç tutma tablosuna göre kısıt.</summary>
+        /// <summary>Limit for a group/report code table (aliased "sg" in the query) by the given branch exclusion table.</summary>
         public static string GetCariGrupGenelFilter(string kisitTablo)
         {
             return " AND sg.GrupKodu NOT IN (SELECT GrupKodu FROM " + kisitTablo + " WHERE SirketKodu = " + Sirket + " AND SubeKodu = " + Sube + ")";
@@ -96,19 +96,19 @@ namespace Britevan.Pridetec.FinansIslemleri
             return dt.Rows.Count > 0 ? Convert.ToString(dt.Rows[0][0]) : null;
         }
 
-        /// <summary>Cari adı; kart yoksa varsayilan.</summary>
+        /// <summary>Customer name; varsayilan when there is no card.</summary>
         public static string CariAdiBul(string cariKodu, string varsayilan)
         {
             return TekDeger("SELECT CariIsim FROM CariKarti WITH(NOLOCK) WHERE CariKodu = @Kod", cariKodu) ?? varsayilan;
         }
 
-        /// <summary>Etkin cari kodu mu.</summary>
+        /// <summary>Whether the code is an active customer.</summary>
         public static bool CariKoduKontrol(string cariKodu)
         {
             return !string.IsNullOrEmpty(cariKodu) && TekDeger("SELECT CariKodu FROM CariKarti WITH(NOLOCK) WHERE CariKodu = @Kod AND Aktif = 1", cariKodu) != null;
         }
 
-        /// <summary>Plasiyer kodu boşsa (plasiyer seçilmemiş) ya da etkin bir plasiyerinse true.</summary>
+        /// <summary>True when the salesperson code is empty (none chosen) or an active salesperson's.</summary>
         public static bool PlasiyerKoduKontrol(string plasiyerKodu)
         {
             return string.IsNullOrEmpty(plasiyerKodu) || TekDeger("SELECT PlasiyerKodu FROM Plasiyer WITH(NOLOCK) WHERE PlasiyerKodu = @Kod" + GetPlasiyerGenelFilter(true), plasiyerKodu) != null;
@@ -135,7 +135,7 @@ namespace Britevan.Pridetec.FinansIslemleri
             return tip;
         }
 
-        /// <summary>İptal edilmemiş satış faturaları eksi alış faturaları; artı ise cari borçludur.</summary>
+        /// <summary>Sales invoices not cancelled less purchase invoices; positive means the customer owes.</summary>
         public static decimal CariBakiyeBul(string cariKodu)
         {
             object v = Db().GetDataTable(@"SELECT SUM(CASE WHEN FaturaTip = @Satis THEN GenelToplam WHEN FaturaTip = @Alis THEN -GenelToplam ELSE 0 END)
@@ -145,8 +145,8 @@ namespace Britevan.Pridetec.FinansIslemleri
         }
 
         /// <summary>
-        /// T.C. kimlik numarası kontrolü (11 hane, ilk hane 0 değil, 10. ve 11. hane kontrol haneleri).
-        /// Adı bilinmeyen perakende müşteri için kullanılan 11111111111 ve 99999999999 da geçerlidir.
+        /// Turkish identity number check (11 digits, first not 0, digits 10 and 11 are check digits).
+        /// 11111111111 and 99999999999, used for unnamed retail customers, are valid too.
         /// </summary>
         public static bool TcKimlikDogrula(string tcKimlikNo)
         {
@@ -160,9 +160,9 @@ namespace Britevan.Pridetec.FinansIslemleri
         }
 
         /// <summary>
-        /// Vergi ya da T.C. kimlik numarasının e-fatura mükellefi olup olmadığını, ayarlardaki
-        /// EFaturaMukellefServisi adresine sorar (GET ?no=...). Cevap: {"mukellef":bool,"unvan":...,
-        /// "alias":...,"tip":...}. Servise ulaşılamazsa mükellef değil sayılır; hataGoster ise kullanıcıya söylenir.
+        /// Asks the EFaturaMukellefServisi address in the settings (GET ?no=...) whether a tax or identity number
+        /// is an e-invoice taxpayer. Answer: {"mukellef":bool,"unvan":...,"alias":...,"tip":...}. An unreachable
+        /// service counts as not a taxpayer; with hataGoster the user is told.
         /// </summary>
         public static void EFaturaMukellefKontrol(string vergiNo, out bool mukellef, out string unvan, out string alias, out string tip, bool hataGoster)
         {

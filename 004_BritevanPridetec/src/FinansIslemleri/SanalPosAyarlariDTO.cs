@@ -1,6 +1,6 @@
 namespace Britevan.Pridetec.FinansIslemleri
 {
-    /// <summary>Bir banka hesabının sanal POS ayarları; TaksitOranlari "1=oran;2=oran;...;12=oran" biçimindedir.</summary>
+    /// <summary>Virtual POS settings of a bank account; TaksitOranlari is "1=rate;2=rate;...;12=rate".</summary>
     public partial class SanalPosAyarlariDTO
     {
         public string HesapKodu { get; set; }

@@ -9,12 +9,12 @@ using Britevan.Pridetec.SatisIslemleri;
 namespace Britevan.Pridetec.FinansIslemleri
 {
     /// <summary>
-    /// Stok kartlarıyla ilgili ortak işlemler: oturumdaki şirket/şubeye göre liste kısıtları, kod ve
-    /// barkod arama, depolar, bakiye ve maliyet (StokHareket'ten; GCKod 'G' giriş, 'C' çıkış, onaylı hareketler).
+    /// Shared stock card operations: list limits for the session's company/branch, code and barcode search,
+    /// depots, balance and cost (from StokHareket; GCKod 'G' in, 'C' out, approved movements).
     /// </summary>
     public static partial class StokIslemler
     {
-        /// <summary>Parametrelerdeki maliyet sistemi sırası.</summary>
+        /// <summary>Cost system order in the parameters.</summary>
         public enum MaliyetTipi
         {
             AgirlikliOrtalama,
@@ -36,13 +36,13 @@ namespace Britevan.Pridetec.FinansIslemleri
                 + (aktif ? " AND StokKarti.Aktif = 1" : "");
         }
 
-        /// <summary>Grup/rapor kod tablosu (sorguda "sg" adıyla) için şube hariç tutma kısıtı.</summary>
+        /// <summary>Branch exclusion limit for a group/report code table (aliased "sg" in the query).</summary>
         public static string GetStokGrupGenelFilter(string kisitTablo, bool aktif)
         {
             return CariIslemler.GetCariGrupGenelFilter(kisitTablo);
         }
 
-        /// <summary>StokDepo sorgularına eklenen kısıt: oturumdaki şubenin depoları.</summary>
+        /// <summary>Limit added to StokDepo queries: the depots of the session's branch.</summary>
         public static string GetDepoGenelFilter(bool aktif)
         {
             return CariIslemler.SirketSubeKisit("StokDepo") + (aktif ? " AND StokDepo.Aktif = 1" : "");
@@ -65,8 +65,8 @@ namespace Britevan.Pridetec.FinansIslemleri
         }
 
         /// <summary>
-        /// Kod bir stok kartının koduysa (etkin ya da değil) ya da etkin bir kartın barkoduysa (tartılı barkodda
-        /// ilk yedi hane) true.
+        /// True if the code is a stock card's code (active or not) or an active card's barcode (first seven digits
+        /// of a weighed barcode).
         /// </summary>
         public static bool StokKoduKontrol(string kod)
         {
@@ -87,8 +87,8 @@ namespace Britevan.Pridetec.FinansIslemleri
         }
 
         /// <summary>
-        /// Etkin bir kartın kodu ya da barkodu: Barkod1/2/3 birim 0/1/2'yi, Barkodlar tablosu kendi birimini
-        /// (BarkodTipi) verir. Bulunamazsa kod olduğu gibi, birim 0 ve false döner.
+        /// Code or barcode of an active card: Barkod1/2/3 give unit 0/1/2, the Barkodlar table its own unit
+        /// (BarkodTipi). If not found, the code as it is, unit 0 and false.
         /// </summary>
         public static bool StokKoduBul(string kod, out string stokKodu, out int barkodTipi)
         {
@@ -106,7 +106,7 @@ namespace Britevan.Pridetec.FinansIslemleri
             return true;
         }
 
-        /// <summary>Öneki verilen en büyük stok kodu (önekten sonrası sayı olanlar arasında); yoksa önek + "0".</summary>
+        /// <summary>Largest stock code with the prefix (among those numeric after it); else prefix + "0".</summary>
         public static string SonStokKodu(string onek)
         {
             DataTable dt = Db().GetDataTable("SELECT StokKodu FROM StokKarti WITH(NOLOCK) WHERE StokKodu LIKE @Onek", new Hashtable { ["@Onek"] = onek + "%" });
@@ -116,13 +116,13 @@ namespace Britevan.Pridetec.FinansIslemleri
             return onek + (son ?? "0");
         }
 
-        /// <summary>Onaylı hareketlerden bakiye; tumSubeler değilse oturumdaki şube, depo verilirse o depo.</summary>
+        /// <summary>Balance from approved movements; the session's branch unless tumSubeler, that depot if given.</summary>
         public static decimal StokBakiye(string stokKodu, bool tumSubeler, int? depoKodu)
         {
             return Bakiye(stokKodu, depoKodu, DateTime.MaxValue, tumSubeler);
         }
 
-        /// <summary>Bir depodaki, tarih dahil bakiye.</summary>
+        /// <summary>Balance in one depot up to the date (inclusive).</summary>
         public static decimal StokBakiye(string stokKodu, int depoKodu, DateTime tarih, bool tumSubeler)
         {
             return Bakiye(stokKodu, depoKodu, tarih, tumSubeler);
@@ -141,10 +141,10 @@ namespace Britevan.Pridetec.FinansIslemleri
         }
 
         /// <summary>
-        /// Birim maliyet, tarih (dahil) ve varsa başlangıç arasındaki alış giriş hareketlerinden (alış faturası,
-        /// alış irsaliyesi): ağırlıklı ortalama; FIFO (o güne kadarki çıkışlar en eski girişlerden düşülür,
-        /// sıradaki miktar kadar girişin ortalaması); son net/brüt giriş fiyatı; karttaki alış fiyatı. Giriş
-        /// yoksa Alış Fiyat-1. Seri numarası verilirse o serinin giriş fiyatı.
+        /// Unit cost from the purchase entries (purchase invoice, purchase waybill) up to the date (inclusive) and
+        /// from the start if given: weighted average; FIFO (outgoings to that day taken from the oldest entries, the
+        /// average of the entries for the next quantity); last net/gross entry price; the card's purchase price. With
+        /// no entry, Alış Fiyat-1. With a serial number, that serial's entry price.
         /// </summary>
         public static decimal MaliyetHesapla(MaliyetTipi tip, string stokKodu, DateTime tarih, DateTime? baslangicTarihi, bool tumSubeler, decimal miktar, string seriNo)
         {

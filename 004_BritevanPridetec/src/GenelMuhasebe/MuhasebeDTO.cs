@@ -2,7 +2,7 @@ using System;
 
 namespace Britevan.Pridetec.GenelMuhasebe
 {
-    /// <summary>Mizan kısıt ekranının seçimleri (MizanRaporKisit → MizanRaporu); ayarlarda JSON olarak saklanır.</summary>
+    /// <summary>Choices of the trial balance filter screen (MizanRaporKisit → MizanRaporu); kept as JSON in the settings.</summary>
     public class MizanRaporKisitDTO
     {
         public DateTime Tarih1 { get; set; }
@@ -26,7 +26,7 @@ namespace Britevan.Pridetec.GenelMuhasebe
         public bool ExcelSheet { get; set; }
     }
 
-    /// <summary>Yevmiye defteri seçenekleri (YevmiyeDefteriStandartDizayn).</summary>
+    /// <summary>Journal options (YevmiyeDefteriStandartDizayn).</summary>
     public class YevmiyeDefterKisitDTO
     {
         public string Tip { get; set; } = "Tarih";
@@ -44,7 +44,7 @@ namespace Britevan.Pridetec.GenelMuhasebe
         public bool TekrarlananHesapYaz { get; set; }
     }
 
-    /// <summary>Yevmiye defterinin bir satırı.</summary>
+    /// <summary>A journal line.</summary>
     public class YevmiyeDefterDTO
     {
         public int YevmiyeNo { get; set; }
@@ -70,7 +70,7 @@ namespace Britevan.Pridetec.GenelMuhasebe
         public string AnaHesapKoduAdi { get; set; }
     }
 
-    /// <summary>Mizanın bir satırı (MizanRaporu).</summary>
+    /// <summary>A trial balance line (MizanRaporu).</summary>
     public class MizanSatirDTO
     {
         public string HesapKodu { get; set; }
@@ -81,14 +81,14 @@ namespace Britevan.Pridetec.GenelMuhasebe
         public decimal AlacakBakiye { get; set; }
     }
 
-    /// <summary>Geçici vergi (gelir ve kurumlar) beyannamesinin bir satırı: açıklaması ve tutarı.</summary>
+    /// <summary>A line of the provisional tax return (income and corporate): caption and amount.</summary>
     public class MuhasebeGeciciVergiBayannamesiMatrahBilgirimDTO
     {
         public string Aciklama { get; set; }
         public decimal Tutar { get; set; }
     }
 
-    /// <summary>KDV-1 beyannamesinin bir satırı (sırayla okunur).</summary>
+    /// <summary>A line of the KDV-1 return (read in order).</summary>
     public class MuhasebeKdv1BeyanMatrahDTO
     {
         public string Aciklama { get; set; }
@@ -98,7 +98,7 @@ namespace Britevan.Pridetec.GenelMuhasebe
         public decimal Kdv { get; set; }
     }
 
-    /// <summary>KDV-2 beyannamesinin bir satırı (sırayla okunur).</summary>
+    /// <summary>A line of the KDV-2 return (read in order).</summary>
     public class MuhasebeKdv2Beyan1DTO
     {
         public string Aciklama { get; set; }
@@ -108,7 +108,7 @@ namespace Britevan.Pridetec.GenelMuhasebe
         public decimal Kdv { get; set; }
     }
 
-    /// <summary>Muhtasar beyannamesinde vergiye tabi bir işlem satırı (sırayla okunur).</summary>
+    /// <summary>A taxable transaction line of the withholding return (read in order).</summary>
     public class MuhasebeMuhtasarVergiTabiIslemlerDTO
     {
         public string OdemeTuru { get; set; }
@@ -116,7 +116,7 @@ namespace Britevan.Pridetec.GenelMuhasebe
         public decimal GelirVergisiKesintiTutari { get; set; }
     }
 
-    /// <summary>Muhtasar beyannamesinin çalışan sayıları satırı.</summary>
+    /// <summary>The employee count line of the withholding return.</summary>
     public class MuhasebeMuhtasarCalisanBilgiDTO
     {
         public int ToplamCalisan { get; set; }

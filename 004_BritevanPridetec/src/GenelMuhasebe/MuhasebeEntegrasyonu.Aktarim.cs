@@ -182,7 +182,7 @@ namespace Britevan.Pridetec.GenelMuhasebe
             }
         }
 
-        /// <summary>Bakma kolonlarının (durum, tip) değer → ad listesi.</summary>
+        /// <summary>Value → name lists of the lookup columns (status, type).</summary>
         private static void Lookup(DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit[] kolonlar, params object[] degerAd)
         {
             var dt = new DataTable();
@@ -199,7 +199,7 @@ namespace Britevan.Pridetec.GenelMuhasebe
 
         private static int SayfaBoyu(Sekme s) => int.TryParse(Convert.ToString(s.Take.EditValue), out int n) ? n : 0;
 
-        /// <summary>Sekmenin seçili ayındaki belgelerinden seçili sayfayı listeler; toplam kayıt overall_count'tadır.</summary>
+        /// <summary>Lists the chosen page of the tab's documents in the chosen month; the total count is in overall_count.</summary>
         private void Listele(Sekme s)
         {
             if (_yukleniyor) return;
@@ -259,7 +259,7 @@ namespace Britevan.Pridetec.GenelMuhasebe
             Listele(s);
         }
 
-        /// <summary>Sıralama ve süzgeç yalnız görünen sayfaya uygulanır: sayfalıysa ayın bütün kayıtları getirilir.</summary>
+        /// <summary>Sorting and filtering apply only to the shown page: when paged, all the month's rows are fetched.</summary>
         private void TumunuGoster(Sekme s)
         {
             if (_yukleniyor || SayfaBoyu(s) == 0 || s.ToplamKayit <= SayfaBoyu(s)) return;
@@ -288,7 +288,7 @@ namespace Britevan.Pridetec.GenelMuhasebe
 
         private static DataRow OdakSatiri(Sekme s) => s.View.FocusedRowHandle >= 0 ? Satir(s, s.View.FocusedRowHandle) : null;
 
-        /// <summary>Aktarım durumu hücresi: aktarılan yeşil, aktarılamayan kırmızı.</summary>
+        /// <summary>Transfer status cell: transferred green, failed red.</summary>
         private void DurumHucresiCiz(Sekme s, RowCellCustomDrawEventArgs e)
         {
             if (e.Column?.FieldName != "Durum") return;
@@ -299,7 +299,7 @@ namespace Britevan.Pridetec.GenelMuhasebe
             if (durum != 0) e.Appearance.BackColor = durum == 1 ? Color.LightGreen : Color.LightCoral;
         }
 
-        /// <summary>Durum hücresine tıklanınca satırın aktarım mesajı gösterilir.</summary>
+        /// <summary>Clicking the status cell shows the row's transfer message.</summary>
         private void HucreTiklandi(Sekme s, RowCellClickEventArgs e)
         {
             if (e.Column?.FieldName != "Durum" && e.Column?.FieldName != "AktarimDurumu") return;
@@ -308,7 +308,7 @@ namespace Britevan.Pridetec.GenelMuhasebe
             if (mesaj.Length > 0) XtraMessageBox.Show(mesaj, s.Ad, MessageBoxButtons.OK, Convert.ToInt32(r["AktarimDurumu"]) == 2 ? MessageBoxIcon.Warning : MessageBoxIcon.Information);
         }
 
-        /// <summary>Fatura sekmelerinde odaktaki belgenin kalemleri.</summary>
+        /// <summary>Items of the focused document on the invoice tabs.</summary>
         private void DetayGoster(Sekme s)
         {
             if (s.DetayView == null) return;
@@ -326,7 +326,7 @@ namespace Britevan.Pridetec.GenelMuhasebe
                 new Hashtable { ["@FaturaTip"] = (int)s.FaturaTip, ["@FisNo"] = r["FaturaNo"], ["@SirketKodu"] = r["BelgeSirketKodu"], ["@SubeKodu"] = r["BelgeSubeKodu"], ["@CariKod"] = Convert.ToString(r["CariKodu"]) });
         }
 
-        /// <summary>Menü, odaktaki ve seçili satırlara göre: aktarım seçim ister, muhasebe fişi aktarılmış belge ister.</summary>
+        /// <summary>Menu by the focused and selected rows: transfer needs a selection, the voucher a transferred document.</summary>
         private void MenuAciliyor(Sekme s, CancelEventArgs e)
         {
             DataRow r = OdakSatiri(s);
@@ -348,8 +348,8 @@ namespace Britevan.Pridetec.GenelMuhasebe
         }
 
         /// <summary>
-        /// Seçili satırları muhasebe fişi olarak yazar ve belgeye fişin anahtarını koyar. Aktarılmış belge atlanır; kodu boş ya
-        /// da planda olmayan hesap, denk olmayan fiş reddedilir: satır "Hatalı" olur, sebebi satırın mesajındadır.
+        /// Writes the selected rows as vouchers and puts the voucher's key on the document. A transferred document is skipped;
+        /// an empty or unknown account code or an unbalanced voucher is refused: the row becomes "Hatalı", the reason in its message.
         /// </summary>
         private void SeciliKayitlariAktar(Sekme s)
         {
@@ -392,7 +392,7 @@ namespace Britevan.Pridetec.GenelMuhasebe
                 s.Ad, MessageBoxButtons.OK, hatali > 0 ? MessageBoxIcon.Warning : MessageBoxIcon.Information);
         }
 
-        /// <summary>Odaktaki belgenin muhasebe fişi; fiş orada silinirse (aktarım geri alınırsa) liste yenilenir.</summary>
+        /// <summary>The focused document's voucher; if the voucher is deleted there (transfer undone), the list is refreshed.</summary>
         private void MuhasebeFisiniAc(Sekme s)
         {
             DataRow r = OdakSatiri(s);
@@ -411,7 +411,7 @@ namespace Britevan.Pridetec.GenelMuhasebe
             if (r != null) s.BelgeAc(s, r);
         }
 
-        /// <summary>Faturayı ya da transferi kendi ekranında açar (ana pencere varsa onun içinde).</summary>
+        /// <summary>Opens the invoice or transfer in its own screen (inside the main window if there is one).</summary>
         private void BelgeyiAc(Sekme s, DataRow r)
         {
             string no = Convert.ToString(r["FaturaNo"]);
@@ -423,8 +423,8 @@ namespace Britevan.Pridetec.GenelMuhasebe
         }
 
         /// <summary>
-        /// Bir kartı (cari, stok, kasa, banka hesabı, gider) muhasebe hesabıyla eşleştirir: kart odaktaki satırdan (stok, fatura
-        /// kaleminden) alınır, satırda yoksa kart rehberinden seçilir; hesap, hesap planı rehberinden.
+        /// Maps a card (customer, stock, cash box, bank account, expense) to an account: the card comes from the focused
+        /// row (stock from the invoice item), else from the card pick list; the account from the chart of accounts pick list.
         /// </summary>
         private void KodEslestir(Sekme s, string tip)
         {
@@ -456,7 +456,7 @@ namespace Britevan.Pridetec.GenelMuhasebe
             }
         }
 
-        /// <summary>Kartın muhasebe kodunu yazar (varsa değiştirir).</summary>
+        /// <summary>Writes the card's account code (replacing any).</summary>
         public static void EslesmeKaydet(string tip, string kod, string hesapKodu)
         {
             var db = MuhasebeIslemleri.Veritabani();
@@ -466,7 +466,7 @@ namespace Britevan.Pridetec.GenelMuhasebe
             db.Insert("MuhasebeKodEslestirme", kosul);
         }
 
-        /// <summary>Kartın eşleştirilmiş muhasebe kodu; yoksa boş.</summary>
+        /// <summary>The card's mapped account code; empty if none.</summary>
         private static string Eslesme(string tip, string kod)
         {
             DataTable dt = MuhasebeIslemleri.Veritabani().GetDataTable("SELECT MuhasebeKodu FROM MuhasebeKodEslestirme WITH(NOLOCK) WHERE SirketKodu = @SirketKodu AND Tip = @Tip AND Kod = @Kod",
@@ -485,9 +485,10 @@ namespace Britevan.Pridetec.GenelMuhasebe
         #region Fiş kuralları
 
         /// <summary>
-        /// Fatura: kalemler stoğun satış (S) ya da mal (M) hesabına, yoksa varsayılana; KDV oran oran hesaplanan (satış) ya da
-        /// indirilecek (alış) KDV'ye, alıştaki KDV tevkifatı tevkifat hesabına; karşılığı carinin (kapalı faturada kasanın)
-        /// hesabına. İade faturası ters kayıttır. Transfer KDV'siz: giden cariye borç, mala alacak; gelen tersi.
+        /// Invoice: items to the stock's sales (S) or goods (M) account, else the default; VAT by rate to calculated (sales)
+        /// or deductible (purchase) VAT, purchase VAT withholding to the withholding account; the other side to the
+        /// customer's account (the cash box's for a closed invoice). A return is the reverse. Transfer has no VAT: outgoing
+        /// debits the customer, credits goods; incoming the reverse.
         /// </summary>
         private Fis FaturaFisi(Sekme s, DataRow r)
         {
@@ -523,7 +524,7 @@ namespace Britevan.Pridetec.GenelMuhasebe
             return fis;
         }
 
-        /// <summary>Tahsil: kasaya borç, cariye alacak; tediye tersi.</summary>
+        /// <summary>Collection: debit cash, credit customer; payment the reverse.</summary>
         private Fis KasaFisi(Sekme s, DataRow r)
         {
             var fis = new Fis { Tarih = Convert.ToDateTime(r["Tarih"]), Turu = 4, Aciklama = "Kasa " + (Convert.ToString(r["Tip"]) == "G" ? "Tahsil" : "Tediye") + " Fişi " + r["FisNo"] };
@@ -534,7 +535,7 @@ namespace Britevan.Pridetec.GenelMuhasebe
             return fis;
         }
 
-        /// <summary>Bankaya giren: bankaya borç, karşı tarafa (cari ya da diğer banka) alacak; çıkan tersi. Masraf: gidere borç, bankaya alacak.</summary>
+        /// <summary>Money in: debit the bank, credit the other side (customer or other bank); out the reverse. Charge: debit expense, credit bank.</summary>
         private Fis BankaFisi(Sekme s, DataRow r)
         {
             var fis = new Fis { Tarih = Convert.ToDateTime(r["Tarih"]), Turu = 5, Aciklama = "Banka " + s.Tip.Properties.Items[s.Tip.SelectedIndex].Description + " " + r["BelgeNo"] };
@@ -549,8 +550,8 @@ namespace Britevan.Pridetec.GenelMuhasebe
         }
 
         /// <summary>
-        /// Alınan çek/senet portföye borç, verene alacak; ciro edilen alana borç, portföye alacak; iade edilen verene borç.
-        /// Borç çeki/senedi verilene borç, verilen çekler/borç senetlerine alacak; iade gelen tersi.
+        /// Received cheque/note: debit portfolio, credit the giver; endorsed: debit the receiver, credit portfolio; returned: debit the giver.
+        /// Own cheque/note: debit the payee, credit cheques/notes payable; returned the reverse.
         /// </summary>
         private Fis CekSenetFisi(Sekme s, DataRow r)
         {
@@ -565,7 +566,7 @@ namespace Britevan.Pridetec.GenelMuhasebe
             return fis;
         }
 
-        /// <summary>Gider (ya da borçlu) hesabına KDV hariç tutar, indirilecek KDV'ye KDV borç; alacaklıya (cari, kasa, banka) KDV dahil tutar alacak.</summary>
+        /// <summary>Debit the expense (or debtor) account net of VAT and deductible VAT with the VAT; credit the creditor (customer, cash, bank) with the gross.</summary>
         private Fis GiderFisi(Sekme s, DataRow r)
         {
             var fis = new Fis { Tarih = Convert.ToDateTime(r["Tarih"]), Turu = 6, Aciklama = "Gider Fişi " + r["FisNo"] + " - " + r["GiderKodu"] };

@@ -8,8 +8,8 @@ using System.Linq;
 namespace Britevan.Pridetec.GenelMuhasebe
 {
     /// <summary>
-    /// Genel muhasebenin ortak işleri: hesap planı süzgeci ve aramaları, hesap kodu taşıma/birleştirme,
-    /// muhasebe fişinin (MuhasebeFis + MuhasebeFisDetay) yazılması ve silinmesi.
+    /// Shared general ledger work: chart of accounts filter and searches, account code move/merge,
+    /// writing and deleting vouchers (MuhasebeFis + MuhasebeFisDetay).
     /// </summary>
     public static partial class MuhasebeIslemleri
     {
@@ -26,15 +26,15 @@ namespace Britevan.Pridetec.GenelMuhasebe
         }
 
         /// <summary>
-        /// HesapPlani sorgularının sonuna eklenen koşul (" AND ..."): oturumdaki şirketin hesapları; rehberler
-        /// (subeHesaplari = true) yalnız oturumdaki şubeninkileri gösterir, bakım araçları şirketin tüm şubelerinde çalışır.
+        /// Condition appended to HesapPlani queries (" AND ..."): the session company's accounts; pick lists
+        /// (subeHesaplari = true) show only the session branch's, the maintenance tools work on all the company's branches.
         /// </summary>
         public static string GetHesapPlaniGenelFilter(bool subeHesaplari)
         {
             return " AND SirketKodu = " + Security.SirketKodu + (subeHesaplari ? " AND SubeKodu = " + Security.SubeKodu : "") + " ";
         }
 
-        /// <summary>Kodun hesap planındaki adı; yoksa boş.</summary>
+        /// <summary>The code's name in the chart of accounts; empty if none.</summary>
         public static string HesapAdiBul(string hesapKodu)
         {
             var dt = Veritabani().GetDataTable("SELECT HesapAdi FROM HesapPlani WITH(NOLOCK) WHERE HesapKodu = @HesapKodu" + GetHesapPlaniGenelFilter(false),
@@ -49,7 +49,7 @@ namespace Britevan.Pridetec.GenelMuhasebe
             return Convert.ToInt32(dt.Rows[0][0]) > 0;
         }
 
-        /// <summary>Tek kırılımlı kod ana hesaptır; altında hesap açılmış kod grup, en alt kırılım muavin hesaptır.</summary>
+        /// <summary>A one-segment code is a main account; a code with sub-accounts is a group, the lowest segment a detail account.</summary>
         public static HesapTipi GetHesapTipi(string hesapKodu)
         {
             if (!hesapKodu.Contains(".")) return HesapTipi.Ana;
@@ -59,8 +59,8 @@ namespace Britevan.Pridetec.GenelMuhasebe
         }
 
         /// <summary>
-        /// Noktasız ya da eksik noktalı yazılmış kodun hesap planındaki noktalı biçimi ("12001001" → "120.01.001");
-        /// planda karşılığı yoksa yazıldığı gibi döner.
+        /// The dotted form in the chart of a code typed with no or too few dots ("12001001" → "120.01.001");
+        /// as typed when the chart has no match.
         /// </summary>
         public static string HesapKoduDotFind(string hesapKodu)
         {
@@ -72,9 +72,9 @@ namespace Britevan.Pridetec.GenelMuhasebe
         }
 
         /// <summary>
-        /// Eski koda bağlı her kaydı yeni koda taşır: fiş satırları, kod eşleştirmeleri ve Ba-Bs hesap listeleri; tek işlemde.
-        /// virman: yeni kod planda olmalı (birleştirme). hesapPlaniHaric false ise hesap planındaki satırın kodu da değişir
-        /// (biçimlendirme); true iken satırları çağıran ekler/siler.
+        /// Moves every record of the old code to the new one in one transaction: voucher lines, code mappings and Ba-Bs
+        /// account lists. virman: the new code must be in the chart (merge). With hesapPlaniHaric false the chart row's
+        /// code changes too (reformat); when true the caller adds/deletes the rows.
         /// </summary>
         public static bool HesapKodDegistir(string eskiKod, string yeniKod, bool virman = false, bool hesapPlaniHaric = true)
         {
@@ -124,7 +124,7 @@ namespace Britevan.Pridetec.GenelMuhasebe
             };
         }
 
-        /// <summary>Bir fiş satırı: hesap, borç (B) / alacak (A), tutar ve belge bilgisi.</summary>
+        /// <summary>A voucher line: account, debit (B) / credit (A), amount and document details.</summary>
         public class FisSatir
         {
             public string HesapKodu { get; set; }
@@ -140,8 +140,8 @@ namespace Britevan.Pridetec.GenelMuhasebe
         }
 
         /// <summary>
-        /// Fişi denetler: her satırın hesap kodu dolu ve hesap planında olmalı, tutarlar sıfırdan büyük, borç ve alacak
-        /// toplamı eşit. Hata varsa açıklamasını, yoksa boş döner.
+        /// Checks the voucher: each line's account code filled and in the chart, amounts above zero, debit and credit
+        /// totals equal. Returns the fault, or empty.
         /// </summary>
         public static string FisDenetle(List<FisSatir> satirlar)
         {
@@ -157,8 +157,8 @@ namespace Britevan.Pridetec.GenelMuhasebe
         }
 
         /// <summary>
-        /// Fişi (başlık ve sıfır olmayan satırları) tek işlemde yazar; yeni referans ve yevmiye numarasını alır ve
-        /// fişin anahtarını döner. Denetim geçmezse yazmadan InvalidOperationException atar.
+        /// Writes the voucher (header and non-zero lines) in one transaction; takes a new reference and journal number
+        /// and returns the voucher's key. Throws InvalidOperationException without writing if the check fails.
         /// </summary>
         public static Guid FisKaydet(DateTime tarih, string aciklama, List<FisSatir> satirlar, string fisTipi = "M")
         {
@@ -202,7 +202,7 @@ namespace Britevan.Pridetec.GenelMuhasebe
             return anahtar;
         }
 
-        /// <summary>Anahtarı verilen fişi satırlarıyla siler; fiş yoksa false.</summary>
+        /// <summary>Deletes the voucher with the given key and its lines; false if there is none.</summary>
         public static bool FisSil(Guid anahtar)
         {
             var db = Veritabani();
@@ -218,10 +218,10 @@ namespace Britevan.Pridetec.GenelMuhasebe
             return true;
         }
 
-        /// <summary>Entegrasyonun kaynak belge tabloları: belge, fişinin anahtarını MuhasebeEntegreKey'de taşır.</summary>
+        /// <summary>Source document tables of the integration: a document carries its voucher's key in MuhasebeEntegreKey.</summary>
         public static readonly string[] EntegreBelgeTablolari = { "Fatura", "KasaHareket", "BankaHareket", "CekSenet", "GiderFis" };
 
-        /// <summary>Aktarımı geri alır: fişi siler, belgenin anahtarını boşaltır.</summary>
+        /// <summary>Undoes a transfer: deletes the voucher and clears the document's key.</summary>
         public static void EntegrasyonGeriAl(Guid anahtar)
         {
             FisSil(anahtar);
@@ -230,7 +230,7 @@ namespace Britevan.Pridetec.GenelMuhasebe
                 db.Update(tablo, new Hashtable { ["@MuhasebeEntegreKey"] = null }, new Hashtable { ["@MuhasebeEntegreKey"] = anahtar });
         }
 
-        /// <summary>Listeyi, özelliklerini kolon yaparak verilen adla bir DataTable'a çevirir.</summary>
+        /// <summary>Turns the list into a DataTable of the given name, its properties as columns.</summary>
         public static DataTable ToDataTable<T>(this List<T> liste, string tabloAdi)
         {
             var dt = new DataTable(tabloAdi);

@@ -7,7 +7,7 @@ using Britevan.Pridetec.Ayarlar;
 
 namespace Britevan.Pridetec.GenelMuhasebe
 {
-    /// <summary>Muhasebe entegrasyon parametreleri (belge ekranlarının okuduğu alanlar).</summary>
+    /// <summary>Accounting integration parameters (the fields the document screens read).</summary>
     public partial class MuhasebeParametre
     {
         public bool OnMuhasebeEntegre { get; set; }

@@ -1,8 +1,8 @@
 namespace Britevan.Pridetec.GenelMuhasebe
 {
     /// <summary>
-    /// Entegrasyonun varsayılan hesapları: kod eşleştirmesi olmayan stokların satış ve mal hesabı, KDV, tevkifat, çek/senet
-    /// portföy hesapları ve banka masrafı (tek düzen hesap planı).
+    /// Default accounts of the integration: sales and goods accounts of stocks with no code mapping, VAT, withholding,
+    /// cheque/note portfolio accounts and bank charges (uniform chart of accounts).
     /// </summary>
     public partial class MuhasebeParametre
     {

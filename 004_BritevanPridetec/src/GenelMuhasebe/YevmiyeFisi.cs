@@ -9,8 +9,8 @@ using DevExpress.XtraEditors;
 namespace Britevan.Pridetec.GenelMuhasebe
 {
     /// <summary>
-    /// Bir belgenin muhasebe fişi (entegrasyon anahtarıyla): başlığı, satırları ve borç/alacak toplamı. "Fişi Sil" fişi siler
-    /// ve belgenin anahtarını boşaltır; belge yeniden aktarılabilir ve düzenlenebilir olur.
+    /// A document's voucher (by the integration key): header, lines and debit/credit totals. "Fişi Sil" deletes the voucher
+    /// and clears the document's key; the document can then be transferred and edited again.
     /// </summary>
     public partial class YevmiyeFisi : Form
     {

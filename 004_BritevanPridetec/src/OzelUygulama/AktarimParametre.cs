@@ -1,6 +1,6 @@
 /*
- * Oracle aktarım ayarları: oturumdaki şube için varsayılan segmentler ve e-belge serileri (özellik listesi) ile
- * muhasebe hesabı → Oracle hesabı eşleştirmeleri (tablo). Kaydet ikisini OracleMapping ile yazar.
+ * Oracle transfer settings: the session branch's default segments and e-document series (property list) and
+ * account → Oracle account mappings (grid). Kaydet writes both through OracleMapping.
  */
 using System;
 using System.ComponentModel;

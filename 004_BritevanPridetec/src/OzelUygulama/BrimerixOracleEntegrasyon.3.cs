@@ -1,8 +1,8 @@
 /*
- * Oracle GL aktarımı: oturumdaki şirket, şube ve dönemin muhasebe fişi satırlarından ara tabloya (ceDraft işaretliyse
- * taslak tabloya) henüz yazılmamış fişleri (NET1_Transaction_ID = ReferansNo) aktarır; aktarimTarih verilmişse yalnız o
- * günün fişlerini. Hesap, en uzun eşleşen hesap kodu önekinin Oracle hesabına, eşleşme yoksa kendi koduna gider;
- * diğer segmentler eşleşmeden, boşsa varsayılan ayardan gelir. Aktarılan satırlar gridControl2'de gösterilir.
+ * Oracle GL transfer: from the voucher lines of the session's company, branch and period, copies the vouchers not yet
+ * written (NET1_Transaction_ID = ReferansNo) to the staging table (the draft table when ceDraft is ticked); with
+ * aktarimTarih only that day's. The account goes to the Oracle account of the longest matching account code prefix, or
+ * keeps its own code; the other segments come from the match, or from the default settings when empty. The copied lines show in gridControl2.
  */
 using System;
 using System.Collections;
@@ -75,7 +75,7 @@ namespace Britevan.Pridetec.OzelUygulama
             }
         }
 
-        /// <summary>Bir fiş satırının ara tablo kolonları.</summary>
+        /// <summary>Staging table columns of one voucher line.</summary>
         private Hashtable StagingSatiri(DataRow r, int satirNo)
         {
             string hesapKodu = Convert.ToString(r["HesapKodu"]);

@@ -1,6 +1,6 @@
 /*
- * Oracle GL aktarım ayarları, şirket ve şube başına Parametre tablosunda (Tip OracleDefaultMapping ve OracleAccountMapping, JSON):
- * varsayılan segmentler ve e-belge serileri ile muhasebe hesabı → Oracle hesabı eşleştirmeleri.
+ * Oracle GL transfer settings, per company and branch in the Parametre table (Tip OracleDefaultMapping and OracleAccountMapping, JSON):
+ * default segments and e-document series, and account → Oracle account mappings.
  */
 using System;
 using System.Collections;
@@ -29,7 +29,7 @@ namespace Britevan.Pridetec.OzelUygulama
         [Category("Oracle GL"), DisplayName("Journal category")] public string JeCategory { get; set; }
     }
 
-    /// <summary>HesapKodu ile başlayan muhasebe hesapları Account'a (boş olmayan segmentleri de kendi değerlerine) gider.</summary>
+    /// <summary>Accounts starting with HesapKodu go to Account (and the non-empty segments to their values).</summary>
     public partial class AccountMappingDTO
     {
         public string HesapKodu { get; set; }
@@ -43,7 +43,7 @@ namespace Britevan.Pridetec.OzelUygulama
     {
         private const string VarsayilanTip = "OracleDefaultMapping", HesapTip = "OracleAccountMapping";
 
-        /// <summary>Şubenin varsayılan eşleştirmesi; kaydedilmemişse null.</summary>
+        /// <summary>The branch's default mapping; null if not saved.</summary>
         public DefaultMappingDTO DefaultMappingOku(int sirketKodu, int subeKodu) => Oku<DefaultMappingDTO>(VarsayilanTip, sirketKodu, subeKodu);
 
         public List<AccountMappingDTO> AccountMappingOku(int sirketKodu, int subeKodu) => Oku<List<AccountMappingDTO>>(HesapTip, sirketKodu, subeKodu) ?? new List<AccountMappingDTO>();

@@ -5,8 +5,8 @@ using DevExpress.Utils.Svg;
 namespace Britevan.Pridetec.Properties
 {
     /// <summary>
-    /// Program kaynakları. İlk commit'te resim dosyası yoktur: resimler boş yer tutuculardır,
-    /// şerit SVG simgeleri boştur (null), logo_black gömülü gerçek bir simgedir, _8_bit_error kısa bir wav akışıdır.
+    /// Program resources: images are blank, ribbon SVG icons are empty (null), logo_black is an embedded icon,
+    /// _8_bit_error a short wav stream.
     /// </summary>
     internal static class Resources
     {
@@ -21,7 +21,7 @@ namespace Britevan.Pridetec.Properties
             }
         }
 
-        /// <summary>0,1 saniyelik 8 bit mono bir bip (RIFF/WAVE).</summary>
+        /// <summary>A 0.1-second 8-bit mono beep (RIFF/WAVE).</summary>
         internal static Stream _8_bit_error
         {
             get

@@ -3,8 +3,8 @@ using System.Configuration;
 namespace Britevan.Pridetec.Properties
 {
     /// <summary>
-    /// Kartların çağırdığı dış servislerin adresleri: e-fatura mükellef sorgusu ve IVT/İYS izin servisleri
-    /// (MobilDev, FigenSoft). Varsayılanlar bu makinedeki stand-in'lerdir (stubs/).
+    /// Addresses of the outside services the cards call: the e-invoice taxpayer query and the IVT/İYS consent
+    /// services (MobilDev, FigenSoft). The defaults are on this machine.
     /// </summary>
     internal sealed partial class Settings
     {

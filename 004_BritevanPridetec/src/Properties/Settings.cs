@@ -2,7 +2,7 @@ using System.Configuration;
 
 namespace Britevan.Pridetec.Properties
 {
-    /// <summary>Kullanıcı ayarları (user.config): veritabanı bağlantısı, lisans ve sürüm bilgileri.</summary>
+    /// <summary>User settings (user.config): database connection, licence and version.</summary>
     internal sealed partial class Settings : ApplicationSettingsBase
     {
         private static readonly Settings defaultInstance = (Settings)Synchronized(new Settings());

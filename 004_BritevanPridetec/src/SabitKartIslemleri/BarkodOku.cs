@@ -4,7 +4,7 @@ using DevExpress.XtraEditors;
 
 namespace Britevan.Pridetec.SabitKartIslemleri
 {
-    /// <summary>Barkod okuyucudan (klavye gibi yazan) bir barkod alır; Enter ile kapanır, okunan Barkod'dadır.</summary>
+    /// <summary>Takes one barcode from a barcode reader (which types like a keyboard); Enter closes, the result is in Barkod.</summary>
     public class BarkodOku : XtraForm
     {
         private readonly TextEdit txtBarkod = new TextEdit { Location = new Point(12, 12), Size = new Size(300, 20) };

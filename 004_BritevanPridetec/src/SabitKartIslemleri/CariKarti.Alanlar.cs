@@ -4,8 +4,8 @@ using System.Windows.Forms;
 namespace Britevan.Pridetec.SabitKartIslemleri
 {
     /// <summary>
-    /// Cari kartı: kontrollerin alanları ve InitializeComponent'in baştaki parçası (kontrolleri oluşturur,
-    /// başka parçada ayarlanmayan kontrolleri yerleştirir, sonra 2-5. parçaları çağırır).
+    /// Customer card: the controls' fields and the first part of InitializeComponent (creates the controls,
+    /// places those no other part sets up, then calls parts 2-5).
     /// </summary>
     public partial class CariKarti
     {

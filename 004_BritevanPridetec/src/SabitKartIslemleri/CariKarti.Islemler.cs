@@ -17,14 +17,14 @@ using Britevan.Pridetec.FinansIslemleri;
 namespace Britevan.Pridetec.SabitKartIslemleri
 {
     /// <summary>
-    /// Cari kartı: kart okuma (kod, önceki/sonraki), kaydetme (CariKarti, CariKartiEk, CariRiskBilgisi,
-    /// İYS izin geçmişi, şube hariç tutmaları), silme, sayfalı cari listesi, notlar ve diğer iletişim
-    /// bilgileri (değişince hemen yazılır), risk bilgileri, e-fatura mükellef sorgusu, cari hareketleri.
+    /// Customer card: reading a card (code, previous/next), saving (CariKarti, CariKartiEk, CariRiskBilgisi,
+    /// İYS consent history, branch exclusions), deleting, the paged customer list, notes and other contact
+    /// details (written as they change), risk details, the e-invoice taxpayer query, customer movements.
     /// </summary>
     public partial class CariKarti
     {
         private GenelParametreler _genelParametreler = new GenelParametreler();
-        /// <summary>Ekranda okunmuş kartın kodu; boşsa ekran yeni kayıttadır.</summary>
+        /// <summary>Code of the card read on screen; empty while the screen holds a new record.</summary>
         private string _cariKodu = "";
         private int _sayfaBoyutu = 20;
         private int _sayfa;
@@ -129,7 +129,7 @@ namespace Britevan.Pridetec.SabitKartIslemleri
             SayfaBasliklari();
         }
 
-        /// <summary>Kodu verilen kartı bütün sekmeleriyle ekrana okur; bulunamazsa false.</summary>
+        /// <summary>Reads the card with the given code into every tab; false if not found.</summary>
         public bool CariOku(string cariKodu)
         {
             var db = KartOrtak.Db();
@@ -240,7 +240,7 @@ namespace Britevan.Pridetec.SabitKartIslemleri
             return true;
         }
 
-        /// <summary>Diğer sekmelerin başındaki cari kodu/adı ve notlar, iletişim tabloları.</summary>
+        /// <summary>Customer code/name at the top of the other tabs, and the notes and contact grids.</summary>
         private void SayfaBasliklari()
         {
             foreach (var be in new[] { beCariKodu2, beCariKoduRisk, beCariKodNotlar, beCariKodIletisim }) be.Text = _cariKodu;
@@ -392,7 +392,7 @@ namespace Britevan.Pridetec.SabitKartIslemleri
             }
         }
 
-        /// <summary>İzinler ya da sözleşme son kayıttan farklıysa İYS geçmişine yeni satır yazılır.</summary>
+        /// <summary>If the consents or the contract differ from the last record, a new İYS history row is written.</summary>
         private void IzinGecmisiYaz(Veritabani db, string kod)
         {
             DataTable son = db.GetDataTable("SELECT TOP 1 Kvkk, Ettk, Arama, Mesaj, Eposta, SozlesmeNumarasi FROM IysLog WITH(NOLOCK) WHERE CariKodu = @CariKodu ORDER BY Id DESC", new Hashtable { ["@CariKodu"] = kod });
@@ -453,7 +453,7 @@ namespace Britevan.Pridetec.SabitKartIslemleri
             }
         }
 
-        /// <summary>Düğme 0 cari rehberi; düğme 1 yazılanla başlayan kodların sonuncusunu getirir.</summary>
+        /// <summary>Button 0 opens the customer pick list; button 1 brings the last code starting with the text.</summary>
         private void beCariKodu_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
             try
@@ -473,7 +473,7 @@ namespace Britevan.Pridetec.SabitKartIslemleri
             }
         }
 
-        /// <summary>Yazılan kod bir karta aitse kart okunur; değilse yeni kart için kod olarak kalır.</summary>
+        /// <summary>If the typed code belongs to a card, the card is read; else it stays as the code of a new card.</summary>
         private void beCariKodu_Validated(object sender, EventArgs e)
         {
             if (beCariKodu.Text == "" || beCariKodu.Text == _cariKodu) return;
@@ -556,7 +556,7 @@ namespace Britevan.Pridetec.SabitKartIslemleri
             txtFiyatAciklama.Text = dt.Rows.Count > 0 ? Convert.ToString(dt.Rows[0][0]) : "";
         }
 
-        /// <summary>Cari hareket kodu: düğme 0 rehber, artı düğmesi yeni kod açar.</summary>
+        /// <summary>Customer movement code: button 0 pick list, the plus button opens a new code.</summary>
         private void beCariHareket_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
             if (e.Button.Index == 0)
@@ -617,7 +617,7 @@ namespace Britevan.Pridetec.SabitKartIslemleri
 
         #region E-fatura, izinler
 
-        /// <summary>Mükellefse etiket görünür ve unvan isim olarak yazılır.</summary>
+        /// <summary>For a taxpayer the label shows and the title is written as the name.</summary>
         private void EFaturaKontrol(string no)
         {
             CariIslemler.EFaturaMukellefKontrol(no, out _mukellef, out _unvan, out _alias, out _tip, false);
@@ -662,7 +662,7 @@ namespace Britevan.Pridetec.SabitKartIslemleri
             new KvkkSozlesmeGecmis(beCariKodu.Text).ShowDialog(this);
         }
 
-        /// <summary>İzin servisinde (MobilDev ya da FigenSoft) telefonun izinlerini sorar ve kutulara yazar.</summary>
+        /// <summary>Asks the consent service (MobilDev or FigenSoft) for the phone's consents and fills the boxes.</summary>
         private void lIvtKontrol_Click(object sender, EventArgs e)
         {
             var mp = new ParametreIslemleri().MagazacilikParametreOku();
@@ -697,8 +697,8 @@ namespace Britevan.Pridetec.SabitKartIslemleri
         #region Risk, notlar, iletişim, cari hareketleri
 
         /// <summary>
-        /// Risk özeti: belge bakiyesi (satış - alış faturaları), açık sipariş ve irsaliye toplamları oranlarıyla;
-        /// teminat oranıyla düşülür. Çek/senet kaydı bu kurulumda olmadığından sıfırdır.
+        /// Risk summary: document balance (sales - purchase invoices), open order and waybill totals with their rates;
+        /// reduced by the collateral rate. Cheques/notes are not kept in this installation, so they are zero.
         /// </summary>
         private void RiskBilgileri()
         {
@@ -750,7 +750,7 @@ namespace Britevan.Pridetec.SabitKartIslemleri
             gvMusteriNotlari.SetRowCellValue(e.RowHandle, "Sil", "Sil");
         }
 
-        /// <summary>Satır bırakılınca not yazılır (yeni satır eklenir, eski satır güncellenir); açıklamasız not kabul edilmez.</summary>
+        /// <summary>Leaving a row writes the note (new row added, old row updated); a note with no text is refused.</summary>
         private void gvMusteriNotlari_ValidateRow(object sender, ValidateRowEventArgs e)
         {
             e.Valid = SatirYaz(gvMusteriNotlari, e.RowHandle, "MusteriNotlari", "Aciklama", out string hata, "Tarih", "GorusmeTipi", "GorusenKisi", "Aciklama");
@@ -799,7 +799,7 @@ namespace Britevan.Pridetec.SabitKartIslemleri
             }
         }
 
-        /// <summary>"Sil" hücresine tıklanan satır (onayla) tablodan ve listeden silinir.</summary>
+        /// <summary>The row whose "Sil" cell is clicked is deleted (after confirmation) from the table and the list.</summary>
         private void SatirSil(GridView view, RowCellClickEventArgs e, string tablo)
         {
             if (e.Column == null || e.Column.FieldName != "Sil" || e.RowHandle < 0) return;
@@ -813,7 +813,7 @@ namespace Britevan.Pridetec.SabitKartIslemleri
 
         private void gvIletisimBilgisi_RowCellClick(object sender, RowCellClickEventArgs e) => SatirSil(gvIletisimBilgisi, e, "IletisimBilgisi");
 
-        /// <summary>Notu geniş bir pencerede düzenler (Düzenle) ya da salt okunur gösterir (Aç).</summary>
+        /// <summary>Edits the note in a large window (Düzenle) or shows it read-only (Aç).</summary>
         private void NotPenceresi(bool duzenle)
         {
             int satir = gvMusteriNotlari.FocusedRowHandle;
@@ -845,7 +845,7 @@ namespace Britevan.Pridetec.SabitKartIslemleri
             cariHareketleriToolStripMenuItem.Enabled = _cariKodu != "";
         }
 
-        /// <summary>Carinin belgeleri (tarih sırasıyla, satış faturaları borç, alış faturaları alacak).</summary>
+        /// <summary>The customer's documents (by date; sales invoices debit, purchase invoices credit).</summary>
         private void cariHareketleriToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (_cariKodu == "") return;

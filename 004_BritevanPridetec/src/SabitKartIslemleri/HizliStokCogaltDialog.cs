@@ -8,9 +8,9 @@ using Britevan.Pridetec.FinansIslemleri;
 namespace Britevan.Pridetec.SabitKartIslemleri
 {
     /// <summary>
-    /// Hızlı stok çoğaltmada kartlar oluşturulmadan önce sorulanlar: yalnız kart mı, yoksa bakiyeler alış
-    /// irsaliyesi ya da faturasıyla mı girilecek (belge no, cari, tarih, plasiyer, proje) ve barkod
-    /// listesi basılsın mı. Belge seçildiyse belge no ve cari kodu zorunludur.
+    /// Asked before quick stock copy makes the cards: cards only, or balances entered with a purchase waybill or
+    /// invoice (document no, customer, date, salesperson, project), and whether to print the barcode list.
+    /// With a document, document no and customer code are required.
     /// </summary>
     public class HizliStokCogaltDialog : XtraForm
     {

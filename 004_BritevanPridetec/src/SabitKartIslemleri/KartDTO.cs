@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace Britevan.Pridetec
 {
-    /// <summary>Cari kartı (CariKarti tablosu) ve izin (KVKK/ETTK) bilgileri.</summary>
+    /// <summary>Customer card (CariKarti table) and consent (KVKK/ETTK) details.</summary>
     public partial class CariKartiDTO
     {
         public string CariKodu { get; set; }
@@ -39,7 +39,7 @@ namespace Britevan.Pridetec
         public bool EttkSms { get; set; }
     }
 
-    /// <summary>Stok kartı satırı (hızlı stok çoğaltmada sonuç tablosu); KULLnS/KULLnN kullanıcı tanımlı alanlar.</summary>
+    /// <summary>A stock card row (the result grid of quick stock copy); KULLnS/KULLnN are user-defined fields.</summary>
     public partial class StokKartiDTO
     {
         public string StokKodu { get; set; }
@@ -106,7 +106,7 @@ namespace Britevan.Pridetec
         public decimal KULL8N { get; set; }
     }
 
-    /// <summary>İYS/KVKK sözleşme bilgisi (IysLog tablosuna yazılır).</summary>
+    /// <summary>İYS/KVKK contract details (written to IysLog).</summary>
     public partial class IysLogDTO
     {
         public DateTime? SozlesmeTarihi { get; set; }
@@ -117,7 +117,7 @@ namespace Britevan.Pridetec
         public string Kaynak { get; set; }
     }
 
-    /// <summary>Hızlı stok çoğaltma şablonu (HizliStokSablon.SablonValue'da JSON olarak saklanır).</summary>
+    /// <summary>Quick stock copy template (kept as JSON in HizliStokSablon.SablonValue).</summary>
     public partial class HizliStokCogaltSablonDTO
     {
         public string StokKodu { get; set; }
@@ -152,7 +152,7 @@ namespace Britevan.Pridetec
         public Dictionary<string, string> Entrys { get; set; }
     }
 
-    /// <summary>Grid şablonu menüsünün taşıdığı bilgi: formun adı ve grid.</summary>
+    /// <summary>What the grid template menu carries: the form's name and the grid.</summary>
     public partial class GridLayoutDTO
     {
         public string FormName { get; set; }

@@ -8,7 +8,7 @@ using Britevan.Pridetec.FinansIslemleri;
 
 namespace Britevan.Pridetec.SabitKartIslemleri
 {
-    /// <summary>Cari ve stok kartı ekranlarının ortak işleri: veritabanı seçimi, grup/rapor kodları, sayı sorma.</summary>
+    /// <summary>Shared work of the customer and stock card screens: database choice, group/report codes, asking a number.</summary>
     internal static class KartOrtak
     {
         public static Veritabani Db()
@@ -16,7 +16,7 @@ namespace Britevan.Pridetec.SabitKartIslemleri
             return Helper.MerkezVeritabani();
         }
 
-        /// <summary>Kod tablosundaki açıklama; kod tabloda yoksa (boş değilse) tabloya eklenir ve "" döner.</summary>
+        /// <summary>Description in the code table; a (non-empty) code missing from the table is added and "" returned.</summary>
         public static string GrupKodAciklama(string tablo, string kod)
         {
             if (string.IsNullOrEmpty(kod)) return "";
@@ -27,13 +27,13 @@ namespace Britevan.Pridetec.SabitKartIslemleri
             return "";
         }
 
-        /// <summary>Şube hariç tutma tablosuna göre kısıtlı kod seçimi.</summary>
+        /// <summary>Code choice limited by the branch exclusion table.</summary>
         public static string GrupKodlariRehber(string baslik, string tablo, string kisitTablo)
         {
             return Rehber.GenelRehber(baslik, "SELECT GrupKodu, GrupAciklama FROM " + tablo + " sg WHERE 1=1 " + CariIslemler.GetCariGrupGenelFilter(kisitTablo), "GrupKodu");
         }
 
-        /// <summary>Bir sayı sorar; vazgeçilirse null.</summary>
+        /// <summary>Asks a number; null when cancelled.</summary>
         public static decimal? SayiSor(string baslik, string soru, decimal deger)
         {
             using (var frm = new XtraForm { Text = baslik, Size = new Size(320, 140), StartPosition = FormStartPosition.CenterParent, FormBorderStyle = FormBorderStyle.FixedDialog })

@@ -11,8 +11,8 @@ using Britevan.Pridetec.Ayarlar;
 namespace Britevan.Pridetec.SabitKartIslemleri
 {
     /// <summary>
-    /// KVKK/İYS sözleşmesi yükleme: sözleşme no ve tarihi, kaynak, açıklama ve taranmış sözleşme dosyası
-    /// (içeriği base64 olarak Sozlesme'de, uzantısı DosyaType'ta). Tamam ile döner.
+    /// KVKK/İYS contract upload: contract no and date, source, note and the scanned contract file
+    /// (its content base64 in Sozlesme, its extension in DosyaType). Returns with Tamam.
     /// </summary>
     public class KvkkSozlesmeYukle : XtraForm
     {
@@ -73,7 +73,7 @@ namespace Britevan.Pridetec.SabitKartIslemleri
         }
     }
 
-    /// <summary>Bir carinin İYS izin geçmişi (IysLog), yeniden eskiye.</summary>
+    /// <summary>A customer's İYS consent history (IysLog), newest first.</summary>
     public class KvkkSozlesmeGecmis : XtraForm
     {
         public KvkkSozlesmeGecmis(string cariKodu)

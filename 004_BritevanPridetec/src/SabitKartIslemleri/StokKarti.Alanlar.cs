@@ -1,6 +1,6 @@
 namespace Britevan.Pridetec.SabitKartIslemleri
 {
-    /// <summary>Stok kartı: tasarımcı parçalarının oluşturduğu kontrollerin alanları (InitializeComponent'ten üretildi).</summary>
+    /// <summary>Stock card: fields of the controls the designer parts create.</summary>
     public partial class StokKarti
     {
         private System.ComponentModel.IContainer components = null;

@@ -21,14 +21,14 @@ using static Britevan.Pridetec.SatisIslemleri.HizliBarkodBasimi;
 namespace Britevan.Pridetec.SabitKartIslemleri
 {
     /// <summary>
-    /// Stok kartı: kart okuma (kod, barkod, önceki/sonraki), kaydetme (StokKarti, StokKartiEk, şube hariç
-    /// tutmaları), silme, sayfalı stok listesi, depo bakiyeleri, toplu fiyat/KDV/iskonto değişikliği,
-    /// Excel'e aktarma ve Excel'den yükleme, barkod basımı, resim, stok kod değişikliği, hızlı stok çoğaltma.
+    /// Stock card: reading a card (code, barcode, previous/next), saving (StokKarti, StokKartiEk, branch
+    /// exclusions), deleting, the paged stock list, depot balances, bulk price/VAT/discount change,
+    /// Excel export and import, barcode printing, picture, stock code change, quick stock copy.
     /// </summary>
     public partial class StokKarti
     {
         private GenelParametreler _genelParametreler = new GenelParametreler();
-        /// <summary>Ekranda okunmuş kartın kodu; boşsa ekran yeni kayıttadır.</summary>
+        /// <summary>Code of the card read on screen; empty while the screen holds a new record.</summary>
         private string _stokKodu = "";
         private int _sayfaBoyutu = 20;
         private int _sayfa;
@@ -117,7 +117,7 @@ namespace Britevan.Pridetec.SabitKartIslemleri
             SayfaBasliklari();
         }
 
-        /// <summary>Kodu (ya da barkodu) verilen kartı ekrana okur; bulunamazsa false.</summary>
+        /// <summary>Reads the card with the given code (or barcode) to the screen; false if not found.</summary>
         public bool StokOku(string kod)
         {
             StokIslemler.StokKoduBul(kod, out string stokKodu, out _);
@@ -213,7 +213,7 @@ namespace Britevan.Pridetec.SabitKartIslemleri
             return true;
         }
 
-        /// <summary>Kodla başlayan liste öğesi ("601-..." gibi); yoksa kodun kendisi.</summary>
+        /// <summary>The list item starting with the code (like "601-..."); else the code itself.</summary>
         private static string ListedenSec(ComboBoxEdit cb, string kod)
         {
             if (kod == "") return "";
@@ -425,7 +425,7 @@ namespace Britevan.Pridetec.SabitKartIslemleri
 
         private void btnSonraki_Click(object sender, EventArgs e) => KomsuKart(true);
 
-        /// <summary>Kod sırasına göre önceki/sonraki kart (yeni kayıttayken ilk ya da son kart).</summary>
+        /// <summary>Previous/next card in code order (the first or last card while on a new record).</summary>
         private void KomsuKart(bool sonraki)
         {
             try
@@ -448,7 +448,7 @@ namespace Britevan.Pridetec.SabitKartIslemleri
             if (kod != "") StokOku(kod);
         }
 
-        /// <summary>Yazılan kod (ya da barkod) bir karta aitse kart okunur; değilse yeni kart için kod olarak kalır.</summary>
+        /// <summary>If the typed code (or barcode) belongs to a card, the card is read; else it stays as the code of a new card.</summary>
         private void beStokKodu_Validated(object sender, EventArgs e)
         {
             if (beStokKodu.Text == "" || beStokKodu.Text == _stokKodu) return;
@@ -475,7 +475,7 @@ namespace Britevan.Pridetec.SabitKartIslemleri
             DepoBakiyeleri();
         }
 
-        /// <summary>Okunan kartın depo bakiyeleri (depo sekmesi).</summary>
+        /// <summary>Depot balances of the card read (depot tab).</summary>
         private void DepoBakiyeleri()
         {
             if (_stokKodu == "") return;
@@ -622,7 +622,7 @@ namespace Britevan.Pridetec.SabitKartIslemleri
 
         #region Fiyat, vergi, bilet, karma koli seçenekleri
 
-        /// <summary>Fiyat etiketine tıklanınca KDV hariç fiyat sorulur, KDV dahil fiyat yazılır.</summary>
+        /// <summary>Clicking the price label asks the price without VAT and writes the price with VAT.</summary>
         private void KdvDahilFiyat(SpinEdit fiyat, SpinEdit kdv, string baslik)
         {
             decimal? haric = KartOrtak.SayiSor(baslik, "KDV hariç fiyat (KDV %" + kdv.Value.ToString("0.##") + ")", fiyat.Value == 0 ? 0 : Math.Round(fiyat.Value / (1 + kdv.Value / 100), 4));
@@ -665,7 +665,7 @@ namespace Britevan.Pridetec.SabitKartIslemleri
             XtraMessageBox.Show("\"Koli bileşen kayıtları\" ekranı bu kurulumun parçası değil.", "Bilgi", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
-        /// <summary>Üç barkod kutusuna sığmayan barkodlar (Barkodlar tablosu): birim sırasıyla düzenlenir.</summary>
+        /// <summary>Barcodes beyond the three barcode boxes (Barkodlar table): edited in unit order.</summary>
         private void lblDahaFazlaBarkod_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             if (_stokKodu == "") return;
@@ -691,7 +691,7 @@ namespace Britevan.Pridetec.SabitKartIslemleri
 
         #region Stok listesi (sayfalı)
 
-        /// <summary>Alt tablodaki stok listesi: seçilen sayfa büyüklüğünde, ya da tümü.</summary>
+        /// <summary>The stock list in the lower grid: the chosen page size, or all.</summary>
         private void Listele()
         {
             try
@@ -728,7 +728,7 @@ namespace Britevan.Pridetec.SabitKartIslemleri
         private void toolStripMenuItem4_Click(object sender, EventArgs e) => SayfaBoyutu(100);
         private void tümüToolStripMenuItem_Click(object sender, EventArgs e) => SayfaBoyutu(0);
 
-        /// <summary>Gezgin düğmeleri: ilk, önceki, sonraki, son sayfa.</summary>
+        /// <summary>Navigator buttons: first, previous, next, last page.</summary>
         private void gridStok_EmbeddedNavigator_ButtonClick(object sender, DevExpress.XtraEditors.NavigatorButtonClickEventArgs e)
         {
             if (_tumListe || e.Button == null) return;
@@ -744,7 +744,7 @@ namespace Britevan.Pridetec.SabitKartIslemleri
             Listele();
         }
 
-        /// <summary>Sıralama ve süzme bütün listeye uygulansın diye liste tümüne genişler.</summary>
+        /// <summary>The list grows to all rows so sorting and filtering apply to the whole list.</summary>
         private void gridView1_StartSorting(object sender, EventArgs e)
         {
             if (!_tumListe) SayfaBoyutu(0);
@@ -766,7 +766,7 @@ namespace Britevan.Pridetec.SabitKartIslemleri
             if (kod != "") StokOku(kod);
         }
 
-        /// <summary>Listedeki (süzülmüş) stok kodları.</summary>
+        /// <summary>Stock codes in the (filtered) list.</summary>
         private List<string> ListedekiKodlar()
         {
             var kodlar = new List<string>();
@@ -779,7 +779,7 @@ namespace Britevan.Pridetec.SabitKartIslemleri
 
         #region Toplu işlemler, Excel, barkod, resim, menüler
 
-        /// <summary>Listedeki kartların bir kolonunu değiştirir: fiyatlar yüzde ile artar/azalır, oranlar yeni değeri alır.</summary>
+        /// <summary>Changes a column of the listed cards: prices rise/fall by a percentage, rates take the new value.</summary>
         private void TopluDegistir(string kolon, string baslik, bool yuzdeArtis)
         {
             var kodlar = ListedekiKodlar();
@@ -833,8 +833,8 @@ namespace Britevan.Pridetec.SabitKartIslemleri
         private void filtrelenmişToolStripMenuItem_Click(object sender, EventArgs e) => ExceleAktar();
 
         /// <summary>
-        /// İlk sayfası başlık satırı StokKarti kolon adları olan bir xlsx'ten kart yükler: StokKodu
-        /// olan satır varsa günceller, yoksa ekler.
+        /// Loads cards from an xlsx whose first sheet's header row holds StokKarti column names: updates the row
+        /// with an existing StokKodu, else adds it.
         /// </summary>
         private void exceldenStokYükleToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -878,7 +878,7 @@ namespace Britevan.Pridetec.SabitKartIslemleri
             }
         }
 
-        /// <summary>xlsx'in ilk sayfasının hücre metinleri (paylaşılan ve satır içi metinler, sayılar).</summary>
+        /// <summary>Cell texts of the xlsx's first sheet (shared and inline strings, numbers).</summary>
         private static List<List<string>> XlsxOku(string dosya)
         {
             XNamespace ns = "http://schemas.openxmlformats.org/spreadsheetml/2006/main";
@@ -962,7 +962,7 @@ namespace Britevan.Pridetec.SabitKartIslemleri
             frm.Show();
         }
 
-        /// <summary>Kartın kodunu değiştirir; kodun geçtiği bütün stok tablolarında yeni kod yazılır. Kullanılan kod reddedilir.</summary>
+        /// <summary>Changes the card's code in every stock table the code appears in. A used code is refused.</summary>
         private void stokKodDeğişikliğiToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (_stokKodu == "") return;

@@ -11,7 +11,7 @@ using Britevan.Pridetec.FinansIslemleri;
 
 namespace Britevan.Pridetec.SatisIslemleri
 {
-    /// <summary>Belgenin on altı ek açıklaması.</summary>
+    /// <summary>The document's sixteen extra notes.</summary>
     public partial class EkAciklamalar
     {
         public string EkAciklama1 { get; set; }
@@ -32,7 +32,7 @@ namespace Britevan.Pridetec.SatisIslemleri
         public string EkAciklama16 { get; set; }
     }
 
-    /// <summary>Ek açıklama girişi: on altı alanı bir pencerede düzenletir; Tamam'da yeni değerleri, Vazgeç'te eskileri döner.</summary>
+    /// <summary>Extra note entry: edits the sixteen fields in one window; returns the new values on Tamam, the old on Vazgeç.</summary>
     public static class FaturaEkAciklamalar
     {
         public enum AciklamaTip { Satis, Alis }
@@ -65,7 +65,7 @@ namespace Britevan.Pridetec.SatisIslemleri
         }
     }
 
-    /// <summary>Belge numarası ya da cari kodu değiştirme penceresi; yeni değer txtInput'tadır.</summary>
+    /// <summary>Window to change the document number or customer code; the new value is in txtInput.</summary>
     public partial class InputDialog : Form
     {
         public enum DialogTipi { BelgeNoDegistir, CariKodDegistir, String, HizliStokSablon, IvtNewRecord }
@@ -91,7 +91,7 @@ namespace Britevan.Pridetec.SatisIslemleri
             Kur(tip == DialogTipi.BelgeNoDegistir ? "Belge Numarası Değiştir" : "Cari Kodu Değiştir", false);
         }
 
-        /// <summary>Pencerenin başlığı, biçimi ve Tamam/Vazgeç düğmeleri (ikiSatir: giriş kutusunun altında ikincisi de var).</summary>
+        /// <summary>The window's title, style and Tamam/Vazgeç buttons (ikiSatir: a second input box below the first).</summary>
         private void Kur(string baslik, bool ikiSatir)
         {
             Text = baslik;
@@ -111,9 +111,9 @@ namespace Britevan.Pridetec.SatisIslemleri
     }
 
     /// <summary>
-    /// Seri girişi. Stok kartında giriş (alış) ya da çıkış serisi izleniyorsa (_cikisSeri "E") kurucu pencereyi açar:
-    /// girişte seri numaraları yazılır, çıkışta depodaki girilmiş ve çıkmamış seriler seçilir; miktar kadar seri
-    /// seçilmeden Tamam'a basılırsa urunEkleme true olur ve çağıran satırı geri alır. Seri izlenmiyorsa pencere açılmaz.
+    /// Serial entry. If the stock card tracks in (purchase) or out serials (_cikisSeri "E"), the constructor opens the
+    /// window: on entry serial numbers are typed, on exit serials entered and not yet out of the depot are chosen; Tamam
+    /// before as many serials as the quantity sets urunEkleme true and the caller undoes the row. No window otherwise.
     /// </summary>
     public partial class SeriGirisi : Form
     {
@@ -167,7 +167,7 @@ namespace Britevan.Pridetec.SatisIslemleri
         }
     }
 
-    /// <summary>Etiket basımı: stok kodları ve etiket adetleri; her etiket stok adı, barkod ve fiyatla basılır.</summary>
+    /// <summary>Label printing: stock codes and label counts; each label prints the stock name, barcode and price.</summary>
     public partial class HizliBarkodBasimi : Form
     {
         public class StokBarkodListesi
@@ -195,7 +195,7 @@ namespace Britevan.Pridetec.SatisIslemleri
             };
         }
 
-        /// <summary>Her etiket bir satır: stok kodu, adı, 1. barkodu ve 1. satış fiyatı.</summary>
+        /// <summary>One row per label: stock code, name, barcode 1 and sales price 1.</summary>
         public DataTable Etiketler()
         {
             var dt = new DataTable("Etiket");
@@ -214,7 +214,7 @@ namespace Britevan.Pridetec.SatisIslemleri
         }
     }
 
-    /// <summary>Stoğun hareketleri (cari verilirse o cariyle olanlar): belge, tarih, giriş/çıkış, miktar, fiyat, depo.</summary>
+    /// <summary>The stock's movements (with the customer, if given): document, date, in/out, quantity, price, depot.</summary>
     public partial class StokHareketIzleme : Form
     {
         public StokHareketIzleme(string stokKodu, string cariKodu)
@@ -234,6 +234,6 @@ namespace Britevan.Pridetec.SatisIslemleri
 
 namespace Britevan.Pridetec.dpEIrsaliyeTestService
 {
-    /// <summary>e-İrsaliye servisinde belgenin yönü (gelen/giden).</summary>
+    /// <summary>Direction of the document at the e-waybill service (incoming/outgoing).</summary>
     public enum Direction { Incoming, Outgoing }
 }

@@ -12,13 +12,13 @@ using Britevan.Pridetec.FinansIslemleri;
 
 namespace Britevan.Pridetec.SatisIslemleri
 {
-    /// <summary>Belgeden belgeye aktarımlar (sipariş → fatura/irsaliye, irsaliye → fatura, transfer), sipariş durumu, ERP ve Excel'den kalem alma.</summary>
+    /// <summary>Document to document transfers (order → invoice/waybill, waybill → invoice, transfer), order status, items from the ERP and Excel.</summary>
     public partial class BelgeEkrani
     {
-        /// <summary>Ekran yüklendikten sonra çalışır (başka ekrandan doldurulan belgeler için).</summary>
+        /// <summary>Runs after the screen loads (for documents filled from another screen).</summary>
         public Action<BelgeEkrani> Aktar;
 
-        /// <summary>Cari ve belge türünün açık belgeleri: siparişlerde kapatılmamış, irsaliyelerde faturalanmamış olanlar.</summary>
+        /// <summary>Open documents of the customer and type: orders not closed, waybills not invoiced.</summary>
         public static List<string> AcikBelgeler(FaturaTips kaynakTip, FaturaTips hedefTip, string cariKodu)
         {
             string sql = "SELECT FaturaNo FROM Fatura f WITH(NOLOCK) WHERE f.FaturaTip = @Kaynak AND f.CariKodu = @CariKodu AND f.SirketKodu = @SirketKodu AND f.SubeKodu = @SubeKodu AND f.Kapali = 0"
@@ -30,9 +30,9 @@ namespace Britevan.Pridetec.SatisIslemleri
         }
 
         /// <summary>
-        /// Kaynak belgelerin kalemlerini bu belgeye ekler; belge boşsa cari ve başlık bilgileri ilk kaynaktan gelir.
-        /// Siparişten gelen kalem sipariş satırını (SiparisHareketId, MusteriSiparisNo), irsaliyeden faturaya gelen kalem
-        /// irsaliyeyi (IrsaliyeNo, IrsaliyeTarihi) gösterir; irsaliyesi olan fatura kalemi stoğu ikinci kez düşmez.
+        /// Adds the source documents' items to this document; an empty document takes customer and header from the first source.
+        /// An item from an order points at the order line (SiparisHareketId, MusteriSiparisNo), an item from a waybill to an
+        /// invoice at the waybill (IrsaliyeNo, IrsaliyeTarihi); an invoice item with a waybill does not take stock out twice.
         /// </summary>
         public void KaynaktanDoldur(FaturaTips kaynakTip, IEnumerable<string> belgeNolar)
         {
@@ -80,7 +80,7 @@ namespace Britevan.Pridetec.SatisIslemleri
             HesaplamalariYap();
         }
 
-        /// <summary>Yeni bir belge ekranı açar; yüklenince kaynak belgelerle doldurulur.</summary>
+        /// <summary>Opens a new document screen; once loaded it is filled from the source documents.</summary>
         private void EkranAc(Form hedef, Action<BelgeEkrani> doldur) => EkranAc(hedef, Form.MdiParent, doldur);
 
         public static void EkranAc(Form hedef, Form mdiParent, Action<BelgeEkrani> doldur)
@@ -111,7 +111,7 @@ namespace Britevan.Pridetec.SatisIslemleri
             return false;
         }
 
-        /// <summary>Carinin açık kaynak belgelerinden seçileni bu belgeye ekler.</summary>
+        /// <summary>Adds the chosen one of the customer's open source documents to this document.</summary>
         private void BelgedenEkle(FaturaTips kaynakTip)
         {
             if (string.IsNullOrEmpty(beCariKodu.Text))
@@ -140,13 +140,13 @@ namespace Britevan.Pridetec.SatisIslemleri
             if (KayitliBelge()) EkranAc(new SatisIrsaliyesi(), b => b.KaynaktanDoldur(Tip, new[] { beBelgeNo.Text }));
         }
 
-        /// <summary>Siparişin kalemleriyle yeni bir satıcı siparişi açar (satıcıyı kullanıcı seçer).</summary>
+        /// <summary>Opens a new supplier order with the order's items (the user picks the supplier).</summary>
         public void sipariştenSatıcıSiparişiOluşturToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (KayitliBelge()) EkranAc(new SaticiSiparisi(), b => b.KaynaktanDoldur(Tip, new[] { beBelgeNo.Text }));
         }
 
-        /// <summary>Alış irsaliyesinin kalemleriyle depolar arası transfer açar (giden depoyu kullanıcı seçer).</summary>
+        /// <summary>Opens a depot transfer with the purchase waybill's items (the user picks the outgoing depot).</summary>
         public void depolarArasıTransferAktarToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (!KayitliBelge()) return;
@@ -162,7 +162,7 @@ namespace Britevan.Pridetec.SatisIslemleri
             dat.Show();
         }
 
-        /// <summary>İrsaliyeyi faturalar: fatura tarihi ve numarası sorulur, irsaliyenin kalemleriyle fatura ekranı açılır.</summary>
+        /// <summary>Invoices the waybill: asks the invoice date and number, opens the invoice screen with the waybill's items.</summary>
         public void faturalandırToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (!KayitliBelge()) return;
@@ -177,7 +177,7 @@ namespace Britevan.Pridetec.SatisIslemleri
             }
         }
 
-        /// <summary>Carinin faturalanmamış bütün irsaliyelerini bu faturaya alır; tarih ve numara sorulur.</summary>
+        /// <summary>Takes all the customer's uninvoiced waybills into this invoice; asks date and number.</summary>
         public void topluFaturaOluşturToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (string.IsNullOrEmpty(beCariKodu.Text))
@@ -197,8 +197,8 @@ namespace Britevan.Pridetec.SatisIslemleri
         }
 
         /// <summary>
-        /// Ana ekrandan toplu faturalama: faturalanmamış irsaliyesi olan cariler listelenir, seçilen carinin fatura tarihi
-        /// ve numarası sorulur, bütün açık irsaliyeleriyle fatura ekranı açılır.
+        /// Bulk invoicing from the main window: lists the customers with uninvoiced waybills, asks the chosen customer's
+        /// invoice date and number and opens the invoice screen with all its open waybills.
         /// </summary>
         public static void TopluFaturala(Form mdiParent, FaturaTips faturaTip)
         {
@@ -221,7 +221,7 @@ namespace Britevan.Pridetec.SatisIslemleri
             }
         }
 
-        /// <summary>Fatura numarası ve tarihini yazar, irsaliyelerin kalemlerini ekler.</summary>
+        /// <summary>Writes the invoice number and date and adds the waybills' items.</summary>
         public void FaturaHazirla(string faturaNo, DateTime tarih, FaturaTips irsaliyeTip, IEnumerable<string> irsaliyeler)
         {
             if (!string.IsNullOrEmpty(faturaNo))
@@ -234,7 +234,7 @@ namespace Britevan.Pridetec.SatisIslemleri
             KaynaktanDoldur(irsaliyeTip, irsaliyeler);
         }
 
-        /// <summary>Alış faturası satırının irsaliye numarası: tedarikçinin alış irsaliyelerinden seçilir.</summary>
+        /// <summary>Waybill number of a purchase invoice line: chosen from the supplier's purchase waybills.</summary>
         public void ribeIrsaliyeNo_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
             string sql = "SELECT FaturaNo AS IrsaliyeNo, Tarih, GenelToplam FROM Fatura WITH(NOLOCK) WHERE FaturaTip = " + (int)FaturaTips.AlisIrsaliyesi
@@ -245,7 +245,7 @@ namespace Britevan.Pridetec.SatisIslemleri
             V.SetFocusedRowCellValue("IrsaliyeNo", no);
         }
 
-        /// <summary>Satırın bağlı olduğu sipariş satırı: tedarikçinin satıcı siparişlerindeki aynı stoklu satırlardan seçilir.</summary>
+        /// <summary>The order line the row belongs to: chosen from lines of the same stock in the supplier's orders.</summary>
         public void ribeİliskiliSiparisHareketId_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
             string sql = "SELECT Id AS SiparisHareketId, FisNo AS SiparisNo, Tarih, StokKodu, Miktar, BrutFiyat AS Fiyat FROM StokHareket WITH(NOLOCK) WHERE FaturaTip = " + (int)FaturaTips.SaticiSiparisi
@@ -273,7 +273,7 @@ namespace Britevan.Pridetec.SatisIslemleri
 
         #endregion
 
-        /// <summary>"Tax free" satışın iptali: kayıtlı fatura iptal edildi olarak işaretlenir.</summary>
+        /// <summary>Cancelling a "tax free" sale: the saved invoice is marked cancelled.</summary>
         public void btnIptalEt_Click(object sender, EventArgs e)
         {
             if (!KayitliBelge()) return;
@@ -282,7 +282,7 @@ namespace Britevan.Pridetec.SatisIslemleri
             BelgeGetir();
         }
 
-        /// <summary>ERP'deki bir alış faturasını seçtirip bu ekrana alır (numara, tedarikçi, tarih ve kalemler).</summary>
+        /// <summary>Has a purchase invoice chosen in the ERP and takes it into this screen (number, supplier, date and items).</summary>
         public void erpProgramindanAlisFaturasiAktarToolStripMenuItem_Click(object sender, EventArgs e)
         {
             using (var d = new ErpAlisFaturaAktarDialog())
@@ -305,7 +305,7 @@ namespace Britevan.Pridetec.SatisIslemleri
             }
         }
 
-        /// <summary>Kalem ekler: stok kodu ya da barkod çözülür; fiyat verilmezse (0) belgenin fiyatı, KDV verilmezse (-1) karttaki oran.</summary>
+        /// <summary>Adds an item: the stock code or barcode is resolved; with no price (0) the document's price, with no VAT (-1) the card's rate.</summary>
         public bool KalemEkle(string kod, decimal miktar, decimal fiyat, decimal kdv, int depoKodu)
         {
             if (!StokIslemler.StokKoduBul(kod, out string stokKodu, out int barkodTipi)) return false;
@@ -326,7 +326,7 @@ namespace Britevan.Pridetec.SatisIslemleri
             return true;
         }
 
-        /// <summary>Excel dosyasından kalem alır: ilk sayfanın ilk satırı başlıktır; StokKodu (ya da Barkod), Miktar, Fiyat, Kdv kolonları okunur.</summary>
+        /// <summary>Takes items from an Excel file: the first sheet's first row is the header; reads StokKodu (or Barkod), Miktar, Fiyat, Kdv.</summary>
         public void excelİleKalemBilgileriGirToolStripMenuItem_Click(object sender, EventArgs e)
         {
             using (var d = new OpenFileDialog { Filter = "Excel|*.xlsx" })

@@ -18,7 +18,7 @@ namespace Britevan.Pridetec.SatisIslemleri
     {
         #region Hesaplamalar
 
-        /// <summary>Toplamları kalemlerden hesaplar (FaturaHesap) ve ekrandaki toplam alanlarına yazar.</summary>
+        /// <summary>Computes the totals from the items (FaturaHesap) and writes them to the total fields.</summary>
         public void HesaplamalariYap()
         {
             var satirlar = faturaKalemList.Select(k => new HesapSatiri
@@ -117,7 +117,7 @@ namespace Britevan.Pridetec.SatisIslemleri
                 XtraMessageBox.Show(_faturaId > 0 ? "Güncelleme yetkiniz bulunmamaktadır.\nLütfen yöneticiniz ile irtibata geçiniz." : "Kayıt yetkiniz bulunmamaktadır.\nLütfen yöneticiniz ile irtibata geçiniz.", "Yetki", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
-            // Cari kodu yalnız Muhtelif tipte boş geçilebilir.
+            // The customer code may be empty only for the Muhtelif type.
             bool cariYok = string.IsNullOrEmpty(beCariKodu.Text) || beCariKodu.Text == "000000000000000";
             if (cariYok && Convert.ToString(cbTip.EditValue) != "Muhtelif" || !cariYok && !CariIslemler.CariKoduKontrol(beCariKodu.Text))
             {
@@ -140,7 +140,7 @@ namespace Britevan.Pridetec.SatisIslemleri
             }
         }
 
-        /// <summary>Ekranın başlığını ve kalemlerini yeni bir FaturaIslemleri'ne aktarıp kaydeder (DepolarArasiTransfer.BelgeKaydet gibi).</summary>
+        /// <summary>Moves the screen's header and items to a new FaturaIslemleri and saves it (like DepolarArasiTransfer.BelgeKaydet).</summary>
         public bool BelgeKaydet()
         {
             try
@@ -248,7 +248,7 @@ namespace Britevan.Pridetec.SatisIslemleri
 
         private DizaynHelper.DizaynTipi DizaynTipi => (DizaynHelper.DizaynTipi)Enum.Parse(typeof(DizaynHelper.DizaynTipi), Tip.ToString());
 
-        /// <summary>Belgeyi kendi dizaynıyla basar (birden çok dizayn varsa seçtirir); e-belgeyse e-belge görüntüsünü açar.</summary>
+        /// <summary>Prints the document with its design (asks when there are several); for an e-document opens its view.</summary>
         public void btnBelgeYazdir_Click(object sender, EventArgs e)
         {
             try
@@ -293,7 +293,7 @@ namespace Britevan.Pridetec.SatisIslemleri
             _faturaEkAciklamalar = FaturaEkAciklamalar.EkAciklamalar(Alis ? FaturaEkAciklamalar.AciklamaTip.Alis : FaturaEkAciklamalar.AciklamaTip.Satis, _faturaEkAciklamalar, beCariKodu.Text);
         }
 
-        /// <summary>Kayıtlı belge için alıcıyı onaylatıp e-belgeyi oluşturur ve belgeyi yeniden okur.</summary>
+        /// <summary>For a saved document, has the recipient confirmed, makes the e-document and rereads the document.</summary>
         public void btnEFaturaOlustur_Click(object sender, EventArgs e)
         {
             if (_faturaId <= 0)
@@ -306,14 +306,14 @@ namespace Britevan.Pridetec.SatisIslemleri
                     beBelgeNo_Validated(sender, e);
         }
 
-        /// <summary>e-belge numarasının düğmesi belgenin e-belge görüntüsünü açar.</summary>
+        /// <summary>The e-document number's button opens the document's e-document view.</summary>
         public void txtEFaturaNo_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
             if (EFaturaUUID.HasValue) faturaIslemler.EIrsaliyePDF(EFaturaUUID.Value, dpEIrsaliyeTestService.Direction.Outgoing);
             else XtraMessageBox.Show(@"Lütfen öncelikle e-İrsaliye oluşturunuz.", @"Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
-        /// <summary>İnternet satışı e-Arşiv belgesidir.</summary>
+        /// <summary>An internet sale is an e-archive document.</summary>
         public void ceInternetSatis_CheckedChanged(object sender, EventArgs e) { }
 
         #endregion
@@ -327,7 +327,7 @@ namespace Britevan.Pridetec.SatisIslemleri
             if (cariKoduDeğiştirToolStripMenuItem != null) cariKoduDeğiştirToolStripMenuItem.Enabled = false;
         }
 
-        /// <summary>Kalem menüsü: seri ve stok hareketi seçenekleri yalnız stok kodlu satırda açıktır.</summary>
+        /// <summary>Item menu: serial and stock movement entries are enabled only on a row with a stock code.</summary>
         public void contextMenuStrip2_Opening(object sender, CancelEventArgs e)
         {
             bool satir = !string.IsNullOrEmpty(Convert.ToString(V.GetFocusedRowCellValue("StokKodu")));
@@ -438,7 +438,7 @@ namespace Britevan.Pridetec.SatisIslemleri
             b.ShowDialog();
         }
 
-        /// <summary>Bu kurulumda SMS, bilet ve ürün destek servisleri yoktur; kullanıcıya söylenir.</summary>
+        /// <summary>SMS, ticket and product support services are not in this installation; the user is told.</summary>
         public void ServisYok(object sender, EventArgs e)
         {
             XtraMessageBox.Show("\"" + (sender as ToolStripItem)?.Text + "\" servisi bu kurulumun parçası değil.", "Bilgi", MessageBoxButtons.OK, MessageBoxIcon.Information);

@@ -45,7 +45,7 @@ namespace Britevan.Pridetec.SatisIslemleri
             V.FocusedColumn = colStokKodu;
         }
 
-        /// <summary>Stoğun bu belgedeki fiyatı: fiyat kodu listesinde varsa oradan, yoksa alışta 1. alış, satışta 1. satış fiyatı.</summary>
+        /// <summary>The stock's price in this document: from the price code list if there, else purchase price 1 or sales price 1.</summary>
         private decimal FiyatBul(DataRow stok, string fiyatKodu)
         {
             if (!string.IsNullOrEmpty(fiyatKodu))
@@ -65,9 +65,9 @@ namespace Britevan.Pridetec.SatisIslemleri
         }
 
         /// <summary>
-        /// Yazılan stok kodunu ya da barkodu çözer ve satırı doldurur (DepolarArasiTransfer.rbeStokKodu_Validating gibi):
-        /// terazi barkodunda miktar barkoddan gelir; barkodun birimi satırın birimi olur; fiyat belgenin fiyat kodundan ya
-        /// da karttan, KDV toptan cari/alış durumuna göre karttan gelir. Bilinmeyen kod satırı açık tutar.
+        /// Resolves the typed stock code or barcode and fills the row (like DepolarArasiTransfer.rbeStokKodu_Validating):
+        /// a scale barcode gives the quantity; the barcode's unit becomes the row's unit; the price comes from the document's
+        /// price code or the card, the VAT from the card by wholesale customer/purchase. An unknown code keeps the row open.
         /// </summary>
         public void rbeStokKodu_Validating(object sender, CancelEventArgs e)
         {
@@ -147,7 +147,7 @@ namespace Britevan.Pridetec.SatisIslemleri
 
         #region Birimler
 
-        /// <summary>Girilen birimdeki miktarın diğer iki birimdeki karşılığı (DepolarArasiTransfer.OlcuBirimCevir kuralı).</summary>
+        /// <summary>The quantity in the entered unit expressed in the other two units (the DepolarArasiTransfer.OlcuBirimCevir rule).</summary>
         private static void Katsayilar(DataRow dr, string olcuBirim, decimal miktar, ref decimal birim2, ref decimal birim3)
         {
             decimal pay1 = D(dr["Pay1"]), payda1 = D(dr["Payda1"]), pay2 = D(dr["Pay2"]), payda2 = D(dr["Payda2"]);
@@ -238,7 +238,7 @@ namespace Britevan.Pridetec.SatisIslemleri
             HesaplamalariYap();
         }
 
-        /// <summary>Belge dövizliyse satırın döviz tipi, kuru, döviz fiyatı ve tutarı yerel fiyattan bulunur.</summary>
+        /// <summary>In a foreign-currency document, the row's currency, rate, currency price and amount come from the local price.</summary>
         private void DovizSatiriHesapla(int satir)
         {
             int tip = DovizTipi;
@@ -252,7 +252,7 @@ namespace Britevan.Pridetec.SatisIslemleri
             V.SetRowCellValue(satir, "DovizTutar", tip == 0 || kur == 0 ? 0 : fiyat / kur * miktar);
         }
 
-        /// <summary>Döviz fiyatı yazılınca yerel fiyat kurla bulunur.</summary>
+        /// <summary>A typed currency price gives the local price through the rate.</summary>
         public void riDovizFiyat_ValueChanged(object sender, EventArgs e)
         {
             decimal dovizFiyat = EditorDegeri(), kur = D(V.GetFocusedRowCellValue("DovizKur"));
@@ -279,7 +279,7 @@ namespace Britevan.Pridetec.SatisIslemleri
             HesaplamalariYap();
         }
 
-        /// <summary>Satırın kuru değişince yerel fiyat, döviz fiyatı korunarak yeniden bulunur.</summary>
+        /// <summary>When the row's rate changes, the local price is found again, keeping the currency price.</summary>
         public void riDovizKuru_ValueChanged(object sender, EventArgs e)
         {
             decimal kur = EditorDegeri(), dovizFiyat = D(V.GetFocusedRowCellValue("DovizFiyat"));
@@ -290,7 +290,7 @@ namespace Britevan.Pridetec.SatisIslemleri
             HesaplamalariYap();
         }
 
-        /// <summary>Döviz tipi seçilince kur girilebilir (boşsa 1); kalemler dövize çevrilir.</summary>
+        /// <summary>Choosing a currency enables the rate (1 when empty); the items are converted to the currency.</summary>
         public void lueDovizTipi_EditValueChanged(object sender, EventArgs e)
         {
             bool doviz = DovizTipi > 0;
@@ -305,7 +305,7 @@ namespace Britevan.Pridetec.SatisIslemleri
             gridFaturaKalem.RefreshDataSource();
         }
 
-        /// <summary>Belge kuru değişince döviz fiyatı olan kalemlerin yerel fiyatı yeni kurla bulunur.</summary>
+        /// <summary>When the document rate changes, items with a currency price get their local price at the new rate.</summary>
         public void seDovizKuru_Validated(object sender, EventArgs e)
         {
             decimal kur = DovizKuru;

@@ -9,8 +9,8 @@ namespace Britevan.Pridetec.SatisIslemleri
         private string _oncekiTip;
 
         /// <summary>
-        /// Yeni belgede tip Muhtelif'e geçince, parametre (Muhtelif faturada cari girişi) açıksa müşteri hızlı cari
-        /// girişiyle alınır: kaydedilen ya da seçilen cari belgenin carisi olur; kaydedilmeyenin bilgileri belgeye yazılır.
+        /// When a new document's type turns Muhtelif and the parameter (customer entry on Muhtelif invoices) is on, the customer
+        /// comes from quick customer entry: a saved or chosen customer becomes the document's; an unsaved one's details go on the document.
         /// </summary>
         private void MuhtelifCariGiris()
         {

@@ -17,8 +17,8 @@ namespace Britevan.Pridetec.SatisIslemleri
         private SeriGirisi.SeriTipi SeriYonu => Alis ? SeriGirisi.SeriTipi.Giris : SeriGirisi.SeriTipi.Cikis;
 
         /// <summary>
-        /// Mal çıkışında eksi bakiye denetimi (parametre açıksa): bakiye − miktar eksiye düşerse uyarır; işlem durdurulsun
-        /// seçiliyse satırı geri alır ve false döner.
+        /// Negative balance check on goods out (when the parameter is on): warns if balance − quantity drops below zero; if
+        /// stopping is chosen, undoes the row and returns false.
         /// </summary>
         private bool EksiBakiyeUygun(string stokKodu, int depoKodu, decimal miktar)
         {
@@ -38,9 +38,9 @@ namespace Britevan.Pridetec.SatisIslemleri
         }
 
         /// <summary>
-        /// Satır onaylanınca (DepolarArasiTransfer.gridViewFaturaKalem_ValidateRow gibi): yeni satır aynı stok ve fiyattaki
-        /// ilk satıra eklenir, eksi bakiye ve seri denetlenir; stok kodu boş, depo, plasiyer ya da proje kodu geçersizse
-        /// satır kabul edilmez.
+        /// On row validation (like DepolarArasiTransfer.gridViewFaturaKalem_ValidateRow): a new row is added to the first row
+        /// of the same stock and price, the negative balance and serials are checked; a row with an empty stock code or an
+        /// invalid depot, salesperson or project code is refused.
         /// </summary>
         public void gridViewFaturaKalem_ValidateRow(object sender, ValidateRowEventArgs e)
         {
@@ -122,7 +122,7 @@ namespace Britevan.Pridetec.SatisIslemleri
             beCariKodu.Enabled = false;
         }
 
-        /// <summary>Kayıtlı satırın miktarı değişince eksi bakiye ve seri yeniden denetlenir.</summary>
+        /// <summary>When a saved row's quantity changes, negative balance and serials are checked again.</summary>
         public void riMiktar_Validating(object sender, CancelEventArgs e)
         {
             if (V.IsNewItemRow(V.FocusedRowHandle) || V.ActiveEditor == null) return;
@@ -201,7 +201,7 @@ namespace Britevan.Pridetec.SatisIslemleri
             if (V.ActiveEditor != null && kod != "") V.ActiveEditor.Text = kod;
         }
 
-        /// <summary>Satırın fiyat kodu listede olmalıdır (boş olabilir); kod değişince satırın fiyatı o listeden gelir.</summary>
+        /// <summary>The row's price code must be in the list (or empty); a changed code takes the row's price from that list.</summary>
         public void ripbeFiyatKodu_Validating(object sender, CancelEventArgs e)
         {
             string kod = ((BaseEdit)sender).Text;
@@ -224,13 +224,13 @@ namespace Britevan.Pridetec.SatisIslemleri
             HesaplamalariYap();
         }
 
-        /// <summary>Ek alan serbest metindir; baştaki ve sondaki boşluklar atılır.</summary>
+        /// <summary>The extra field is free text; leading and trailing blanks are dropped.</summary>
         public void repItemEkAlan2_Validating(object sender, CancelEventArgs e)
         {
             if (sender is BaseEdit be && be.Text != be.Text.Trim()) be.Text = be.Text.Trim();
         }
 
-        /// <summary>Satır KDV oranı 0-100 arasında olmalıdır.</summary>
+        /// <summary>The row's VAT rate must be 0-100.</summary>
         public void riSatirKdv_Validating(object sender, CancelEventArgs e)
         {
             decimal kdv;
@@ -244,7 +244,7 @@ namespace Britevan.Pridetec.SatisIslemleri
             HesaplamalariYap();
         }
 
-        /// <summary>Tevkifat kodu seçilince ("601-... | 40") satırın kodu ve oranı (KDV'nin yüzdesi) yazılır.</summary>
+        /// <summary>Choosing a withholding code ("601-... | 40") writes the row's code and rate (percent of the VAT).</summary>
         public void repCbTevkifatKodu_EditValueChanged(object sender, EventArgs e)
         {
             string secim = (sender as BaseEdit)?.Text ?? "";

@@ -21,10 +21,10 @@ using Britevan.Pridetec.GenelMuhasebe;
 namespace Britevan.Pridetec.SatisIslemleri
 {
     /// <summary>
-    /// Fatura, irsaliye ve sipariş ekranlarının ortak işleyişi (DepolarArasiTransfer'in aynı adlı olaylarının kuralları,
-    /// belge türüne göre): ekranın kontrollerine adlarıyla ulaşır; belgeyi numarasıyla açar, kalem girişini (stok kodu,
-    /// barkod, terazi barkodu, birim, fiyat, döviz, fiyat kodu, iskonto, KDV) yürütür, toplamları hesaplar, kaydeder,
-    /// siler ve basar. Her ekran olaylarını (ortak olanları BelgeFormu'nda) bu sınıfın aynı adlı yöntemlerine bağlar.
+    /// Shared workings of the invoice, waybill and order screens (the rules of DepolarArasiTransfer's events of the same
+    /// names, by document type): reaches the screen's controls by name; opens a document by number, runs item entry (stock
+    /// code, barcode, scale barcode, unit, price, currency, price code, discount, VAT), computes totals, saves, deletes and
+    /// prints. Each screen binds its events (the shared ones in BelgeFormu) to this class's methods of the same names.
     /// </summary>
     public partial class BelgeEkrani
     {
@@ -33,7 +33,7 @@ namespace Britevan.Pridetec.SatisIslemleri
 
         public BindingList<HizliSatisUrunSatisList> faturaKalemList = new BindingList<HizliSatisUrunSatisList>();
         public FaturaIslemleri faturaIslemler = new FaturaIslemleri();
-        /// <summary>Ekran açılınca yüklenecek belge numarası (başka ekrandan açılırken).</summary>
+        /// <summary>Document number to load when the screen opens (when opened from another screen).</summary>
         public string BelgeNo;
         public int _faturaId = -1;
         public bool aktarildi;
@@ -49,7 +49,7 @@ namespace Britevan.Pridetec.SatisIslemleri
         private string _seriNo = "";
         private readonly ParametreIslemleri _parametreIslemleri = new ParametreIslemleri();
 
-        // Ekranın kontrolleri (aynı adlı alanlar; ekranda olmayanlar null kalır).
+        // The screen's controls (fields of the same names; those not on the screen stay null).
         public ButtonEdit beBelgeNo, beCariKodu, bePlasiyerKodu, beProjeKodu, beFiyatKodu, txtEFaturaNo;
         public DateEdit deTarih, deVadeTarihi, deTeslimTarihi, deIptalTarih;
         public ComboBoxEdit cbTip;
@@ -89,10 +89,10 @@ namespace Britevan.Pridetec.SatisIslemleri
 
         public bool Alis => Tip == FaturaTips.AlisFaturasi || Tip == FaturaTips.AlisIrsaliyesi || Tip == FaturaTips.SaticiSiparisi;
         public bool Siparis => Tip == FaturaTips.MusteriSiparisi || Tip == FaturaTips.SaticiSiparisi;
-        /// <summary>Yeni numaranın serisi: siparişlerde sipariş, diğerlerinde fatura serisi (satış parametreleri).</summary>
+        /// <summary>Series of a new number: the order series for orders, else the invoice series (sales parameters).</summary>
         private string Seri => (Siparis ? _satisParametre.SiparisSeri : _satisParametre.FaturaSeri) ?? "";
 
-        /// <summary>Stoktan mal çıkaran belge (eksi bakiye denetimi yapılır).</summary>
+        /// <summary>A document that takes goods out of stock (negative balance is checked).</summary>
         public bool Cikis => Tip == FaturaTips.SatisFaturasi || Tip == FaturaTips.SatisIrsaliyesi;
 
         public string Baslik
@@ -127,7 +127,7 @@ namespace Britevan.Pridetec.SatisIslemleri
             }
         }
 
-        /// <summary>Belge muhasebeye aktarılmış ve entegrasyon açıksa düzeltilemez.</summary>
+        /// <summary>A document transferred to accounting cannot be edited while the integration is on.</summary>
         public bool Muhasebelesmis => _muhasebeParametre != null && _muhasebeParametre.OnMuhasebeEntegre && _muhasebeEntegreKey.HasValue
             && (Tip == FaturaTips.SatisFaturasi && _muhasebeParametre.SatisFaturaEntegre || Tip == FaturaTips.AlisFaturasi && _muhasebeParametre.AlisFaturaEntegre);
 
@@ -287,7 +287,7 @@ namespace Britevan.Pridetec.SatisIslemleri
 
         private const string FiyatKoduSql = "SELECT FiyatKodu, MAX(Aciklama) AS Aciklama, COUNT(*) AS StokSayisi FROM FiyatListesi WITH(NOLOCK) WHERE Aktif = 1 GROUP BY FiyatKodu";
 
-        /// <summary>Belgenin fiyat kodu: yeni kalemler fiyatı bu koddaki listeden alır.</summary>
+        /// <summary>The document's price code: new items take their price from this code's list.</summary>
         public void beFiyatKodu_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
             string kod = Rehber.GenelRehber("Fiyat Kodu Rehberi", FiyatKoduSql, "FiyatKodu");
@@ -368,7 +368,7 @@ namespace Britevan.Pridetec.SatisIslemleri
                         if (txtCariAciklama2 != null) txtCariAciklama2.Text = Convert.ToString(dr["Acik2"]);
                         if (txtCariAciklama3 != null) txtCariAciklama3.Text = Convert.ToString(dr["Acik3"]);
                         toptanCari = Convert.ToString(dr["CariTipi"]) == "T";
-                        // Yeni belgede carinin fiyat kodu, plasiyeri ve vadesi gelir.
+                        // A new document takes the customer's price code, salesperson and due days.
                         if (beCariKodu.Enabled && faturaKalemList.Count == 0)
                         {
                             if (beFiyatKodu != null && dt.Columns.Contains("FiyatKodu")) beFiyatKodu.Text = Convert.ToString(dr["FiyatKodu"]);
@@ -405,21 +405,21 @@ namespace Britevan.Pridetec.SatisIslemleri
         public void seVadeGun_Validated(object sender, EventArgs e) => VadeTarihHesapla();
         public void deVadeTarihi_Validated(object sender, EventArgs e) => VadeGunHesapla();
 
-        /// <summary>İptal tipinde iptal edilen belgenin numarası ve tarihi sorulur.</summary>
+        /// <summary>The cancel type asks the number and date of the cancelled document.</summary>
         public void cbTip_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (panelIptal != null) panelIptal.Visible = Convert.ToString(cbTip.EditValue) == "İptal" || Convert.ToString(cbTip.EditValue) == "İade";
             MuhtelifCariGiris();
         }
 
-        /// <summary>Kapalı, Açık, Muhtelif, İade ve İptal dışındaki değer Açık'a döner.</summary>
+        /// <summary>Any value other than Kapalı, Açık, Muhtelif, İade and İptal turns to Açık.</summary>
         public void cbTip_Validated(object sender, EventArgs e)
         {
             if (cbTip.Properties.Items.IndexOf(Convert.ToString(cbTip.EditValue)) < 0) cbTip.EditValue = "Açık";
             cbTip_SelectedIndexChanged(sender, e);
         }
 
-        /// <summary>İptal/iade edilen belge bu carinin kayıtlı satış faturası olmalıdır; tarihi ondan gelir.</summary>
+        /// <summary>The cancelled/returned document must be a saved sales invoice of this customer; its date comes from it.</summary>
         public void txtIptalBelgeNo_Validated(object sender, EventArgs e)
         {
             if (string.IsNullOrEmpty(txtIptalBelgeNo.Text)) return;
@@ -529,7 +529,7 @@ namespace Britevan.Pridetec.SatisIslemleri
 
         private bool EBelgeVar => _eFaturaParametre != null && (Tip == FaturaTips.SatisFaturasi ? _eFaturaParametre.EFatura || _eFaturaParametre.EArsiv : _eFaturaParametre.EIrsaliye);
 
-        /// <summary>Siparişin onay durumu etiketi: kalemlerin onay/red durumu ve siparişin açık/kapalı olması.</summary>
+        /// <summary>The order's approval label: the items' approved/refused state and whether the order is open or closed.</summary>
         public void OnayDurumuGoster()
         {
             if (lblOnayDurumu == null) return;

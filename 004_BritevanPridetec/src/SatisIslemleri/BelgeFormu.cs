@@ -235,7 +235,7 @@ namespace Britevan.Pridetec.SatisIslemleri
         protected DevExpress.XtraEditors.LabelControl lblOnayDurumu;
         protected BelgeEkrani _belge;
 
-        /// <summary>Açılışta yüklenecek belge numarası (başka ekrandan açılırken).</summary>
+        /// <summary>Document number to load on opening (when opened from another screen).</summary>
         public string BelgeNo { get { return _belge.BelgeNo; } set { _belge.BelgeNo = value; } }
 
         protected override void Dispose(bool disposing)

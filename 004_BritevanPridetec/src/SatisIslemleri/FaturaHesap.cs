@@ -4,7 +4,7 @@ using System.Linq;
 
 namespace Britevan.Pridetec.SatisIslemleri
 {
-    /// <summary>Belge toplamlarına giren bir satır: miktar, girilen fiyat, KDV oranı, altı satır iskontosu, mal fazlası.</summary>
+    /// <summary>A line entering the document totals: quantity, entered price, VAT rate, six line discounts, free goods.</summary>
     public class HesapSatiri
     {
         public decimal Miktar { get; set; }
@@ -18,7 +18,7 @@ namespace Britevan.Pridetec.SatisIslemleri
         public decimal Iskonto6 { get; set; }
         public decimal MalFazlasi { get; set; }
 
-        // Hesaptan sonra dolar: KDV hariç birim fiyat, brüt tutar, satır iskontosu, genel iskontolar sonrası KDV hariç tutar ve KDV.
+        // Filled by the calculation: unit price without VAT, gross amount, line discount, net amount after the general discounts, and VAT.
         public decimal NetFiyat { get; internal set; }
         public decimal BrutTutar { get; internal set; }
         public decimal IskontoTutar { get; internal set; }
@@ -27,16 +27,16 @@ namespace Britevan.Pridetec.SatisIslemleri
     }
 
     /// <summary>
-    /// Belge toplamları (DepolarArasiTransfer.HesaplamalariYap'ın kuralları): satır tutarı fiyat ve miktar ondalığa
-    /// yuvarlanarak bulunur; altı satır iskontosu ve üç genel iskonto zincirleme uygulanır (her biri kalana); genel
-    /// iskontoda oran doluysa tutar orandan, oran boşsa oran tutardan bulunur; KDV dahil fiyatlarda KDV fiyattan ayrılır.
-    /// KDV, oran oran toplanır ve genel iskontolarla aynı oranda azalır.
+    /// Document totals (the rules of DepolarArasiTransfer.HesaplamalariYap): the line amount is price times quantity
+    /// rounded to the decimals; six line discounts and three general discounts apply in a chain (each on what is left);
+    /// a general discount with a rate takes its amount from the rate, else its rate from the amount; prices with VAT
+    /// have the VAT taken out. VAT is summed by rate and reduced in proportion to the general discounts.
     /// </summary>
     public class FaturaHesap
     {
         public decimal BrutToplam, MalFazlasiIskonto, SatirIskontosu, AraToplam, ToplamKdv, GenelToplam;
         public decimal[] GenelIskontoOran = new decimal[3], GenelIskontoTutar = new decimal[3];
-        /// <summary>KDV oranı → genel iskontolar sonrası KDV tutarı, satırlardaki ilk görülme sırasıyla.</summary>
+        /// <summary>VAT rate → VAT amount after the general discounts, in order of first appearance in the lines.</summary>
         public List<KeyValuePair<decimal, decimal>> Kdvler = new List<KeyValuePair<decimal, decimal>>();
 
         public static FaturaHesap Hesapla(IEnumerable<HesapSatiri> satirlar, bool kdvDahil, decimal[] genelIskontoOran, decimal[] genelIskontoTutar,
@@ -70,7 +70,7 @@ namespace Britevan.Pridetec.SatisIslemleri
                 genelToplam = Math.Round(brutToplam, tutarOndalik, MidpointRounding.AwayFromZero) - h.SatirIskontosu + toplamKdv;
             }
 
-            // KDV dahilde genel iskonto KDV dahil toplamdan, hariçte KDV hariç toplamdan düşer.
+            // With VAT included the general discount comes off the gross total, otherwise off the net total.
             decimal tabanToplam = kdvDahil ? genelToplam : genelToplam - toplamKdv;
             decimal kalanToplam = tabanToplam;
             for (int i = 0; i < 3; i++)

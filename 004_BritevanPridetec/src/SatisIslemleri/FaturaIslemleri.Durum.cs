@@ -7,7 +7,7 @@ namespace Britevan.Pridetec.SatisIslemleri
         private static Hashtable Anahtar(FaturaTips faturaTip, string faturaNo) =>
             new Hashtable { ["@FaturaTip"] = (int)faturaTip, ["@FaturaNo"] = faturaNo ?? "", ["@SirketKodu"] = Security.SirketKodu, ["@SubeKodu"] = Security.SubeKodu };
 
-        /// <summary>Siparişi kapatır (kapalı sipariş düzeltilemez ve aktarım listelerinde çıkmaz) ya da yeniden açar.</summary>
+        /// <summary>Closes the order (a closed order cannot be edited and is left out of the transfer lists) or reopens it.</summary>
         public bool SiparisKapat(FaturaTips faturaTip, string faturaNo, bool kapali)
         {
             var prm = Anahtar(faturaTip, faturaNo);
@@ -15,7 +15,7 @@ namespace Britevan.Pridetec.SatisIslemleri
             return Db().ExecuteNonQuery("update Fatura set Kapali = @Kapali where FaturaTip = @FaturaTip and FaturaNo = @FaturaNo and SirketKodu = @SirketKodu and SubeKodu = @SubeKodu", prm) > 0;
         }
 
-        /// <summary>Siparişin kalemlerini onaylar, reddeder ya da (ikisi de false) beklemeye alır.</summary>
+        /// <summary>Approves or refuses the order's items, or (both false) puts them on hold.</summary>
         public bool SiparisOnay(FaturaTips faturaTip, string faturaNo, bool onay, bool red)
         {
             var prm = Anahtar(faturaTip, faturaNo);
@@ -24,7 +24,7 @@ namespace Britevan.Pridetec.SatisIslemleri
             return Db().ExecuteNonQuery("update StokHareket set Onay = @Onay, Red = @Red where FaturaTip = @FaturaTip and FisNo = @FaturaNo and SirketKodu = @SirketKodu and SubeKodu = @SubeKodu and AnaHareketId is null", prm) > 0;
         }
 
-        /// <summary>Belgeyi iptal edildi olarak işaretler; kalemleri onaysız olur ve stoğu etkilemez.</summary>
+        /// <summary>Marks the document cancelled; its items become unapproved and do not affect stock.</summary>
         public bool BelgeIptal(FaturaTips faturaTip, string faturaNo)
         {
             var prm = Anahtar(faturaTip, faturaNo);

@@ -12,9 +12,9 @@ namespace Britevan.Pridetec.SatisIslemleri
         private static bool Irsaliye(FaturaTips tip) => tip == FaturaTips.SatisIrsaliyesi || tip == FaturaTips.AlisIrsaliyesi || tip == FaturaTips.DepolarArasiTransfer;
 
         /// <summary>
-        /// Kayıtlı belgeyi e-belge olarak işaretler: UUID ve e-belge numarası verir (irsaliyelerde e-İrsaliye serisi,
-        /// faturalarda internet satışı ya da e-Arşiv seçiliyse e-Arşiv, değilse e-Fatura serisi). Bu kurulumda entegratör
-        /// servisi çağrılmaz; belge numaralanır ve damgalanır. Zaten e-belgeyse ya da belge yoksa false döner.
+        /// Marks a saved document as an e-document: gives it a UUID and an e-document number (e-waybill series for waybills;
+        /// for invoices the e-archive series for an internet sale or when e-archive is chosen, else the e-invoice series). No
+        /// integrator service is called in this installation; the document is numbered and stamped. False if already an e-document or missing.
         /// </summary>
         public bool EFaturaKaydet(FaturaTips faturaTip, string faturaNo, string cariKodu)
         {
@@ -30,7 +30,7 @@ namespace Britevan.Pridetec.SatisIslemleri
                 new Hashtable { ["@UUID"] = Guid.NewGuid(), ["@EFaturaNo"] = no, ["@Id"] = dt.Rows[0]["Id"] }) > 0;
         }
 
-        /// <summary>e-belge numarası: seri + yıl + 9 haneli sıra, EFaturaNo'larda sıradaki.</summary>
+        /// <summary>e-Document number: series + year + 9-digit sequence, the next one among the EFaturaNo values.</summary>
         private static string YeniNumaraEBelge(FaturaTips faturaTip, string seri)
         {
             string onEk = (string.IsNullOrEmpty(seri) ? "EBL" : seri) + DateTime.Now.Year;
@@ -41,7 +41,7 @@ namespace Britevan.Pridetec.SatisIslemleri
             return onEk + (sira + 1).ToString().PadLeft(9, '0');
         }
 
-        /// <summary>e-belgenin görüntüsü: UUID'li belgenin dökümü düz rapor olarak önizlenir.</summary>
+        /// <summary>View of the e-document: the document with the UUID is previewed as a plain report.</summary>
         public void EIrsaliyePDF(Guid uuid, Direction direction)
         {
             DataTable dt = Db().GetDataTable("select FaturaTip, FaturaNo, CariKodu from Fatura with(nolock) where EFaturaUUID = @UUID", new Hashtable { ["@UUID"] = uuid });

@@ -10,7 +10,7 @@ using Britevan.Pridetec.FinansIslemleri;
 
 namespace Britevan.Pridetec.SatisIslemleri
 {
-    /// <summary>Belge türleri; sayı değeri Fatura.FaturaTip ve StokHareket.FaturaTip'e yazılır.</summary>
+    /// <summary>Document types; the number is written to Fatura.FaturaTip and StokHareket.FaturaTip.</summary>
     public enum FaturaTips
     {
         SatisFaturasi = 1,
@@ -24,12 +24,12 @@ namespace Britevan.Pridetec.SatisIslemleri
         ServisBelgesi = 10
     }
 
-    /// <summary>Belgenin ödeme tipi (ekranlardaki cbTip: Kapalı, Açık, Muhtelif, İade, İptal).</summary>
+    /// <summary>The document's payment type (cbTip on the screens: Kapalı, Açık, Muhtelif, İade, İptal).</summary>
     public enum BelgeTipi { Kapali, Acik, Muhtelif, Iade, Iptal }
 
     public enum YazdirmaTip { Fis, Fatura }
 
-    /// <summary>Belge başlığı: Fatura tablosunun bir satırı (FaturaId = Id).</summary>
+    /// <summary>Document header: a row of the Fatura table (FaturaId = Id).</summary>
     public partial class FaturaUst
     {
         public int FaturaId { get; set; }
@@ -95,7 +95,7 @@ namespace Britevan.Pridetec.SatisIslemleri
         public decimal GenelToplam { get; set; }
     }
 
-    /// <summary>Belge kalemi: StokHareket tablosunun bir satırı (BelgeTip = BelgeTipi kolonu).</summary>
+    /// <summary>Document item: a row of the StokHareket table (BelgeTip = the BelgeTipi column).</summary>
     public partial class FaturaKalem
     {
         public int Id { get; set; }
@@ -149,7 +149,7 @@ namespace Britevan.Pridetec.SatisIslemleri
         public decimal TevkifatOrani { get; set; }
         public decimal TevkifatTutari { get; set; }
 
-        // Okurken kartlardan dolanlar (yazılmaz).
+        // Filled from the cards on reading (not written).
         public string StokAdi { get; set; }
         public string OlcuBirimString { get; set; }
         public string Grup { get; set; }
@@ -172,7 +172,7 @@ namespace Britevan.Pridetec.SatisIslemleri
         }
     }
 
-    /// <summary>Kalemin seri numarası: StokSeri tablosunun bir satırı (Aciklama = Aciklama1).</summary>
+    /// <summary>An item's serial number: a row of the StokSeri table (Aciklama = Aciklama1).</summary>
     public class KalemSeri
     {
         public int Id { get; set; }
@@ -186,18 +186,18 @@ namespace Britevan.Pridetec.SatisIslemleri
     }
 
     /// <summary>
-    /// Belge motoru: belgeyi okur (FaturaOku → Ust() ve fatKalems), numaralar, toplamları hesaplar, kaydeder ve siler.
-    /// Başlık Fatura'ya, kalemler StokHareket'e, seriler StokSeri'ye yazılır (şema: Veritabani/Sema/030_Belgeler.sql).
-    /// Satış fatura/irsaliyesi çıkış (C), alış fatura/irsaliyesi giriş (G) hareketi yazar; siparişler ve irsaliyeden
-    /// kesilen fatura kalemleri stoğu etkilemez; depolar arası transfer çıkan depodan C, giden depoya (şubeler arası
-    /// transferde giden şirket/şubeye) G yazar. Belge anahtarı FaturaTip + FaturaNo + SirketKodu + SubeKodu'dur.
+    /// Document engine: reads a document (FaturaOku → Ust() and fatKalems), numbers it, computes totals, saves and deletes.
+    /// The header goes to Fatura, items to StokHareket, serials to StokSeri (schema: Veritabani/Sema/030_Belgeler.sql).
+    /// Sales invoices/waybills write out (C) movements, purchase invoices/waybills in (G); orders and invoice items cut
+    /// from a waybill do not affect stock; a depot transfer writes C from the outgoing depot and G to the receiving one (to
+    /// the receiving company/branch between branches). The document key is FaturaTip + FaturaNo + SirketKodu + SubeKodu.
     /// </summary>
     public partial class FaturaIslemleri
     {
         private readonly FaturaUst _ust = new FaturaUst();
         public List<FaturaKalem> fatKalems = new List<FaturaKalem>();
 
-        /// <summary>Bu nesnenin tek başlığı; FaturaOku onu yerinde doldurur.</summary>
+        /// <summary>This object's only header; FaturaOku fills it in place.</summary>
         public FaturaUst Ust() => _ust;
 
         private static readonly Dictionary<string, string> KolonAdi = new Dictionary<string, string> { ["FaturaId"] = "Id", ["BelgeTip"] = "BelgeTipi" };
@@ -206,7 +206,7 @@ namespace Britevan.Pridetec.SatisIslemleri
 
         private static bool Alis(FaturaTips tip) => tip == FaturaTips.AlisFaturasi || tip == FaturaTips.AlisIrsaliyesi || tip == FaturaTips.SaticiSiparisi;
 
-        /// <summary>Kalemin stok hareketi: G giriş, C çıkış, boş stoğu etkilemez.</summary>
+        /// <summary>The item's stock movement: G in, C out, empty does not affect stock.</summary>
         public static string GCKod(FaturaTips tip, FaturaKalem kalem)
         {
             switch (tip)
@@ -264,7 +264,7 @@ namespace Britevan.Pridetec.SatisIslemleri
             }
         }
 
-        /// <summary>Nesnenin özelliklerini aynı adlı kolonlardan doldurur; satır yoksa hepsini varsayılana çeker.</summary>
+        /// <summary>Fills the object's properties from columns of the same names; with no row, resets them all to defaults.</summary>
         private static void Doldur(object nesne, DataRow r)
         {
             object bos = r == null ? Activator.CreateInstance(nesne.GetType()) : null;
@@ -286,7 +286,7 @@ namespace Britevan.Pridetec.SatisIslemleri
             return Convert.ChangeType(deger, t, CultureInfo.InvariantCulture);
         }
 
-        /// <summary>Nesnenin tablo kolonlarına denk gelen özellikleri (@Kolon → değer).</summary>
+        /// <summary>The object's properties that match table columns (@Column → value).</summary>
         private static Hashtable Veri(object nesne, ICollection<string> kolonlar, params string[] haric)
         {
             var ht = new Hashtable();
@@ -311,9 +311,9 @@ namespace Britevan.Pridetec.SatisIslemleri
         #region Numara
 
         /// <summary>
-        /// 15 karakterlik belge numarası. seri'nin ilk karakteri seridir (boşsa "0"); ardından rakam yazılmışsa numara
-        /// o rakamlarla tamamlanır ("D5" → "D00000000000005"), yazılmamışsa ya da seri 15 karakterse o serinin
-        /// kullanılan en büyük numarasından sonraki numara döner.
+        /// 15-character document number. The first character of seri is the series ("0" if empty); digits typed after it
+        /// complete the number ("D5" → "D00000000000005"); with none, or a 15-character seri, the next number after the
+        /// largest used in that series.
         /// </summary>
         public string YeniNumara(FaturaTips faturaTip, string seri)
         {
@@ -325,14 +325,14 @@ namespace Britevan.Pridetec.SatisIslemleri
             return onEk + (SonSira(faturaTip, onEk, 15) + 1).ToString().PadLeft(14, '0');
         }
 
-        /// <summary>e-Fatura/e-Arşiv numarası: seri + yıl + 9 haneli sıra (16 karakter), belge türünün kayıtlarında sıradaki.</summary>
+        /// <summary>e-Invoice/e-archive number: series + year + 9-digit sequence (16 characters), the next among the type's rows.</summary>
         public string YeniNumaraEFatura(FaturaTips faturaTip, string seri)
         {
             string onEk = (seri ?? "") + DateTime.Now.Year;
             return onEk + (SonSira(faturaTip, onEk, onEk.Length + 9) + 1).ToString().PadLeft(9, '0');
         }
 
-        /// <summary>Ön ekle başlayan, verilen uzunluktaki ve kalanı rakam olan numaraların en büyük sırası.</summary>
+        /// <summary>Largest sequence of the numbers that start with the prefix, have the given length and are digits after it.</summary>
         private static long SonSira(FaturaTips faturaTip, string onEk, int uzunluk)
         {
             string tablo = "Fatura", kolon = "FaturaNo", kosul = " and FaturaTip = @FaturaTip and SirketKodu = @SirketKodu and SubeKodu = @SubeKodu";
@@ -340,7 +340,7 @@ namespace Britevan.Pridetec.SatisIslemleri
             else if (faturaTip == FaturaTips.ServisBelgesi) { tablo = "ServisBelgeleri"; kolon = "BelgeNo"; kosul = ""; }
             var prm = new Hashtable { ["@OnEk"] = onEk + "%", ["@FaturaTip"] = (int)faturaTip, ["@SirketKodu"] = Security.SirketKodu, ["@SubeKodu"] = Security.SubeKodu };
             DataTable dt;
-            // Randevular her ayarda SQL Server'dadır (RandevuFormu oraya yazar); numaraları da oradan okunur.
+            // Appointments are in SQL Server whatever the setting (RandevuFormu writes there); their numbers are read there too.
             Veritabani db = faturaTip == FaturaTips.RandevuBelgesi ? new MsSQLDatabase() : Db();
             try { dt = db.GetDataTable("select " + kolon + " from " + tablo + " with(nolock) where " + kolon + " like @OnEk" + kosul, prm); }
             catch (Exception) { return 0; }
@@ -357,8 +357,8 @@ namespace Britevan.Pridetec.SatisIslemleri
 
         #region Kalem ve hesap
 
-        /// <summary>Stok kartından yeni bir kalem kurar ve fatKalems'e ekler (listeyeEkle). KDV oranı, vergi levhalı
-        /// (toptan) carilerde toptan satış, alış belgelerinde alış KDV oranıdır.</summary>
+        /// <summary>Builds a new item from the stock card and adds it to fatKalems (listeyeEkle). The VAT rate is the wholesale
+        /// rate for customers with a tax plate (wholesale), the purchase rate in purchase documents.</summary>
         public FaturaKalem YeniKalem(string stokKodu, bool cariVergiLevhali, bool listeyeEkle)
         {
             var kalem = new FaturaKalem { StokKodu = stokKodu, BelgeTip = "F", Tip = "B" };
@@ -375,8 +375,8 @@ namespace Britevan.Pridetec.SatisIslemleri
         }
 
         /// <summary>
-        /// Başlık toplamlarını ve kalem tutarlarını fatKalems'ten hesaplar (FaturaHesap). genelIskontoTutardan: genel
-        /// iskonto oranları sıfırlanıp başlıktaki tutarlardan yeniden bulunur; değilse oranlar esastır.
+        /// Computes the header totals and item amounts from fatKalems (FaturaHesap). genelIskontoTutardan: the general discount
+        /// rates are reset and found again from the header amounts; otherwise the rates rule.
         /// </summary>
         public void HesaplamalariYap(bool genelIskontoTutardan)
         {
@@ -420,7 +420,7 @@ namespace Britevan.Pridetec.SatisIslemleri
             _ust.DovizTutar = _ust.DovizTip > 0 && _ust.DovizKur > 0 ? r2(_ust.GenelToplam / _ust.DovizKur) : 0;
         }
 
-        /// <summary>Stoğun bu şirket/şubedeki, verilen depodaki onaylı bakiyesi (giriş − çıkış, mal fazlası dahil).</summary>
+        /// <summary>The stock's approved balance in this company/branch and the given depot (in − out, free goods included).</summary>
         public decimal StokBakiyeBul(string stokKodu, int depoKodu) => StokIslemler.StokBakiye(stokKodu, depoKodu, DateTime.MaxValue, false);
 
         #endregion
@@ -428,10 +428,10 @@ namespace Britevan.Pridetec.SatisIslemleri
         #region Kayıt
 
         /// <summary>
-        /// Başlığı (Ust) ve fatKalems'i yazar: faturaId &gt; 0 ise o belge güncellenir (kalemler Id'leriyle güncellenir,
-        /// listede olmayanlar silinir), değilse yeni belge eklenir; aynı numaralı belge varsa hata verir. Seriler ve
-        /// transferin giren hareketleri her kayıtta yeniden yazılır. kasaKodu, yazdirmaTip ve yazdir hızlı satışın
-        /// tahsilat/fiş basımı içindir; belge ekranları kendi yazdır düğmeleriyle basar.
+        /// Writes the header (Ust) and fatKalems: with faturaId &gt; 0 that document is updated (items by their Id, those no
+        /// longer in the list deleted), else a new document is added; a document with the same number is an error. Serials
+        /// and the transfer's incoming movements are rewritten on every save. kasaKodu, yazdirmaTip and yazdir are for the
+        /// quick sale's collection/receipt printing; the document screens print with their own print buttons.
         /// </summary>
         public bool Kaydet(int faturaId, string kasaKodu, YazdirmaTip yazdirmaTip, bool onayli, object odemeler, bool yazdir)
         {
@@ -467,7 +467,7 @@ namespace Britevan.Pridetec.SatisIslemleri
             }
             u.FaturaId = faturaId;
 
-            // Eski kalemler (numara değiştiyse eski numarayla), seriler ve transferin giren ayakları.
+            // Old items (under the old number if it changed), serials and the transfer's incoming legs.
             var eskiAnahtar = new Hashtable(anahtar) { ["@FaturaNo"] = eskiNo ?? u.FaturaNo };
             var eskiKalemler = db.GetDataTable("select Id from StokHareket with(nolock) where FaturaTip = @FaturaTip and FisNo = @FaturaNo and SirketKodu = @SirketKodu and SubeKodu = @SubeKodu and AnaHareketId is null", eskiAnahtar)
                 .Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r[0])).ToList();
@@ -527,7 +527,7 @@ namespace Britevan.Pridetec.SatisIslemleri
             return true;
         }
 
-        /// <summary>Belgeyi kalemleri, serileri ve transfer hareketleriyle siler; cariKodu doluysa belge o cariye ait olmalıdır.</summary>
+        /// <summary>Deletes the document with its items, serials and transfer movements; with cariKodu the document must be that customer's.</summary>
         public bool FaturaSil(FaturaTips faturaTip, string faturaNo, string cariKodu)
         {
             var db = Db();
@@ -542,7 +542,7 @@ namespace Britevan.Pridetec.SatisIslemleri
             return true;
         }
 
-        /// <summary>Kayıtlı belgenin numarasını kalemleriyle birlikte değiştirir; yeni numara kullanılıyorsa false döner.</summary>
+        /// <summary>Changes a saved document's number along with its items; false if the new number is in use.</summary>
         public bool BelgeNoDegistir(FaturaTips faturaTip, int faturaId, string eskiNo, string yeniNo)
         {
             if (string.IsNullOrWhiteSpace(yeniNo)) return false;
@@ -555,7 +555,7 @@ namespace Britevan.Pridetec.SatisIslemleri
             return true;
         }
 
-        /// <summary>Kayıtlı belgenin carisini kalemleriyle birlikte değiştirir; yeni cari kartı yoksa false döner.</summary>
+        /// <summary>Changes a saved document's customer along with its items; false if the new customer has no card.</summary>
         public bool CariKoduDegistir(FaturaTips faturaTip, int faturaId, string eskiKod, string yeniKod)
         {
             if (faturaId <= 0 || !CariIslemler.CariKoduKontrol(yeniKod)) return false;
@@ -570,7 +570,7 @@ namespace Britevan.Pridetec.SatisIslemleri
             return true;
         }
 
-        /// <summary>ERP'ye aktarıldı işaretini kaldırır (tekrar aktarım için).</summary>
+        /// <summary>Clears the sent-to-ERP mark (to send again).</summary>
         public bool FaturaAktarildiDurumuSifirla(FaturaTips faturaTip, string faturaNo)
         {
             return Db().ExecuteNonQuery("update Fatura set Aktarildi = 0 where FaturaTip = @FaturaTip and FaturaNo = @FaturaNo and SirketKodu = @SirketKodu and SubeKodu = @SubeKodu",

@@ -12,19 +12,19 @@ using Newtonsoft.Json.Linq;
 
 namespace Britevan.Pridetec.Yazarkasa.IngenicoModel
 {
-    /// <summary>Ingenico köprüsünün (001) GetDepartment cevabındaki departman ve KDV oranı: 001'in DepartmanKdv'si.</summary>
+    /// <summary>Department and VAT rate in the Ingenico bridge's (001) GetDepartment answer: 001's DepartmanKdv.</summary>
     public class DepartmanKdvDTO : Britevan.Center.Ingenico.DepartmanKdv { }
 }
 
 namespace Britevan.Pridetec.SatisIslemleri
 {
     /// <summary>
-    /// Hızlı satışın fişini Yazarkasa parametrelerinin seçtiği yazarkasaya gönderir. Her model kendi köprü programıyla
-    /// bu makinede TCP üzerinden, 002'nin BridgeProtocol çerçevesiyle (ConnectCash.Gonder) konuşur: Ingenico modelleri
-    /// 001'le ("Pridetec Ingenico Servis Port"), Beko X30 modelleri 002'yle (ConnectCash'in köprüsü), Inpos 003'le
-    /// (aynı servis portu; cihazın IP/port ve sicil numarası parametrelerden). Fiş, satırların iskontolar sonrası KDV
-    /// dahil tutarlarıyla (yuvarlama farkı son satıra eklenir, fişin toplamı satışın genel toplamıdır) ve ödeme parçalarıyla
-    /// gider; bir komut başarısız olursa köprünün hata metniyle hata atılır.
+    /// Sends the quick sale's receipt to the register chosen in the Yazarkasa parameters. Each model talks through its own
+    /// bridge program on this machine over TCP, in 002's BridgeProtocol framing (ConnectCash.Gonder): Ingenico models
+    /// with 001 ("Pridetec Ingenico Servis Port"), Beko X30 models with 002 (ConnectCash's bridge), Inpos with 003
+    /// (same service port; the device's IP/port and serial number from the parameters). The receipt carries the lines'
+    /// amounts with VAT after discounts (the rounding difference goes on the last line, so the receipt's total is the
+    /// sale's grand total) and the payment parts; a failed command throws with the bridge's error text.
     /// </summary>
     public partial class HizliSatis
     {
@@ -44,7 +44,7 @@ namespace Britevan.Pridetec.SatisIslemleri
             int port = p.PridetecIngenicoServisPort;
             if (Komut(port, "YazarkasaEsles", new { ingenicoEsleDto = new { DeviceBrand = "INGENICO", DeviceModel = cihazModeli, DeviceSerialNum = p.FiscalId } }) != "true")
                 throw new InvalidOperationException("Yazarkasa eşleşmesi yapılamadı (" + p.FiscalId + ").");
-            // Departmanlar (KDV oranlarıyla) Z raporu başına bir kez okunur.
+            // Departments (with their VAT rates) are read once per Z report.
             if (!_ingenicoDepartmanOkundu)
             {
                 yazarkasaDepartmanList = JsonConvert.DeserializeObject<List<Britevan.Pridetec.Yazarkasa.IngenicoModel.DepartmanKdvDTO>>(Komut(port, "GetDepartment", null));
@@ -75,7 +75,7 @@ namespace Britevan.Pridetec.SatisIslemleri
             try { baglan = ConnectCash.Gonder("Baglan"); }
             catch (SocketException)
             {
-                // Köprü çalışmıyorsa bu programın altında başlatılır ve dinlemeye başlaması beklenir.
+                // If the bridge is not running, it is started under this program and waited for until it listens.
                 ConnectCash.KopruyuBaslat();
                 baglan = null;
                 for (int i = 0; i < 50 && baglan == null; i++)
@@ -95,7 +95,7 @@ namespace Britevan.Pridetec.SatisIslemleri
         {
             int port = p.PridetecIngenicoServisPort;
             Komut(port, "Baglan", new { Ip = p.IPAdres, Port = p.TcpPort, CihazSicilNo = p.FiscalId });
-            // Kısımlar cihazdan sırayla (tanımsız kısma kadar) okunur; satır, KDV oranını taşıyan ilk kısma gider.
+            // Departments are read from the device in turn (up to an undefined one); a line goes to the first with its VAT rate.
             var kisimlar = new Dictionary<decimal, byte>();
             for (byte kisim = 1; kisim < 100; kisim++)
             {
@@ -114,7 +114,7 @@ namespace Britevan.Pridetec.SatisIslemleri
                     Kisim = kisimlar.TryGetValue(k.Kdv, out byte kisim) ? kisim : (byte)1
                 };
             }).ToList());
-            // Son parça dışındakiler OdemeEkle ile eklenir; son parça satışı kalan tutarla kendi tipinde bitirir.
+            // All parts but the last are added with OdemeEkle; the last ends the sale with the remaining amount in its own type.
             for (int i = 0; i < odemeler.Count; i++)
             {
                 string tip = InposTipi(odemeler[i].OdemeTipi);
@@ -131,7 +131,7 @@ namespace Britevan.Pridetec.SatisIslemleri
             return "Nakit";
         }
 
-        /// <summary>Köprüye komutu gönderir; başarılı cevabın verisini döner, değilse hata atar.</summary>
+        /// <summary>Sends the command to the bridge; returns the data of a successful answer, else throws.</summary>
         private static string Komut(int port, string komut, object veri)
         {
             return Cevap(ConnectCash.Gonder(port, komut, veri == null ? null : JsonConvert.SerializeObject(veri)), komut);
@@ -144,7 +144,7 @@ namespace Britevan.Pridetec.SatisIslemleri
             return cevap.Data;
         }
 
-        /// <summary>002'nin cihaz kütüphanesi sonucu bir koddur; 0 başarıdır.</summary>
+        /// <summary>002's device library result is a code; 0 is success.</summary>
         private static void SonucKodu(string data, string komut)
         {
             if (data != "0") throw new InvalidOperationException("Yazarkasa " + komut + " sonuç kodu: " + data);
@@ -153,8 +153,8 @@ namespace Britevan.Pridetec.SatisIslemleri
         private static long Kurus(decimal tutar) => (long)Math.Round(tutar * 100, MidpointRounding.AwayFromZero);
 
         /// <summary>
-        /// "miktar{ayraç}birim fiyat (kuruş)"; birim fiyat kuruşa tam bölünmüyorsa satır 1 miktarla satır tutarı olarak gider,
-        /// böylece fişin toplamı satışın toplamına eşit kalır.
+        /// "quantity{separator}unit price (kuruş)"; if the unit price is not whole kuruş the line goes as quantity 1 at the
+        /// line amount, so the receipt's total stays equal to the sale's.
         /// </summary>
         private static string MiktarTutar(decimal miktar, decimal tutar, string ayrac)
         {

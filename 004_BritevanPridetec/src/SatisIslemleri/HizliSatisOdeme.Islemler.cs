@@ -13,21 +13,21 @@ using DevExpress.XtraGrid.Views.Grid;
 
 namespace Britevan.Pridetec.SatisIslemleri
 {
-    /// <summary>Hızlı satışın bir tahsilatı: ödeme tipi (düğmenin adı) ve tutarı.</summary>
+    /// <summary>A collection of the quick sale: payment type (the button's name) and amount.</summary>
     public class HizliSatisTahsilat
     {
         public string OdemeTipi { get; set; }
         public decimal Tutar { get; set; }
-        /// <summary>Ürün bazında bölmede bu ödemeyle ödenen satırlar.</summary>
+        /// <summary>Lines paid with this payment when splitting by product.</summary>
         internal List<HizliSatisUrunSatisList> Kalemler = new List<HizliSatisUrunSatisList>();
     }
 
     /// <summary>
-    /// Hızlı satışın ödeme ekranı. Satırların toplamlarını (satır ve genel iskontolar, tevkifat, KDV oranları) belge motoruyla
-    /// hesaplar; ödemeyi düğmelerin tiplerine böler: tutar tuş takımıyla, TÜMÜ (kalan), 1/2, 1/n ile ya da ödenecek ürünler
-    /// seçilerek girilir, tutar boşsa kalanın tamamı alınır. Kalandan fazlasını yalnız nakit alır (fazlası para üstüdür).
-    /// Kalan sıfırlanınca satış, yazarkasa bağlıysa önce fişi yazarkasaya gönderilerek, belge motoruyla kaydedilir ve
-    /// tahsilatlar HizliSatisTahsilat tablosuna yazılır; kaydedilen satışta ekran OK ile kapanır.
+    /// Quick sale payment screen. Computes the lines' totals (line and general discounts, withholding, VAT rates) with the
+    /// document engine; splits the payment over the buttons' types: the amount comes from the keypad, TÜMÜ (the rest), 1/2,
+    /// 1/n or by choosing the products to pay; with no amount the whole rest is taken. Only cash takes more than the rest
+    /// (the excess is change). When the rest reaches zero the sale is saved with the document engine, after its receipt
+    /// goes to the register if one is connected, and the collections are written to HizliSatisTahsilat; a saved sale closes the screen with OK.
     /// </summary>
     public partial class HizliSatisOdeme
     {
@@ -49,7 +49,7 @@ namespace Britevan.Pridetec.SatisIslemleri
         private string _tuslar = "";
         private bool _tuslaGiriliyor;
 
-        /// <summary>Kaydedilen satışın belge numarası; kaydedilmediyse boş.</summary>
+        /// <summary>Document number of the saved sale; empty if not saved.</summary>
         public string KaydedilenBelgeNo { get; private set; } = "";
 
         public HizliSatisOdeme(BindingList<HizliSatisUrunSatisList> kalemler, string cariKodu, bool kdvDahil, string aciklama)
@@ -78,13 +78,13 @@ namespace Britevan.Pridetec.SatisIslemleri
 
         #region Hesap
 
-        /// <summary>Genel toplam (iskontolar, KDV ve tevkifat sonrası).</summary>
+        /// <summary>Grand total (after discounts, VAT and withholding).</summary>
         public decimal GenelToplam => _fatura.Ust().GenelToplam;
 
-        /// <summary>Genel toplamdan henüz alınmamış tutar.</summary>
+        /// <summary>The part of the grand total not yet taken.</summary>
         public decimal Kalan => GenelToplam - Tahsilatlar.Sum(t => t.Tutar);
 
-        /// <summary>Satırları ve toplamlar alanındaki iskontoları, tevkifatı belge motoruna verip toplamları gösterir.</summary>
+        /// <summary>Gives the lines and the totals area's discounts and withholding to the document engine and shows the totals.</summary>
         private void Hesapla()
         {
             if (_kalemler == null) return;
@@ -146,7 +146,7 @@ namespace Britevan.Pridetec.SatisIslemleri
             return d;
         }
 
-        /// <summary>Satırın iskontolar sonrası KDV dahil tutarı (ürün bazında ödemede alınacak tutar).</summary>
+        /// <summary>The line's amount with VAT after discounts (taken when paying by product).</summary>
         private decimal SatirTutari(HizliSatisUrunSatisList k)
         {
             FaturaKalem kalem = _fatura.fatKalems[_kalemler.IndexOf(k)];
@@ -180,8 +180,8 @@ namespace Britevan.Pridetec.SatisIslemleri
         }
 
         /// <summary>
-        /// Girilen tutarı (boşsa kalanı) tipin tahsilatı olarak ekler. Kalandan fazlası yalnız nakitte alınır ve fazlası para
-        /// üstüdür; açık hesap cari, puan yeterli puan bakiyesi ister. Kalan kapanınca satış tamamlanır.
+        /// Adds the entered amount (the rest if empty) as the type's collection. Only cash takes more than the rest, the excess
+        /// being change; open account needs a customer, points enough point balance. The sale completes when the rest is closed.
         /// </summary>
         private void OdemeEkle(string tip)
         {
@@ -221,14 +221,14 @@ namespace Britevan.Pridetec.SatisIslemleri
             }
             if (!SatisiTamamla())
             {
-                // Satış tamamlanamadıysa son ödeme geri alınır; kalan yeniden alınabilir.
+                // If the sale could not complete, the last payment is undone; the rest can be taken again.
                 TahsilatSil(tahsilat);
                 return;
             }
             _paraUstu = tutar - tahsilat.Tutar;
             if (_paraUstu > 0)
             {
-                // Para üstü verilene kadar ekran açık kalır; PARA ÜSTÜ VER ekranı kapatır.
+                // The screen stays open until the change is given; PARA ÜSTÜ VER closes it.
                 KalanGoster();
                 btnParaUstu.Visible = true;
                 flowLayoutPanel2.Enabled = false;
@@ -246,7 +246,7 @@ namespace Britevan.Pridetec.SatisIslemleri
             KalanGoster();
         }
 
-        /// <summary>Yazarkasa bağlıysa fişi gönderir, sonra satışı kaydeder; bir adım başarısızsa hatayı gösterip false döner.</summary>
+        /// <summary>Sends the receipt if a register is connected, then saves the sale; if a step fails shows the error and returns false.</summary>
         private bool SatisiTamamla()
         {
             bool siparis = Convert.ToString(radioGroup1.EditValue) == "SIPARIS";
@@ -314,7 +314,7 @@ namespace Britevan.Pridetec.SatisIslemleri
             }
         }
 
-        /// <summary>Carinin puan bakiyesi: satışlarında kazandığı puanlar, puanla yaptığı ödemeler düşülerek.</summary>
+        /// <summary>The customer's point balance: points earned in sales less payments made with points.</summary>
         private static decimal PuanBakiyesi(string cariKodu)
         {
             var db = FaturaIslemleri.Db();
@@ -390,7 +390,7 @@ namespace Britevan.Pridetec.SatisIslemleri
 
         private void HizliSatisOdeme_KeyDown(object sender, KeyEventArgs e)
         {
-            // Düğmeler odak almaz (AllowFocus = false); kısayol, düğme açıksa olayını çalıştırır.
+            // Buttons take no focus (AllowFocus = false); a shortcut runs the button's event if it is enabled.
             if (e.KeyCode == Keys.F5 && btnNakit.Enabled) btnNakit_Click(sender, e);
             else if (e.KeyCode == Keys.F6 && btnKrediKarti.Enabled) btnKrediKarti_Click(sender, e);
             else if (e.KeyCode == Keys.F7) btnKapat_Click(sender, e);
@@ -428,7 +428,7 @@ namespace Britevan.Pridetec.SatisIslemleri
             TahsilatYaz(Math.Round(Math.Max(Kalan, 0) / 2, 2, MidpointRounding.AwayFromZero));
         }
 
-        /// <summary>Kalanı sorulan kişi sayısına böler; Vazgeç tutarı değiştirmez.</summary>
+        /// <summary>Splits the rest by the number of people asked; Vazgeç leaves the amount.</summary>
         private void btn1n_Click(object sender, EventArgs e)
         {
             using (var frm = new HizliSatisInputForm())
@@ -443,7 +443,7 @@ namespace Britevan.Pridetec.SatisIslemleri
 
         private void seTahsilat_EditValueChanged(object sender, EventArgs e)
         {
-            // Elle yazılan tutar tuş takımının girdisini sıfırlar.
+            // A typed amount resets the keypad's input.
             if (!_tuslaGiriliyor) _tuslar = "";
         }
 
@@ -462,14 +462,14 @@ namespace Britevan.Pridetec.SatisIslemleri
             Close();
         }
 
-        /// <summary>Satışı kaydetmeden kapatır; alınan tahsilatlar da kaydedilmez.</summary>
+        /// <summary>Closes without saving the sale; the collections taken are not saved either.</summary>
         private void btnKapat_Click(object sender, EventArgs e)
         {
             DialogResult = DialogResult.Cancel;
             Close();
         }
 
-        /// <summary>Tahsilat satırına çift tıklama o tahsilatı geri alır.</summary>
+        /// <summary>Double-clicking a collection row undoes that collection.</summary>
         private void gridView2_DoubleClick(object sender, EventArgs e)
         {
             if (_paraUstu > 0 || !(gridView2.GetRow(gridView2.FocusedRowHandle) is HizliSatisTahsilat tahsilat)) return;
@@ -478,15 +478,15 @@ namespace Britevan.Pridetec.SatisIslemleri
 
         private void gridView2_RowClick(object sender, RowClickEventArgs e)
         {
-            // Tahsilat satırı çift tıklamayla geri alınır (gridView2_DoubleClick); tek tıklama yalnız seçer.
+            // A collection row is undone by double-click (gridView2_DoubleClick); a single click only selects.
         }
 
         private void gridView2_RowCellClick(object sender, RowCellClickEventArgs e)
         {
-            // Tek hücre tıklaması da yalnız seçer.
+            // A single cell click only selects too.
         }
 
-        /// <summary>Ürün bazında bölme: tıklanan, ödemesi alınmamış ürün ödenecekler listesine geçer.</summary>
+        /// <summary>Splitting by product: a clicked, unpaid product moves to the list to pay.</summary>
         private void gridView1_RowClick(object sender, RowClickEventArgs e)
         {
             if (!(gridView1.GetRow(e.RowHandle) is HizliSatisUrunSatisList k) || k.OdemesiAlinanMiktar >= k.Miktar || _odenecekler.Contains(k)) return;
@@ -511,7 +511,7 @@ namespace Britevan.Pridetec.SatisIslemleri
 
         private void gridView1_MasterRowExpanded(object sender, CustomMasterRowEventArgs e)
         {
-            // Hızlı satış satırlarının alt tablosu yoktur.
+            // Quick sale lines have no detail grid.
         }
 
         private void ceKdvDahilMi_CheckedChanged(object sender, EventArgs e) => Hesapla();
@@ -533,7 +533,7 @@ namespace Britevan.Pridetec.SatisIslemleri
             Hesapla();
         }
 
-        /// <summary>İskonto: sorulan oran birinci genel iskonto olarak uygulanır.</summary>
+        /// <summary>Discount: the rate asked applies as the first general discount.</summary>
         private void btnHizliIskonto_Click(object sender, EventArgs e)
         {
             using (var frm = new HizliSatisInputForm())
@@ -551,7 +551,7 @@ namespace Britevan.Pridetec.SatisIslemleri
             if (_kalemler != null) _fatura.Ust().Tipi = (BelgeTipi)Math.Max(cbBelgeTipi.SelectedIndex, 0);
         }
 
-        /// <summary>Fatura, fiş ya da sipariş: belge numarası seçilen türün serisinden yeniden verilir.</summary>
+        /// <summary>Invoice, receipt or order: the document number is given again from the chosen type's series.</summary>
         private void radioGroup1_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (_kalemler == null) return;
@@ -585,7 +585,7 @@ namespace Britevan.Pridetec.SatisIslemleri
             _ekAciklamalar = FaturaEkAciklamalar.EkAciklamalar(FaturaEkAciklamalar.AciklamaTip.Satis, _ekAciklamalar, _cariKodu);
         }
 
-        /// <summary>Üye kartı: satışın carisi rehberden seçilir; puan uygulamasında carinin puan bakiyesi okunur.</summary>
+        /// <summary>Member card: the sale's customer is chosen from the pick list; with points on, the customer's point balance is read.</summary>
         private void btnUyeKodu_Click(object sender, EventArgs e)
         {
             string cari = Rehber.GenelRehber("Üye Kartı Girişi", "select CariKodu, CariIsim from CariKarti with(nolock) where Aktif = 1", "CariKodu");
@@ -596,7 +596,7 @@ namespace Britevan.Pridetec.SatisIslemleri
             PuanGoster();
         }
 
-        /// <summary>Satırlar depolar arası transfer ekranına aktarılır.</summary>
+        /// <summary>The lines go to the depot transfer screen.</summary>
         private void btnDat_Click(object sender, EventArgs e)
         {
             using (var frm = new DepolarArasiTransfer())
@@ -613,7 +613,7 @@ namespace Britevan.Pridetec.SatisIslemleri
 
         private void ceCokGecisliBiletBasimi_CheckedChanged(object sender, EventArgs e)
         {
-            // Bilet basımı seçenekleri (panelBiletBasimSecenek) bilet uygulamasınındır; hızlı satışta gizli kalır.
+            // The ticket print options (panelBiletBasimSecenek) belong to the ticket application; hidden in the quick sale.
         }
 
         #endregion

@@ -2,13 +2,13 @@ using System;
 
 namespace Britevan.Pridetec
 {
-    /// <summary>Kalem satırının bilet seansı (hızlı stok çoğaltmanın yazdığı hareket alanları).</summary>
+    /// <summary>The item line's ticket session (movement fields written by quick stock copy).</summary>
     public partial class HizliSatisUrunSatisList
     {
         public BiletRezervasyonDetay BiletRezervasyonDetay { get; set; }
     }
 
-    /// <summary>Bilet kaleminin seans bilgisi.</summary>
+    /// <summary>Session details of a ticket item.</summary>
     public partial class BiletRezervasyonDetay
     {
         public int? Id { get; set; }

@@ -1,5 +1,4 @@
-// Hızlı satışın satır sınıfının, açık hesap sözleşmesinin (TeslimTaksitKefilSozlesme) ızgarasında kullandığı alanlar.
-// Sınıf hızlı satış alanınındır; birleşmede tam sürümüyle birleşir.
+// Fields of the quick sale line class used by the grid of the open-account contract (TeslimTaksitKefilSozlesme).
 using System;
 using System.Drawing;
 

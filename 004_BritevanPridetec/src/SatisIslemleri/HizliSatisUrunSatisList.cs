@@ -4,8 +4,8 @@ using System.ComponentModel;
 namespace Britevan.Pridetec
 {
     /// <summary>
-    /// Belge ve satış ekranlarının kalem satırı (faturaKalemList öğesi; grid kolonları bu adlara bağlıdır).
-    /// Diğer alanların ekleyeceği üyeler için partial'dır.
+    /// Item line of the document and sale screens (a faturaKalemList element; the grid columns bind to these names).
+    /// Partial: other areas add members.
     /// </summary>
     public partial class HizliSatisUrunSatisList
     {
@@ -79,7 +79,7 @@ namespace Britevan.Pridetec
         public BindingList<StokSeri> StokSeris { get; set; } = new BindingList<StokSeri>();
     }
 
-    /// <summary>Kalemin seri numarası (seri girişi ve kalemin alt tablosu).</summary>
+    /// <summary>An item's serial number (serial entry and the item's detail grid).</summary>
     public partial class StokSeri
     {
         public int Id { get; set; }

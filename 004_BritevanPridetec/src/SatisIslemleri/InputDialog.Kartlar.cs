@@ -5,9 +5,9 @@ using DevExpress.XtraEditors;
 namespace Britevan.Pridetec.SatisIslemleri
 {
     /// <summary>
-    /// InputDialog'un kartların kullandığı biçimi: tek bir değer sorar. String (bir metin), HizliStokSablon
-    /// (şablon adı), IvtNewRecord (izin için telefona gönderilen doğrulama kodu; iki kodlu doğrulamada ikinci kod
-    /// txtInput2'ye; ivtDataId servisin kayıt numarasıdır).
+    /// The form of InputDialog the cards use: asks a single value. String (a text), HizliStokSablon (template name),
+    /// IvtNewRecord (the verification code sent to the phone for consent; with two-code verification the second code
+    /// in txtInput2; ivtDataId is the service's record number).
     /// </summary>
     public partial class InputDialog
     {

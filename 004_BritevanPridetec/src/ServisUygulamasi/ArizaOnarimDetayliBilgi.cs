@@ -4,7 +4,7 @@ using DevExpress.XtraEditors;
 
 namespace Britevan.Pridetec.ServisUygulamasi
 {
-    /// <summary>Bir servis kaleminin ayrıntılı arıza ya da onarım metni (RTF); kapanınca RtfText düzenlenen metindir.</summary>
+    /// <summary>Detailed fault or repair text (RTF) of a service item; on close RtfText holds the edited text.</summary>
     public class ArizaOnarimDetayliBilgi : Form
     {
         private RichTextBox txtBilgi;

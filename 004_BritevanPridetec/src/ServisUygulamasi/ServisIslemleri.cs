@@ -1,9 +1,9 @@
 /*
- * Müşteriye randevu ve servis belgesi durum bildirimleri. Her durumun şablonu (SMS metni, e-posta konusu ve metni)
- * RandevuSmsEmailSablon / ServisSmsEmailSablon tablosundadır; şablonu olmayan durumda bildirim gitmez. Metindeki
- * {CariIsim}, {BelgeNo}, {Tarih} ve {Durum} yer tutucuları belgeden doldurulur. E-posta Genel parametrelerdeki SMTP
- * hesabıyla carinin e-posta adresine gider. SMS sağlayıcısına bu kurulumda bağlantı yoktur: SMS metni alıcısıyla
- * günlüğe (logs/) yazılır.
+ * Appointment and service document status notices to the customer. Each state's template (SMS text, e-mail
+ * subject and text) is in RandevuSmsEmailSablon / ServisSmsEmailSablon; a state with no template sends nothing.
+ * The {CariIsim}, {BelgeNo}, {Tarih} and {Durum} placeholders are filled from the document. E-mail goes through the
+ * SMTP account of the Genel parameters to the customer's e-mail address. No SMS provider is connected in this
+ * installation: the SMS text is written with its recipient to the log (logs/).
  */
 using System;
 using System.Collections;
@@ -19,8 +19,8 @@ namespace Britevan.Pridetec.ServisUygulamasi
     public class ServisIslemleri
     {
         /// <summary>
-        /// Randevunun durum bildirimi. Randevular SQL Server'dadır (RandevuFormu her ayarda oraya yazar); cari bilgisi
-        /// merkez veritabanından okunur.
+        /// Status notice of an appointment. Appointments are in SQL Server (RandevuFormu writes there whatever the setting);
+        /// the customer details are read from the central database.
         /// </summary>
         public void RandevuSmsEpostaGonder(RandevuSmsEmailSablonDTO.RandevuTip tip, long randevuId, bool hataGoster)
         {
@@ -38,7 +38,7 @@ namespace Britevan.Pridetec.ServisUygulamasi
             }
         }
 
-        /// <summary>Servis belgesinin durum bildirimi.</summary>
+        /// <summary>Status notice of a service document.</summary>
         public void ServisSmsEpostaGonder(ServisSmsEmailSablonDTO.ServisTip tip, long servisId, bool hataGoster)
         {
             try

@@ -3,7 +3,7 @@ using DevExpress.XtraEditors;
 
 namespace Britevan.Pridetec.ServisUygulamasi
 {
-    /// <summary>Servis belgesi teslim edilirken cihazı teslim alan kişinin adı soyadı ve telefonu.</summary>
+    /// <summary>Name and phone of the person who collects the device when a service document is delivered.</summary>
     public class TeslimAlanKisi : Form
     {
         public TextEdit txtAdiSoyadi;

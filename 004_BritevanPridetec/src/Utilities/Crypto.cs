@@ -5,7 +5,7 @@ using System.Text;
 
 namespace Britevan.Pridetec.Utilities
 {
-    /// <summary>Parola türetilmiş anahtarla AES şifreleme; metin Base64 olarak taşınır. Bozuk girdide DecryptString hata atar.</summary>
+    /// <summary>AES encryption with a password-derived key; text travels as Base64. DecryptString throws on broken input.</summary>
     public class Crypto
     {
         private static readonly byte[] Tuz = Encoding.ASCII.GetBytes("Britevan.Pridetec");

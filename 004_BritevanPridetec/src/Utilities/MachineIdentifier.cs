@@ -8,8 +8,8 @@ using System.Text;
 namespace Britevan.Pridetec.Utilities
 {
     /// <summary>
-    /// Bu makinenin kimliği: makine kimliği dosyası (Linux), yoksa ilk fiziksel ağ kartının adresi, o da yoksa
-    /// makine adı; SHA1 özeti XXXXX-XXXXX-... biçiminde. WMI kullanmaz ve hata atmaz.
+    /// This machine's code: the machine-id file (Linux), else the first physical network card's address, else the
+    /// machine name; its SHA1 digest as XXXXX-XXXXX-... Uses no WMI and never throws.
     /// </summary>
     public class MachineIdentifier
     {

@@ -3,7 +3,7 @@ using System.Collections;
 
 namespace Britevan.Pridetec
 {
-    /// <summary>SQL Server veritabanını (yoksa) oluşturur ve şemasını günceller.</summary>
+    /// <summary>Creates the SQL Server database (if missing) and updates its schema.</summary>
     public static class MSSQLNewDatabase
     {
         public static bool DatabaseGuncelle(string server, string username, string password, string database)

@@ -4,7 +4,7 @@ using System.Data.SqlClient;
 
 namespace Britevan.Pridetec
 {
-    /// <summary>SQL Server veritabanı (ayar: hizlisatisMsSQL ya da verilen sunucu, veritabanı, kullanıcı, şifre).</summary>
+    /// <summary>SQL Server database (setting hizlisatisMsSQL, or the given server, database, user, password).</summary>
     public class MsSQLDatabase : Veritabani
     {
         public MsSQLDatabase() : base(SqlClientFactory.Instance, Properties.Settings.Default.hizlisatisMsSQL) { }
@@ -29,7 +29,7 @@ namespace Britevan.Pridetec
 
         public int UpdateTransaction(List<UpdateList> liste, int timeout) => UpdateTransaction(liste, (int?)timeout);
 
-        /// <summary>Bağlantıyı açıp kapatır; sonuc başarıyı, aciklama hatayı verir.</summary>
+        /// <summary>Opens and closes the connection; sonuc gives success, aciklama the error.</summary>
         public void BaglantiTest(out bool sonuc, out string aciklama)
         {
             try

@@ -6,9 +6,9 @@ using System.Text.RegularExpressions;
 namespace Britevan.Pridetec
 {
     /// <summary>
-    /// Yerel SQLite veritabanı (ayar: hizlisatisConnectionString = "Data Source=dosya"). Dosyaların gönderdiği
-    /// T-SQL burada SQLite'a uyarlanır: tablo ipuçları (WITH(NOLOCK)), ISNULL, LEN, GETDATE(), TOP n, N'..',
-    /// dbo., metin birleştirmede +, SCOPE_IDENTITY(), (max), truncate table.
+    /// Local SQLite database (setting hizlisatisConnectionString = "Data Source=file"). The T-SQL the files send is
+    /// adapted to SQLite here: table hints (WITH(NOLOCK)), ISNULL, LEN, GETDATE(), TOP n, N'..', dbo., + in text
+    /// concatenation, SCOPE_IDENTITY(), (max), truncate table.
     /// </summary>
     public class SQLiteDatabase : Veritabani
     {
@@ -39,7 +39,7 @@ namespace Britevan.Pridetec
             (new Regex(@"(?<![+=<>!])\+\s*(\u0001\d+\u0001)"), "|| $1"),
         };
 
-        /// <summary>T-SQL metnini SQLite'a uyarlar; tırnak içindeki metinlere dokunmaz.</summary>
+        /// <summary>Adapts T-SQL text to SQLite; leaves quoted text alone.</summary>
         public static string TSqlUyarla(string sql)
         {
             if (string.IsNullOrEmpty(sql)) return sql;
@@ -64,8 +64,8 @@ namespace Britevan.Pridetec
         private static readonly Regex OrderBy = new Regex(@"\border\s+by\s+([^()]*)$", RegexOptions.IgnoreCase | RegexOptions.CultureInvariant);
 
         /// <summary>
-        /// Sondaki ORDER BY'da çıplak yazılan kolonu, seçim listesinde "tablo.Kolon" olarak tek geçtiği yerden niteler:
-        /// SQL Server onu seçim listesinden bulur, SQLite iki tabloda da olan kolonu belirsiz sayar.
+        /// Qualifies a bare column in the final ORDER BY from the one place it appears as "table.Column" in the select list:
+        /// SQL Server finds it from the select list, SQLite calls a column of both tables ambiguous.
         /// </summary>
         private static string SiralamaKolonlari(string s)
         {
@@ -80,7 +80,7 @@ namespace Britevan.Pridetec
             return s.Substring(0, ob.Groups[1].Index) + terimler + s.Substring(ob.Groups[1].Index + ob.Groups[1].Length);
         }
 
-        /// <summary>Bir select'in bittiği yer: kendisini içeren parantezin kapanışı, ';' ya da metnin sonu.</summary>
+        /// <summary>Where a select ends: the close of the bracket holding it, ';' or the end of the text.</summary>
         private static int KapsamSonu(string s, int bas)
         {
             int derinlik = 0;

@@ -5,7 +5,7 @@ using System.Text.RegularExpressions;
 
 namespace Britevan.Pridetec
 {
-    /// <summary>SQLite veritabanı dosyasını oluşturur ya da şemasını günceller.</summary>
+    /// <summary>Creates the SQLite database file or updates its schema.</summary>
     public static class SQLiteNewDatabase
     {
         public static bool DatabaseGuncelle(string path)

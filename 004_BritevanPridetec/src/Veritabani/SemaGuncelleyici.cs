@@ -8,9 +8,9 @@ using System.Text.RegularExpressions;
 namespace Britevan.Pridetec
 {
     /// <summary>
-    /// Veritabanı şemasını gömülü Veritabani/Sema/*.sql dosyalarından (ad sırasıyla) kurar ve günceller:
-    /// CREATE TABLE, tablo yoksa oluşturur, varsa eksik kolonları ekler; diğer cümleler olduğu gibi çalışır.
-    /// Cümleler ';' ile biten satırlarla ayrılır, "--" satırları yoksayılır, {YIL} bu yıla çevrilir.
+    /// Builds and updates the database schema from the embedded Veritabani/Sema/*.sql files (in name order): CREATE
+    /// TABLE creates a missing table or adds an existing one's missing columns; other statements run as they are.
+    /// Statements are split at lines ending in ';', "--" lines are skipped, {YIL} becomes this year.
     /// </summary>
     internal static class SemaGuncelleyici
     {
@@ -31,9 +31,9 @@ namespace Britevan.Pridetec
             }
         }
 
-        /// <param name="calistir">Bir cümleyi çalıştırır.</param>
-        /// <param name="kolonlar">Tablonun kolon adlarını döner; tablo yoksa null.</param>
-        /// <param name="createUyarla">CREATE TABLE cümlesini motorun biçimine getirir.</param>
+        /// <param name="calistir">Runs one statement.</param>
+        /// <param name="kolonlar">Returns the table's column names; null if the table is missing.</param>
+        /// <param name="createUyarla">Puts a CREATE TABLE statement in the engine's form.</param>
         public static void Guncelle(Action<string> calistir, Func<string, HashSet<string>> kolonlar, Func<string, string> createUyarla)
         {
             foreach (var cumle in Cumleler())

@@ -3,8 +3,8 @@ using System.Collections;
 namespace Britevan.Pridetec
 {
     /// <summary>
-    /// Tek işlemde (transaction) eklenecek satır. LastRows'daki anahtarlara, aynı işlemde LastRowTable
-    /// tablosuna en son eklenen satırın Id'si yazılır.
+    /// A row to insert within one transaction. The keys in LastRows get the Id of the row last inserted into the
+    /// LastRowTable table in the same transaction.
     /// </summary>
     public class InsertList
     {
@@ -14,7 +14,7 @@ namespace Britevan.Pridetec
         public string LastRowTable { get; set; }
     }
 
-    /// <summary>Tek işlemde güncellenecek satırlar: Data yeni değerler, Param koşul.</summary>
+    /// <summary>Rows to update within one transaction: Data the new values, Param the condition.</summary>
     public class UpdateList
     {
         public string TableName { get; set; }
@@ -22,7 +22,7 @@ namespace Britevan.Pridetec
         public Hashtable Param { get; set; }
     }
 
-    /// <summary>Tek işlemde silinecek satırlar: Data koşul.</summary>
+    /// <summary>Rows to delete within one transaction: Data the condition.</summary>
     public class DeleteList
     {
         public string TableName { get; set; }

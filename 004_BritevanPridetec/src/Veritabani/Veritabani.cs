@@ -8,8 +8,8 @@ using System.Linq;
 namespace Britevan.Pridetec
 {
     /// <summary>
-    /// SQLiteDatabase ve MsSQLDatabase'in ortak gövdesi. Parametreler Hashtable'da "@Kolon" anahtarıyla gelir;
-    /// Insert/Update/Delete sorgularını bu anahtarlardan kurar ve etkilenen satır sayısını döner.
+    /// The shared body of SQLiteDatabase and MsSQLDatabase. Parameters come in a Hashtable keyed "@Column";
+    /// builds the Insert/Update/Delete statements from those keys and returns the affected row count.
     /// </summary>
     public abstract class Veritabani
     {
@@ -22,10 +22,10 @@ namespace Britevan.Pridetec
             ConnectionString = connectionString;
         }
 
-        /// <summary>Verilen SQL'i bu motorun anlayacağı biçime getirir.</summary>
+        /// <summary>Puts the given SQL in this engine's form.</summary>
         protected virtual string Uyarla(string sql) => sql;
 
-        /// <summary>Aynı bağlantıda son eklenen satırın Id'sini veren sorgu.</summary>
+        /// <summary>Query giving the Id of the row last inserted on the same connection.</summary>
         protected abstract string SonIdSql { get; }
 
         protected DbConnection BaglantiAc()
@@ -173,7 +173,7 @@ namespace Britevan.Pridetec
                 return cmd.ExecuteNonQuery();
         }
 
-        /// <summary>Koşul anahtarlarını "@w_Kolon" parametreleriyle prm'ye ekler; null değer "is null" olur.</summary>
+        /// <summary>Adds the condition keys to prm as "@w_Column" parameters; a null value becomes "is null".</summary>
         private static string Where(Hashtable kosul, Hashtable prm)
         {
             if (kosul == null || kosul.Count == 0) return "";

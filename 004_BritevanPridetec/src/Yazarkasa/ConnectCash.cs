@@ -10,16 +10,16 @@ using Newtonsoft.Json;
 namespace Britevan.Pridetec.Yazarkasa
 {
     /// <summary>
-    /// Beko X30TR köprüsü (TokenBridge) ile yerel TCP bağlantısı: 127.0.0.1:41960 üzerinde çerçeveli JSON
-    /// (BridgeProtocol). Köprü bu programın PID'i ile başlatılır ve program kapanınca kendiliğinden kapanır;
-    /// KopruyuKapat bunu beklemeden bitirir.
+    /// Local TCP link with the Beko X30TR bridge (TokenBridge): framed JSON (BridgeProtocol) on 127.0.0.1:41960. The
+    /// bridge is started with this program's PID and closes by itself when the program ends; KopruyuKapat ends it
+    /// without waiting.
     /// </summary>
     public static class ConnectCash
     {
         public const int KopruPort = 41960;
         private static Process _kopru;
 
-        /// <summary>Program klasöründeki BritevanTokenBridge.exe'yi (port, PID) başlatır; zaten çalışıyorsa bir şey yapmaz.</summary>
+        /// <summary>Starts BritevanTokenBridge.exe from the program folder (port, PID); does nothing if it is already running.</summary>
         public static void KopruyuBaslat()
         {
             if (_kopru != null && !_kopru.HasExited) return;
@@ -29,12 +29,12 @@ namespace Britevan.Pridetec.Yazarkasa
             _kopru = Process.Start(new ProcessStartInfo(mono ? "mono" : exe, mono ? "\"" + exe + "\" " + arg : arg) { UseShellExecute = false });
         }
 
-        /// <summary>Köprüye bir komut gönderir ve cevabını döner; bağlantı kapanırsa null.</summary>
+        /// <summary>Sends a command to the bridge and returns its answer; null if the connection closes.</summary>
         public static BridgeCevap Gonder(string komut, string data = null) => Gonder(KopruPort, komut, data);
 
         /// <summary>
-        /// Bu makinede port'u dinleyen yazarkasa köprüsüne (001 Ingenico, 002 Beko, 003 Inpos; hepsi BridgeProtocol
-        /// çerçevesiyle konuşur) bir komut gönderir ve cevabını döner; bağlantı kapanırsa null.
+        /// Sends a command to the register bridge listening on port on this machine (001 Ingenico, 002 Beko, 003 Inpos;
+        /// all speak the BridgeProtocol framing) and returns its answer; null if the connection closes.
         /// </summary>
         public static BridgeCevap Gonder(int port, string komut, string data)
         {
@@ -50,7 +50,7 @@ namespace Britevan.Pridetec.Yazarkasa
             }
         }
 
-        /// <summary>Bu programın başlattığı köprü çalışıyorsa kapatır.</summary>
+        /// <summary>Stops the bridge this program started, if it is running.</summary>
         public static void KopruyuKapat(string neden)
         {
             var kopru = _kopru;

@@ -1,15 +1,15 @@
-// Connect modülünün sabit listeleri. TargetDbProcess.4 bunları ad alanı olarak (using ...Models.ConnectEnums),
-// diğer dosyalar tür adı gibi (ConnectEnums.KargoEnum) kullanır: aynı adlı global takma ad ikisini birleştirir.
+// Fixed lists of the Connect module. TargetDbProcess.4 uses them as a namespace (using ...Models.ConnectEnums),
+// the other files as a type (ConnectEnums.KargoEnum): a global alias of the same name serves both.
 global using ConnectEnums = Britevan.Pridetec.Connect.Models.ConnectEnums;
 
 namespace Britevan.Pridetec.Connect.Models.ConnectEnums
 {
     public enum KargoEnum { Yurtici, Aras, Surat, Mng, Ptt, Sendeo }
 
-    /// <summary>Pazaryeri dışından gelen siparişin kaynağı.</summary>
+    /// <summary>Source of an order that does not come from a marketplace.</summary>
     public enum DigerPlatformEnum { CallCenter, Bayii, Magaza, Merkez }
 
-    /// <summary>Satış kanalları; değer, ConnectApi.Platform ve ConnectPlatformKategoriler.Platform kolonlarındaki sayıdır.</summary>
+    /// <summary>Sales channels; the value is the number in ConnectApi.Platform and ConnectPlatformKategoriler.Platform.</summary>
     public enum AllPlatformEnum
     {
         Trendyol = 1, Hepsiburada = 2, Amazon = 3, N11 = 4, Ciceksepeti = 5, Morhipo = 6, Pazarama = 7, Eptt = 8,

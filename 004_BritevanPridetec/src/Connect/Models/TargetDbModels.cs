@@ -3,8 +3,8 @@ using System.Collections.Generic;
 namespace Britevan.Pridetec.Connect.Models
 {
     /// <summary>
-    /// Dış veritabanı stok eşleştirmesi (ConnectSettings "connect-target-stock-settings", JSON): her alan, hedef
-    /// stok tablosunda o bilginin okunacağı kolonun adıdır; Filter tabloya eklenen SQL koşuludur.
+    /// Stock mapping of the external database (ConnectSettings "connect-target-stock-settings", JSON): each field
+    /// names the column of the target stock table that holds that value; Filter is an SQL condition added to the table.
     /// </summary>
     public class TargetDbStokSettingDto
     {
@@ -31,7 +31,7 @@ namespace Britevan.Pridetec.Connect.Models
         public List<PlatformSettingsDto> PlatformSettings { get; set; } = new List<PlatformSettingsDto>();
     }
 
-    /// <summary>Bir mağazanın (ApiId) kanala özel alan eşleştirmeleri; Kanal: TRENDYOL, HB, N11, CS, PAZARAMA, EPTT.</summary>
+    /// <summary>A store's (ApiId) channel field mappings; Kanal: TRENDYOL, HB, N11, CS, PAZARAMA, EPTT.</summary>
     public class PlatformSettingsDto
     {
         public int ApiId { get; set; }
@@ -39,24 +39,24 @@ namespace Britevan.Pridetec.Connect.Models
         public List<AlanEslesmeDto> Alans { get; set; }
     }
 
-    /// <summary>FieldName kanal alanı (ör. TRENDYOLFIYAT), FieldValue hedef tablodaki kolon adı.</summary>
+    /// <summary>FieldName is the channel field (e.g. TRENDYOLFIYAT), FieldValue the column name in the target table.</summary>
     public class AlanEslesmeDto
     {
         public string FieldName { get; set; }
         public string FieldValue { get; set; }
     }
 
-    /// <summary>Bir mağazanın siparişleri hedef veritabanına aktarılırken çalıştırılacak saklı yordam.</summary>
+    /// <summary>Stored procedure run when a store's orders go to the target database.</summary>
     public class SiparisStoredProceduresDTO
     {
-        /// <summary>Mağazanın ApiId'si; seçilmemiş satırda boştur.</summary>
+        /// <summary>The store's ApiId; empty on an unselected row.</summary>
         public int? Pazaryeri { get; set; }
         public string Procedure { get; set; }
         public string Sil { get; set; } = "X";
         public List<StoreProcedureParametersDTO> Parameters { get; set; } = new List<StoreProcedureParametersDTO>();
     }
 
-    /// <summary>Saklı yordam parametresi: değeri siparişin Alan kolonundan, Alan boşsa Deger'den alınır.</summary>
+    /// <summary>Stored procedure parameter: its value comes from the order's Alan column, or from Deger when Alan is empty.</summary>
     public class StoreProcedureParametersDTO
     {
         public string ParameterName { get; set; }
@@ -65,7 +65,7 @@ namespace Britevan.Pridetec.Connect.Models
         public string Deger { get; set; }
     }
 
-    /// <summary>Hedef stok kategorisinin (KategoriName) mağaza kategorisiyle (KanalKategori) eşleşmesi.</summary>
+    /// <summary>Match of a target stock category (KategoriName) to a store category (KanalKategori).</summary>
     public class KategoriEslesmesiDTO
     {
         public string KategoriName { get; set; }
@@ -74,7 +74,7 @@ namespace Britevan.Pridetec.Connect.Models
         public List<KategoriOznitelikDTO> Oznitelikler { get; set; }
     }
 
-    /// <summary>Kategori özniteliği: değeri hedef stok tablosunun Kolon kolonundan, Kolon boşsa Deger'den alınır.</summary>
+    /// <summary>Category attribute: its value comes from column Kolon of the target stock table, or from Deger when Kolon is empty.</summary>
     public class KategoriOznitelikDTO
     {
         public string OznitelikAdi { get; set; }
@@ -83,7 +83,7 @@ namespace Britevan.Pridetec.Connect.Models
         public string Sil { get; set; } = "X";
     }
 
-    /// <summary>Satış kanalı hesabı (ConnectApi satırı).</summary>
+    /// <summary>A sales-channel account (ConnectApi row).</summary>
     public class ConnectApiDto
     {
         public int ApiId { get; set; }
@@ -97,7 +97,7 @@ namespace Britevan.Pridetec.Connect.Models
         public string MusteriIsim { get; set; }
     }
 
-    /// <summary>WooCommerce mağazası: Domain "alanadi[:port]", Version "v3"; anahtar ve gizli anahtar REST API'nindir.</summary>
+    /// <summary>WooCommerce store: Domain "domain[:port]", Version "v3"; key and secret are the REST API's.</summary>
     public class WooCommerceApiDto
     {
         public string Domain { get; set; }

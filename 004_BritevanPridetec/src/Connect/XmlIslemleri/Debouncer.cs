@@ -4,8 +4,8 @@ using System.Threading;
 namespace Britevan.Pridetec.Utilities
 {
     /// <summary>
-    /// Art arda gelen çağrıları birleştirir: Invoke her çağrıldığında bekleme yeniden başlar, eylem son çağrıdan
-    /// bekleme süresi kadar sonra bir kez, zamanlayıcı iş parçacığında çalışır.
+    /// Joins calls that come in a row: each Invoke restarts the wait, and the action runs once, on a timer
+    /// thread, when the wait has passed since the last call.
     /// </summary>
     public class Debouncer : IDisposable
     {
@@ -25,7 +25,7 @@ namespace Britevan.Pridetec.Utilities
         public void Dispose() => _timer.Dispose();
     }
 
-    /// <summary>Listelerde tek değeri Name adıyla gösteren sarmalayıcı.</summary>
+    /// <summary>Wraps a single value to show it in lists under the name Name.</summary>
     public class dm<T>
     {
         public dm(T name) { Name = name; }

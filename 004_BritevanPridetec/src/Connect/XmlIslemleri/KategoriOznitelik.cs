@@ -1,7 +1,7 @@
 /*
- * Bir kategori eşleşmesinin öznitelikleri: her özniteliğin değeri hedef stok tablosunun bir kolonundan ya da sabit
- * bir değerden gelir. Kolon listesi hedef veritabanından okunur (bağlanılamazsa kolon adı elle yazılır).
- * Tamam ile kapanınca düzenlenen liste kategoriOzniteliks'tedir.
+ * Attributes of a category match: each value comes from a column of the target stock table or is a fixed
+ * value. The column list is read from the target database (if it cannot be reached, the column name is typed).
+ * After closing with Tamam the edited list is in kategoriOzniteliks.
  */
 using System;
 using System.Collections;

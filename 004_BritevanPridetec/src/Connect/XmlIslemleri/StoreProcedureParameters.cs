@@ -1,7 +1,7 @@
 /*
- * Sipariş saklı yordamının parametreleri: yordamın parametreleri hedef veritabanından (INFORMATION_SCHEMA.PARAMETERS)
- * okunur, her birine siparişin bir alanı (ConnectSiparis kolonu) ya da sabit bir değer verilir. Daha önce verilen
- * eşleştirmeler adla korunur; hedefe bağlanılamazsa kayıtlı liste düzenlenir. Sonuç _parametersDTOs'tadır.
+ * Parameters of the order stored procedure: the procedure's parameters are read from the target database
+ * (INFORMATION_SCHEMA.PARAMETERS), and each gets a field of the order (a ConnectSiparis column) or a fixed value.
+ * Earlier mappings are kept by name; if the target cannot be reached the saved list is edited. The result is in _parametersDTOs.
  */
 using System;
 using System.Collections;

@@ -1,9 +1,9 @@
 /*
- * Dış veritabanı (hedef SQL Server) aktarımları; ayarları TargetDbProcess ekranı ConnectSettings'e yazar.
- * Stok aktarımları hedefteki TijaStokMiktar bayraklarıyla (NewStock, Changed, QuantityChanged) işaretli stokları
- * stok eşleştirmesine göre okur, Connect ürün tablolarına (ConnectUrun, mağaza alanları ve kategori eşleşmeleri
- * ConnectUrunPlatform'a) yazar ve bayrağı sıfırlar. Sipariş aktarımı faturalanmamış siparişleri mağazasının saklı
- * yordamlarıyla hedefe gönderir ve faturalandı işaretler. Her aktarım çalışma, ilerleme ve durum olaylarını yayar.
+ * Transfers with the external database (target SQL Server); the TargetDbProcess screen writes their settings to
+ * ConnectSettings. Stock transfers read the stocks flagged in the target's TijaStokMiktar (NewStock, Changed,
+ * QuantityChanged) through the stock mapping, write them to the Connect product tables (ConnectUrun; store fields
+ * and category matches to ConnectUrunPlatform) and clear the flag. The order transfer sends uninvoiced orders to the
+ * target through their store's stored procedures and marks them invoiced. Each transfer raises running, progress and status events.
  */
 using System;
 using System.Collections;
@@ -64,7 +64,7 @@ namespace Britevan.Pridetec.Connect.XmlIslemleri
                     kaynak = hedef.GetDataTable("select s.* from " + ayar.StokTablo + " s with(nolock) inner join TijaStokMiktar t with(nolock) on s." + ayar.StokKodu
                         + " = t.StokKodu where t." + bayrak + " = 1" + (string.IsNullOrWhiteSpace(ayar.Filter) ? "" : " and " + ayar.Filter));
 
-                // Ürün kolonları eşleştirmenin adlarıdır: StokKodu, StokAdi, ..., Aciklama (kaynak, tablo ve filtre dışındakiler).
+                // Product columns are the mapping's names: StokKodu, StokAdi, ..., Aciklama (all but source, table and filter).
                 var alanlar = typeof(TargetDbStokSettingDto).GetProperties()
                     .Where(p => p.PropertyType == typeof(string) && (yalnizBakiye ? p.Name == "Bakiye" : !new[] { "StokKaynak", "StokTablo", "Filter" }.Contains(p.Name)))
                     .Select(p => new { Alan = p.Name, Kolon = (string)p.GetValue(ayar) })
@@ -171,7 +171,7 @@ namespace Britevan.Pridetec.Connect.XmlIslemleri
             }
         }
 
-        /// <summary>Kayıtlı hedef bağlantısını (sunucu;veritabanı;kullanıcı;şifre) dener; olmazsa durumu yazıp null döner.</summary>
+        /// <summary>Tries the saved target connection (server;database;user;password); on failure writes the status and returns null.</summary>
         private static MsSQLDatabase HedefVeritabani(Action<string> durum)
         {
             var parca = (AyarMetni("connect-target-connection") ?? "").Split(';');
@@ -199,7 +199,7 @@ namespace Britevan.Pridetec.Connect.XmlIslemleri
             return string.IsNullOrEmpty(json) ? null : JsonConvert.DeserializeObject<T>(json);
         }
 
-        /// <summary>Mağaza (ApiId) başına kategori eşleşmeleri.</summary>
+        /// <summary>Category matches per store (ApiId).</summary>
         private static Dictionary<int, List<KategoriEslesmesiDTO>> KategoriEslesmeleri()
         {
             DataTable dt = new MsSQLDatabase().GetDataTable("select [SettingKey], [SettingValue] from ConnectSettings with(nolock) where [SettingKey] like @OnEk", new Hashtable { ["@OnEk"] = KategoriAyarOnEki + "%" });
@@ -212,7 +212,7 @@ namespace Britevan.Pridetec.Connect.XmlIslemleri
             Yaz(db, "ConnectUrunPlatform", new Hashtable { ["@Deger"] = deger }, new Hashtable { ["@StokKodu"] = stokKodu, ["@ApiId"] = apiId, ["@Alan"] = alan });
         }
 
-        /// <summary>Anahtarla bulunan satırı günceller, yoksa anahtarla birlikte ekler; yazılacak alan yoksa bir şey yapmaz.</summary>
+        /// <summary>Updates the row found by the key, else adds it with the key; does nothing when there is no field to write.</summary>
         private static void Yaz(Veritabani db, string tablo, Hashtable veri, Hashtable anahtar)
         {
             if (veri.Count == 0 || db.Update(tablo, veri, anahtar) > 0) return;

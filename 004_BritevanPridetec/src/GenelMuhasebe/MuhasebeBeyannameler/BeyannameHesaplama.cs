@@ -10,10 +10,10 @@ using Britevan.Pridetec.Utilities;
 namespace Britevan.Pridetec.GenelMuhasebe.MuhasebeBeyannameler
 {
     /// <summary>
-    /// Beyanname formlarının okuduğu listeleri muhasebe fişlerinden (kapanış fişleri hariç) hesaplar. Hesaplar tek düzen
-    /// hesap planına göredir: 391 hesaplanan KDV, 191 indirilecek KDV, 360 ödenecek vergiler (KDV tevkifatı tevkifat kesri
-    /// taşıyan satırlar, gelir vergisi kesintileri diğer alt hesaplar), 580 geçmiş yıllar zararları, 6 ve 7 ile başlayan
-    /// gelir/gider hesapları (690-692 dönem sonucu hesapları hariç). Defterde karşılığı olmayan satırlar sıfırdır.
+    /// Computes the lists the return forms read from the vouchers (closing vouchers excluded), by the uniform chart
+    /// of accounts: 391 calculated VAT, 191 deductible VAT, 360 taxes payable (VAT withholding on lines with a
+    /// withholding fraction, income tax deductions on other sub-accounts), 580 prior years' losses, income/expense
+    /// accounts starting with 6 and 7 (690-692 period result accounts excluded). Lines with nothing in the ledger are zero.
     /// </summary>
     public static class BeyannameHesaplama
     {
@@ -53,7 +53,7 @@ namespace Britevan.Pridetec.GenelMuhasebe.MuhasebeBeyannameler
 
         #region KDV-1
 
-        /// <summary>KDV-1'in 43 satırı (sırası formun kutularına göredir).</summary>
+        /// <summary>The 43 lines of KDV-1 (in the order of the form's boxes).</summary>
         public static List<MuhasebeKdv1BeyanMatrahDTO> Kdv1(int yil, int ay)
         {
             var liste = Enumerable.Range(0, 43).Select(i => new MuhasebeKdv1BeyanMatrahDTO()).ToList();
@@ -108,8 +108,8 @@ namespace Britevan.Pridetec.GenelMuhasebe.MuhasebeBeyannameler
         #region KDV-2
 
         /// <summary>
-        /// KDV-2'nin 38 satırı: tevkifat kesri taşıyan 360 satırları oran ve kesre göre; 10/10 olanlar tam tevkifat (1-10),
-        /// diğerleri kısmi tevkifat (13-32); 11 ve 33 toplamlar, 34-37 özet.
+        /// The 38 lines of KDV-2: 360 lines with a withholding fraction by rate and fraction; 10/10 is full
+        /// withholding (1-10), the others partial (13-32); 11 and 33 totals, 34-37 summary.
         /// </summary>
         public static List<MuhasebeKdv2Beyan1DTO> Kdv2(DateTime tarih1, DateTime tarih2)
         {
@@ -144,7 +144,7 @@ namespace Britevan.Pridetec.GenelMuhasebe.MuhasebeBeyannameler
 
         #region Geçici vergi
 
-        /// <summary>Yılbaşından çeyrek sonuna: ticari kâr/zarar, mahsup edilecek geçmiş yıl zararı, matrah ve hesaplanan vergi.</summary>
+        /// <summary>From the start of the year to the quarter's end: commercial profit/loss, prior losses offset, base and tax.</summary>
         private static (decimal ticari, decimal gecmisZarar, decimal matrah, decimal hesaplanan) GeciciVergiMatrahi(int yil, int ceyrek, decimal oran)
         {
             if (ceyrek < 1) return (0, 0, 0, 0);
@@ -156,7 +156,7 @@ namespace Britevan.Pridetec.GenelMuhasebe.MuhasebeBeyannameler
             return (ticari, gecmisZarar, matrah, Math.Round(matrah * oran, 2));
         }
 
-        /// <summary>Gelir vergisi mükellefinin geçici vergi beyannamesi (oran %15), formun okuduğu açıklamalarla.</summary>
+        /// <summary>Provisional tax return of an income tax payer (rate 15%), with the captions the form reads.</summary>
         public static List<MuhasebeGeciciVergiBayannamesiMatrahBilgirimDTO> GeciciVergi(int yil, int ceyrek)
         {
             var m = GeciciVergiMatrahi(yil, ceyrek, 0.15m);
@@ -197,7 +197,7 @@ namespace Britevan.Pridetec.GenelMuhasebe.MuhasebeBeyannameler
             return Liste(d, sifir);
         }
 
-        /// <summary>Kurumlar vergisi mükellefinin geçici vergi beyannamesi (oran %25), formun okuduğu açıklamalarla.</summary>
+        /// <summary>Provisional tax return of a corporate tax payer (rate 25%), with the captions the form reads.</summary>
         public static List<MuhasebeGeciciVergiBayannamesiMatrahBilgirimDTO> GeciciVergiKurum(int yil, int ceyrek)
         {
             var m = GeciciVergiMatrahi(yil, ceyrek, 0.25m);
@@ -246,9 +246,10 @@ namespace Britevan.Pridetec.GenelMuhasebe.MuhasebeBeyannameler
         #region Muhtasar
 
         /// <summary>
-        /// Muhtasarın 31 satırı: ayın her gelir vergisi kesintisi alt hesabı (360, tevkifat kesri yok) bir ödeme türüdür
-        /// (kodu hesabın 1. özel kodu, yoksa son kırılımı); kesinti o hesabın alacağı, gayrisafi tutar aynı fişlerin gider
-        /// (6/7) borçlarıdır. 15 toplam, 18 terkin sonrası kalan vergi, 24-30 tahakkuka esas icmal.
+        /// The 31 lines of the withholding return: each income tax deduction sub-account of the month (360, no
+        /// withholding fraction) is a payment type (code: the account's special code 1, else its last segment); the
+        /// deduction is that account's credit, the gross amount the expense (6/7) debits of the same vouchers. 15 total,
+        /// 18 tax left after write-off, 24-30 the accrual summary.
         /// </summary>
         public static List<MuhasebeMuhtasarVergiTabiIslemlerDTO> Muhtasar(int yil, int ay)
         {
@@ -277,13 +278,13 @@ namespace Britevan.Pridetec.GenelMuhasebe.MuhasebeBeyannameler
             return liste;
         }
 
-        /// <summary>Çalışan sayıları (asgari ücretli, diğer) defterde tutulmaz: iki boş satır.</summary>
+        /// <summary>Employee counts (minimum wage, other) are not kept in the ledger: two empty lines.</summary>
         public static List<MuhasebeMuhtasarCalisanBilgiDTO> MuhtasarCalisanlar() => new List<MuhasebeMuhtasarCalisanBilgiDTO> { new MuhasebeMuhtasarCalisanBilgiDTO(), new MuhasebeMuhtasarCalisanBilgiDTO() };
 
         #endregion
     }
 
-    /// <summary>Beyannamenin dönemini (ay ya da üç aylık dönem) sorar; vazgeçilirse 0.</summary>
+    /// <summary>Asks the return's period (month or quarter); 0 when cancelled.</summary>
     public static class BeyannameDonemi
     {
         public static int Sec(IWin32Window sahip, string baslik, bool ceyrek)

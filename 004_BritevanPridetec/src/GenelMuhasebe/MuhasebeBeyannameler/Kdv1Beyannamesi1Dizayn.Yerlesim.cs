@@ -1,6 +1,5 @@
 /*
- * The report's layout. The first commit holds the fields and the filling code but not this method, so the
- * controls are laid out here plainly: the tax office and taxpayer header with the period table, then each
+ * The report's layout: the tax office and taxpayer header with the period table, then each
  * table of the return as rows of a caption and its lira/kuruş boxes, in the order the constructor fills them.
  */
 using System.ComponentModel;
@@ -595,7 +594,7 @@ namespace Britevan.Pridetec.GenelMuhasebe.MuhasebeBeyannameler
             ((ISupportInitialize)this).EndInit();
         }
 
-        /// <summary>Bir etiketi banda koyar: metni, yeri, boyu; kutu ise kırmızı çerçeveli, tutar kutusu sağa yaslı.</summary>
+        /// <summary>Puts a label on the band: text, place, size; a box gets a red border, an amount box is right-aligned.</summary>
         private static void Yerlestir(Band band, XRLabel etiket, string metin, float x, float y, float genislik, float yukseklik, bool kutu, bool kalin, bool saga)
         {
             etiket.Text = metin;

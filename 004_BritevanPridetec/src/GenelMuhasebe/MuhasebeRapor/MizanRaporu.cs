@@ -13,9 +13,9 @@ using DevExpress.XtraReports.UI;
 namespace Britevan.Pridetec.GenelMuhasebe.MuhasebeRapor
 {
     /// <summary>
-    /// Mizan: MizanRaporKisit'in süzgeciyle hesap planındaki her hesabın dönem içindeki borç, alacak toplamı ve
-    /// bakiyesi (alt hesaplarıyla birlikte). "Excel Sheet" seçiliyse bir tablo (Excel'e aktarılabilir), değilse
-    /// yazdırılabilir rapor olarak gösterilir.
+    /// Trial balance: with MizanRaporKisit's filter, each account's debit and credit totals in the period and its
+    /// balance (sub-accounts included). With "Excel Sheet" shown as a grid (exportable to Excel), else as a
+    /// printable report.
     /// </summary>
     public class MizanRaporu : Form
     {
@@ -79,9 +79,9 @@ namespace Britevan.Pridetec.GenelMuhasebe.MuhasebeRapor
         }
 
         /// <summary>
-        /// Her hesabın, kendisine ve alt hesaplarına tarih aralığında yazılan satırlardan borç/alacak toplamı. Açılış (A) ve
-        /// kapanış (K) fişleri seçilmedikçe dışarıda kalır. Bakiyesi sıfır hesaplar "Bakiyesiz Hesap", hiç hareketi olmayanlar
-        /// ayrıca "Çalışmayan Hesap" seçiliyse listelenir.
+        /// Each account's debit/credit totals from the lines posted to it and its sub-accounts in the date range. Opening (A)
+        /// and closing (K) vouchers stay out unless chosen. Zero-balance accounts are listed with "Bakiyesiz Hesap", accounts
+        /// with no movement also need "Çalışmayan Hesap".
         /// </summary>
         public static List<MizanSatirDTO> MizanHesapla(MizanRaporKisitDTO k)
         {

@@ -2,7 +2,7 @@ using System;
 
 namespace Britevan.Pridetec.ServisUygulamasi.Model
 {
-    /// <summary>Servis belgesinin bir cihaz kalemi (ServisBelgeKalemleri) ve iki ayrıntılı metni (ServisBelgeKalemDetayBilgi).</summary>
+    /// <summary>A device item of a service document (ServisBelgeKalemleri) and its two detailed texts (ServisBelgeKalemDetayBilgi).</summary>
     public class ServisBelgeKalemleriDTO
     {
         public long ServisKalemId { get; set; }
@@ -25,10 +25,10 @@ namespace Britevan.Pridetec.ServisUygulamasi.Model
         public string DetayOnarimBilgisi { get; set; }
     }
 
-    /// <summary>Servis belgesinin bir durumunda müşteriye gidecek SMS ve e-posta şablonu (ServisSmsEmailSablon).</summary>
+    /// <summary>SMS and e-mail template sent to the customer in a state of the service document (ServisSmsEmailSablon).</summary>
     public class ServisSmsEmailSablonDTO
     {
-        /// <summary>Belgenin durumları; UrunKabulFormu'ndaki durum metinleriyle aynı sırada.</summary>
+        /// <summary>The document's states; in the same order as the state texts in UrunKabulFormu.</summary>
         public enum ServisTip
         {
             Beklemede,
@@ -44,10 +44,10 @@ namespace Britevan.Pridetec.ServisUygulamasi.Model
         public string EmailMetni { get; set; }
     }
 
-    /// <summary>Randevunun bir durumunda müşteriye gidecek SMS ve e-posta şablonu (RandevuSmsEmailSablon).</summary>
+    /// <summary>SMS and e-mail template sent to the customer in a state of the appointment (RandevuSmsEmailSablon).</summary>
     public class RandevuSmsEmailSablonDTO
     {
-        /// <summary>Randevu durumları; değerleri Randevu.Durum kolonundaki 0-4 ile aynı.</summary>
+        /// <summary>Appointment states; values as 0-4 in the Randevu.Durum column.</summary>
         public enum RandevuTip
         {
             Beklemede = 0,

@@ -1,6 +1,6 @@
--- Genel tablolar: sürüm, şirket, şube, dönem, kullanıcılar, parametreler.
--- Her alan kendi tablolarını bu klasörde kendi dosyasında (NNN_Alan.sql) tanımlar; dosyalar ad sırasıyla çalışır.
--- CREATE TABLE: tablo yoksa oluşturulur, varsa eksik kolonlar eklenir. Diğer cümleler her güncellemede çalışır.
+-- General tables: version, company, branch, period, users, parameters.
+-- Each area defines its tables in its own file in this folder (NNN_Area.sql); the files run in name order.
+-- CREATE TABLE: a missing table is created, an existing one gets its missing columns. Other statements run on every update.
 
 CREATE TABLE [Version] (
     Id int IDENTITY(1,1) PRIMARY KEY,

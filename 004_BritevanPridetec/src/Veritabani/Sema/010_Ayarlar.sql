@@ -1,6 +1,6 @@
--- Ayarlar: ekran hakları (kaydı olmayan kullanıcı kısıtsızdır; kayıtta yazılmayan hak da verilmiş sayılır),
--- kullanıcı tanımlı rehberler, depolar, depo hücreleri, kasalar, fiyat listeleri (fiyat kodlarının stok fiyatları),
--- döviz tipleri (0 = yerel para). Şirketin mali müşaviri Sirket tablosundadır (000).
+-- Settings: screen rights (a user with no row is unrestricted; a right not written in a row counts as granted),
+-- user-defined pick lists, depots, depot cells, cash boxes, price lists (stock prices of the price codes),
+-- currency types (0 = local currency). The company's accountant is in the Sirket table (000).
 
 CREATE TABLE KullaniciYetki (
     Id int IDENTITY(1,1) PRIMARY KEY,

@@ -1,7 +1,7 @@
--- Kartlar: cari ve stok kartları, ek alanları, risk bilgisi, İYS izin geçmişi, grup/rapor kod tabloları,
--- şube hariç tutma tabloları, notlar, diğer iletişim bilgileri, ülkeler, hızlı stok şablonu, grid şablonu.
--- (Barkod, resim, plasiyer, proje, hareket tabloları belgelerin; depo, döviz, fiyat listesi ayarların dosyasındadır.)
--- SirketKodu/SubeKodu -1: kart bütün şirket/şubelerde geçerli.
+-- Cards: customer and stock cards, their extra fields, risk details, İYS consent history, group/report code tables,
+-- branch exclusion tables, notes, other contact details, countries, quick stock template, grid template.
+-- (Barcode, picture, salesperson, project and movement tables are in the documents' file; depot, currency, price list in the settings'.)
+-- SirketKodu/SubeKodu -1: the card holds in every company/branch.
 
 CREATE TABLE CariKarti (
     Id int IDENTITY(1,1) PRIMARY KEY,

@@ -1,9 +1,9 @@
--- Belgeler: fatura, irsaliye, sipariş ve depolar arası transfer (FaturaIslemleri).
--- Fatura belgenin başlığıdır; kalemleri StokHareket satırlarıdır (FaturaTip + FisNo + SirketKodu + SubeKodu ile bağlı,
--- AnaHareketId boş). FaturaTip, FaturaTips'in sayı değeridir (8 = depolar arası transfer). GCKod 'G' giriş, 'C' çıkış;
--- boş GCKod stoğu etkilemez (siparişler, irsaliyeden kesilen fatura kalemleri). Transferin giren ayağı, AnaHareketId'si
--- çıkan kalemin Id'si olan ayrı bir 'G' satırıdır. Seriler StokSeri'de, yazdırma dizaynları Dizayn'dadır;
--- fiyat kodlarının stok fiyatları (FiyatListesi), döviz tipleri (DovizIsim) ve depolar ayarların dosyasındadır (010).
+-- Documents: invoice, waybill, order and depot transfer (FaturaIslemleri).
+-- Fatura is the document's header; its items are StokHareket rows (joined by FaturaTip + FisNo + SirketKodu + SubeKodu,
+-- AnaHareketId empty). FaturaTip is the number of FaturaTips (8 = depot transfer). GCKod 'G' in, 'C' out;
+-- an empty GCKod does not affect stock (orders, invoice items cut from a waybill). The transfer's incoming leg is a
+-- separate 'G' row whose AnaHareketId is the outgoing item's Id. Serials are in StokSeri, print designs in Dizayn;
+-- stock prices of the price codes (FiyatListesi), currency types (DovizIsim) and depots are in the settings' file (010).
 
 CREATE TABLE Fatura (
     Id int IDENTITY(1,1) PRIMARY KEY,

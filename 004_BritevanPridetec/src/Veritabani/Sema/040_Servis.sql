@@ -1,4 +1,4 @@
--- Servis: randevular (her ayarda SQL Server'da kullanılır, bkz. README), servis belgeleri, bildirim şablonları, açık hesap kefilleri.
+-- Service: appointments (always used in SQL Server, see README), service documents, notice templates, open-account guarantors.
 
 CREATE TABLE Randevu (
     Id int IDENTITY(1,1) PRIMARY KEY,

@@ -1,4 +1,4 @@
--- Genel muhasebe: hesap planı, muhasebe fişleri, evrak türleri, kod eşleştirmeleri, Ba-Bs tanımları.
+-- General ledger: chart of accounts, vouchers, document types, code mappings, Ba-Bs definitions.
 
 CREATE TABLE HesapPlani (
     Id int IDENTITY(1,1) PRIMARY KEY,
@@ -14,7 +14,7 @@ CREATE TABLE HesapPlani (
     KayitYapan nvarchar(50) NULL
 );
 
--- FisTipi: A açılış, K kapanış, M mahsup. MuhasebeEntegreKey: fişin anahtarı; entegre edilen belge aynı anahtarı taşır.
+-- FisTipi: A opening, K closing, M offset. MuhasebeEntegreKey: the voucher's key; an integrated document carries the same key.
 CREATE TABLE MuhasebeFis (
     Id int IDENTITY(1,1) PRIMARY KEY,
     SirketKodu int NOT NULL,
@@ -33,8 +33,8 @@ CREATE TABLE MuhasebeFis (
     KayitYapan nvarchar(50) NULL
 );
 
--- BorcAlacak: B borç, A alacak. Turu: MuhasebeEvrakTuru.Id. KDV ve tevkifat satırları oranı, matrahı ve tevkifat kesrini
--- de taşır (KDV beyannameleri bunlardan hesaplanır).
+-- BorcAlacak: B debit, A credit. Turu: MuhasebeEvrakTuru.Id. VAT and withholding lines also carry the rate, base and
+-- withholding fraction (the VAT returns are computed from them).
 CREATE TABLE MuhasebeFisDetay (
     Id int IDENTITY(1,1) PRIMARY KEY,
     SirketKodu int NOT NULL,
@@ -57,14 +57,14 @@ CREATE TABLE MuhasebeFisDetay (
     OzelKod3 nvarchar(50) NULL
 );
 
--- MDefter: yevmiye defterinde evrak türü olarak yazılan ad.
+-- MDefter: the name written as the document type in the journal.
 CREATE TABLE MuhasebeEvrakTuru (
     Id int NOT NULL PRIMARY KEY,
     Adi nvarchar(100) NULL,
     MDefter nvarchar(50) NULL
 );
 
--- Tip: C cari, S stok (satış hesabı), M stok (mal/alış hesabı), K kasa, B banka hesabı, G gider kartı.
+-- Tip: C customer, S stock (sales account), M stock (goods/purchase account), K cash box, B bank account, G expense card.
 CREATE TABLE MuhasebeKodEslestirme (
     Id int IDENTITY(1,1) PRIMARY KEY,
     SirketKodu int NOT NULL,
@@ -89,9 +89,9 @@ INSERT INTO MuhasebeEvrakTuru (Id, Adi, MDefter) SELECT 4, 'Kasa Makbuzu', 'Makb
 INSERT INTO MuhasebeEvrakTuru (Id, Adi, MDefter) SELECT 5, 'Banka Dekontu', 'Dekont' WHERE NOT EXISTS (SELECT 1 FROM MuhasebeEvrakTuru WHERE Id = 5);
 INSERT INTO MuhasebeEvrakTuru (Id, Adi, MDefter) SELECT 6, 'Diğer', 'Diğer' WHERE NOT EXISTS (SELECT 1 FROM MuhasebeEvrakTuru WHERE Id = 6);
 
--- Muhasebe entegrasyonunun listelediği kasa, banka, çek/senet ve gider belgeleri. Bu kurulumda bunları yazan ekran yoktur;
--- tablolar entegrasyon ekranının okuduğu kolonlarla buradadır. MuhasebeEntegreKey: belgenin muhasebe fişinin anahtarı.
--- KasaHareket.Tip: G tahsil, C tediye; Kod: cari kodu.
+-- Cash, bank, cheque/note and expense documents listed by the accounting integration. No screen of this installation
+-- writes them; the tables are here with the columns the integration screen reads. MuhasebeEntegreKey: the key of the document's voucher.
+-- KasaHareket.Tip: G collection, C payment; Kod: customer code.
 CREATE TABLE KasaHareket (
     Id int IDENTITY(1,1) PRIMARY KEY,
     SirketKodu int NOT NULL,
@@ -107,8 +107,8 @@ CREATE TABLE KasaHareket (
     MuhasebeEntegreKey uniqueidentifier NULL
 );
 
--- Tip: C havale/EFT (cari), B havale/EFT (bankalar arası), V virman, H POS (cari). BorcAlacak: B bankaya giren, A bankadan çıkan.
--- HesapKodu: bankanın hesabı; Kod: karşı taraf (cari kodu ya da diğer banka hesabı).
+-- Tip: C transfer/EFT (customer), B transfer/EFT (between banks), V internal transfer, H POS (customer). BorcAlacak: B into the bank, A out of it.
+-- HesapKodu: the bank's account; Kod: the other side (customer code or other bank account).
 CREATE TABLE BankaHareket (
     Id int IDENTITY(1,1) PRIMARY KEY,
     SirketKodu int NOT NULL,
@@ -133,7 +133,7 @@ CREATE TABLE BankaHesap (
     HesapAdi nvarchar(200) NULL
 );
 
--- Tur: MC müşteri çeki, BC borç çeki, MS müşteri senedi, BS borç senedi. Durum: P alınan (portföy), C ciro/verilen, I iade.
+-- Tur: MC customer cheque, BC own cheque, MS customer note, BS own note. Durum: P received (portfolio), C endorsed/given, I returned.
 CREATE TABLE CekSenet (
     Id int IDENTITY(1,1) PRIMARY KEY,
     SirketKodu int NOT NULL,
@@ -153,7 +153,7 @@ CREATE TABLE CekSenet (
     MuhasebeEntegreKey uniqueidentifier NULL
 );
 
--- AlacakliTipi / BorcluTipi: C cari, K kasa, B banka hesabı.
+-- AlacakliTipi / BorcluTipi: C customer, K cash box, B bank account.
 CREATE TABLE GiderFis (
     Id int IDENTITY(1,1) PRIMARY KEY,
     SirketKodu int NOT NULL,

@@ -1,6 +1,6 @@
--- Connect alanı: dış veritabanı ayarları, satış kanalı hesapları ve kategorileri, Connect ürün ve siparişleri,
--- Diva kampanya grupları, akaryakıt vardiyaları, Oracle GL ara tabloları.
--- EFaturaMukellef: e-fatura mükellef listesi (Oracle ekranı Excel'den aktarır, Parametre ekranı mükellef servisinden günceller).
+-- Connect area: external database settings, sales-channel accounts and categories, Connect products and orders,
+-- Diva campaign groups, fuel shifts, Oracle GL staging tables.
+-- EFaturaMukellef: the e-invoice taxpayer list (the Oracle screen imports it, Parametre updates it from the taxpayer service).
 
 CREATE TABLE ConnectSettings (
     Id int IDENTITY(1,1) PRIMARY KEY,

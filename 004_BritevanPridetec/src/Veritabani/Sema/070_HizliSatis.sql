@@ -1,6 +1,6 @@
--- Hızlı satış: ödeme ekranının (HizliSatisOdeme) aldığı tahsilatlar. Satışın kendisi belge motoruyla Fatura ve
--- StokHareket'e yazılır; burada her ödeme tipinin tutarı satışın belgesine (FaturaTip + FaturaNo) bağlı durur.
--- OdemeTipi ekrandaki düğmenin adıdır (NAKİT, KREDİ KARTI, CİHAZDA, AÇIK HESAP, HAVALE/EFT, PUAN, ÖZEL KART, ÖDEMESİZ).
+-- Quick sale: the collections taken by the payment screen (HizliSatisOdeme). The sale itself is written to Fatura and
+-- StokHareket by the document engine; here each payment type's amount stays tied to the sale's document (FaturaTip + FaturaNo).
+-- OdemeTipi is the screen button's name (NAKİT, KREDİ KARTI, CİHAZDA, AÇIK HESAP, HAVALE/EFT, PUAN, ÖZEL KART, ÖDEMESİZ).
 
 CREATE TABLE HizliSatisTahsilat (
     Id int IDENTITY(1,1) PRIMARY KEY,

@@ -1,11 +1,12 @@
 /*
- * Akaryakıt vardiyaları. Vardiya dosyaları VardiyaKlasoru'ndaki *.txt dosyalarıdır; her satır '|' ile ayrılır,
- * tutarlar noktalı ondalıktır:
- *   VARDIYA|<no>|<gg.aa.yyyy>|<toplam miktar>|<toplam tutar>     (ilk satır)
- *   POMPACI|<cari kodu>|<cari adı>                              (vardiyadaki her pompacı için bir satır)
- * İçe aktarma AkaryakitIstVar'a vardiyayı (Dosya: dosyanın adı, SubeKodu: oturumdaki şube), YY_TBLISTPOMPACI'ya
- * pompacıları tutarsız yazar. Kasa farkı: vardiyanın toplam tutarı, eksi kasalara girenler, eksi pompacı açıkları.
- * Kayıtlar SQL Server'dadır (MsSQLDatabase). Her metot sonucu basarili/mesaj ile bildirir, hata atmaz.
+ * Fuel shifts. Shift files are the *.txt files in VardiyaKlasoru; fields are split by '|', amounts use a
+ * decimal point:
+ *   VARDIYA|<no>|<dd.MM.yyyy>|<total quantity>|<total amount>     (first line)
+ *   POMPACI|<account code>|<account name>                         (one line per pump attendant of the shift)
+ * Import writes the shift to AkaryakitIstVar (Dosya: the file name, SubeKodu: the session's branch) and the
+ * attendants to YY_TBLISTPOMPACI with no amount. Cash difference: the shift's total amount, less the cash lines,
+ * less the attendants' shortfalls. Rows are in SQL Server (MsSQLDatabase). Each method reports basarili/mesaj
+ * and does not throw.
  */
 using System;
 using System.Collections;
@@ -21,7 +22,7 @@ namespace Britevan.Connect.V2.Controllers.AkaryakitController
 {
     public class VardiyaController
     {
-        /// <summary>Vardiya dosyalarının klasörü; programın yanındaki Vardiya klasörü.</summary>
+        /// <summary>Folder of the shift files: the Vardiya folder beside the program.</summary>
         public static string VardiyaKlasoru { get; set; } = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Vardiya");
 
         private class VardiyaDosyasi
@@ -76,7 +77,7 @@ namespace Britevan.Connect.V2.Controllers.AkaryakitController
             return liste;
         }
 
-        /// <summary>Dosyadaki vardiyayı kaydeder ve kimliğini döner; dosya bu şubede daha önce alınmışsa almaz.</summary>
+        /// <summary>Saves the shift in the file and returns its id; a file already imported in this branch is refused.</summary>
         public int VardiyaIceAktar(DateTime tarih, string dosyaPath, out bool basarili, out string mesaj)
         {
             basarili = false;
@@ -118,7 +119,7 @@ namespace Britevan.Connect.V2.Controllers.AkaryakitController
             }, out basarili, out mesaj);
         }
 
-        /// <summary>Listeyi yazar: kimliği olan satırı günceller, olmayanı ekler; kasa kodu boş satır yazılmaz.</summary>
+        /// <summary>Writes the list: updates rows with an id, adds the others; rows with no cash code are skipped.</summary>
         public void VardiyaKasaKaydet(List<YY_TBLISTKASA> liste, out bool basarili, out string mesaj)
         {
             Calistir(db =>
@@ -159,7 +160,7 @@ namespace Britevan.Connect.V2.Controllers.AkaryakitController
             }, out basarili, out mesaj);
         }
 
-        /// <summary>Vardiyanın kalan kasa farkı: toplam tutar, eksi kasa kayıtları, eksi pompacı açıkları.</summary>
+        /// <summary>The shift's remaining cash difference: total amount, less cash lines, less attendant shortfalls.</summary>
         public decimal VardiyaKasaFarki(int varId, out bool basarili, out string mesaj)
         {
             decimal fark = 0;

@@ -1,7 +1,7 @@
-// Akaryakıt vardiya kayıtları: tablo adları ve kolonları ekranların okuduğu adlardır.
+// Fuel shift rows: table and column names are the ones the screens read.
 namespace Britevan.Connect.V2.Models.ModelAkaryakits
 {
-    /// <summary>Vardiyanın bir kasaya giren tutarı (YY_TBLISTKASA).</summary>
+    /// <summary>An amount of the shift paid into a cash box (YY_TBLISTKASA).</summary>
     public class YY_TBLISTKASA
     {
         public int ID { get; set; }
@@ -12,7 +12,7 @@ namespace Britevan.Connect.V2.Models.ModelAkaryakits
         public string Sil { get; set; } = "X";
     }
 
-    /// <summary>Vardiyadaki pompacının açığı (YY_TBLISTPOMPACI); pompacılar vardiya dosyasından gelir.</summary>
+    /// <summary>A pump attendant's shortfall in the shift (YY_TBLISTPOMPACI); attendants come from the shift file.</summary>
     public class YY_TBLISTPOMPACI
     {
         public int ID { get; set; }
@@ -22,7 +22,7 @@ namespace Britevan.Connect.V2.Models.ModelAkaryakits
         public decimal? TUTAR { get; set; }
     }
 
-    /// <summary>Klasörde bulunan bir vardiya dosyası.</summary>
+    /// <summary>A shift file found in the folder.</summary>
     public class VardiyaAlDTO
     {
         public int No { get; set; }

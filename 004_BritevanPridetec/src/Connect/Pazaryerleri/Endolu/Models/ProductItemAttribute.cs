@@ -1,6 +1,6 @@
 namespace Britevan.Pridetec.Connect.Pazaryerleri.Endolu.Models
 {
-    /// <summary>Toplu ürün isteğindeki bir ürün özniteliği (EndoluProductBatchRequestitem.attributes).</summary>
+    /// <summary>A product attribute in a batch product request (EndoluProductBatchRequestitem.attributes).</summary>
     public class ProductItemAttribute
     {
     }

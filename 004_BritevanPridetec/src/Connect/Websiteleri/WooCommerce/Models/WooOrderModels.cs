@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-// WooCommerce REST API (v3) sipariş nesneleri; özellik adları API'nin JSON adlarıdır.
+// WooCommerce REST API (v3) order objects; property names are the API's JSON names.
 namespace Britevan.Pridetec.Connect.Websiteleri.WooCommerce.Models
 {
     public class WooOrders

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 
-// WooCommerce REST API (v3) ürün, varyasyon ve kategori nesneleri; özellik adları API'nin JSON adlarıdır. İsteklerde
-// boş (null) bırakılan alanlar gönderilmez.
+// WooCommerce REST API (v3) product, variation and category objects; property names are the API's JSON names.
+// Fields left null are not sent.
 namespace Britevan.Pridetec.Connect.Websiteleri.WooCommerce.ProductModels
 {
     public class GetProductResponse
@@ -25,7 +25,7 @@ namespace Britevan.Pridetec.Connect.Websiteleri.WooCommerce.ProductModels
         public List<WooCategories> WooCategories { get; set; }
     }
 
-    /// <summary>Toplu güncellemenin sonucu; cevap gövdesindeki update listesi değişen kayıtlardır.</summary>
+    /// <summary>Result of a batch update; the update list in the response body holds the changed records.</summary>
     public class BatchResponse
     {
         public bool Success { get; set; }
@@ -136,7 +136,7 @@ namespace Britevan.Pridetec.Connect.Websiteleri.WooCommerce.ProductModels
         public int id { get; set; }
     }
 
-    /// <summary>Toplu stok güncellemesi: {"update": [{"id": .., "stock_quantity": ..}]}.</summary>
+    /// <summary>Batch stock update: {"update": [{"id": .., "stock_quantity": ..}]}.</summary>
     public class UpdateStockInventoryRequest
     {
         public List<StockInventoryItem> update { get; set; } = new List<StockInventoryItem>();
@@ -149,7 +149,7 @@ namespace Britevan.Pridetec.Connect.Websiteleri.WooCommerce.ProductModels
         public int? stock_quantity { get; set; }
     }
 
-    /// <summary>Toplu fiyat güncellemesi: {"update": [{"id": .., "regular_price": .., "sale_price": ..}]}.</summary>
+    /// <summary>Batch price update: {"update": [{"id": .., "regular_price": .., "sale_price": ..}]}.</summary>
     public class UpdateStockPriceRequest
     {
         public List<StockPriceItem> update { get; set; } = new List<StockPriceItem>();
