@@ -2,12 +2,19 @@ using System.Configuration;
 
 namespace Britevan.Pridetec.Properties
 {
-    /// <summary>Kullanıcı ayarları (user.config): veritabanı bağlantısı, lisans ve sürüm bilgileri.</summary>
+    /// <summary>User settings (user.config): database connection, licence and version.</summary>
     internal sealed partial class Settings : ApplicationSettingsBase
     {
         private static readonly Settings defaultInstance = (Settings)Synchronized(new Settings());
 
         public static Settings Default => defaultInstance;
+
+        /// <summary>Mono saves a setting still at its default as empty: give each its value first.</summary>
+        public override void Save()
+        {
+            foreach (SettingsProperty p in Properties) this[p.Name] = this[p.Name];
+            base.Save();
+        }
 
         [UserScopedSetting, DefaultSettingValue("True")]
         public bool UpgradeRequired { get => (bool)this[nameof(UpgradeRequired)]; set => this[nameof(UpgradeRequired)] = value; }

@@ -34,7 +34,7 @@ namespace Britevan.Pridetec.Utilities
         public void Dispose() => _timer.Dispose();
     }
 
-    /// <summary>Listelerde tek değeri Name adıyla gösteren sarmalayıcı.</summary>
+    /// <summary>Wraps a single value to show it in lists under the name Name.</summary>
     public class dm<T>
     {
         public dm(T name) { Name = name; }
