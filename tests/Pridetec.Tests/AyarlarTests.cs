@@ -327,7 +327,7 @@ namespace Pridetec.Tests
                     string mesaj = Gui.ModalYakala(() =>
                     {
                         A<SimpleButton>(frm, "btnEFaturaCariGuncelle").PerformClick();
-                        while (!A<SimpleButton>(frm, "btnEFaturaCariGuncelle").Enabled) { Application.DoEvents(); Thread.Sleep(20); }
+                        Gui.Bekle(() => A<SimpleButton>(frm, "btnEFaturaCariGuncelle").Enabled);
                     }, frm);
                     Assert.Contains("2 cari sorgulandı, 1 mükellef", mesaj);
                 });

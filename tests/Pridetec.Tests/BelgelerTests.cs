@@ -246,7 +246,7 @@ namespace Pridetec.Tests
                 Assert.Equal(new[] { "STK1", "STK2" }, b.faturaKalemList.Select(k => k.StokKodu));
                 Assert.Equal(toplam, b.seGenelToplam.Value);
 
-                BelgeVerisi.Yanitla(() => { BelgeVerisi.Olay(f, "btnBelgeYazdir_Click"); BelgeVerisi.Bekle(1000); });
+                BelgeVerisi.Yanitla(() => { BelgeVerisi.Olay(f, "btnBelgeYazdir_Click"); Gui.Bekle(() => Application.OpenForms.Cast<Form>().Any(x => x.Text == "HizliSatisDizayn")); });
                 Form onizleme = Application.OpenForms.Cast<Form>().Single(x => x.Text == "HizliSatisDizayn");
                 onizleme.Close();
 
@@ -312,7 +312,7 @@ namespace Pridetec.Tests
                     v.ActiveEditor.Text = "STK1";
                     v.PostEditor();
                     b.txtFaturaAciklama.Focus();
-                    BelgeVerisi.Bekle(500);
+                    Gui.Bekle(() => b.faturaKalemList.Count == 0);
                 }, DialogResult.OK);
                 Assert.Contains("Stok Kodu: STK1\n-1 Eksi bakiye", mesaj);
                 Assert.Empty(b.faturaKalemList);

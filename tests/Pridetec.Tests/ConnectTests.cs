@@ -32,17 +32,7 @@ namespace Pridetec.Tests
     public class ConnectTests
     {
         /// <summary>Koşul sağlanana (ya da süre dolana) kadar pencere olaylarını işletir.</summary>
-        private static bool Bekle(Func<bool> kosul, int ms = 10000)
-        {
-            var son = DateTime.Now.AddMilliseconds(ms);
-            while (!kosul())
-            {
-                if (DateTime.Now > son) return false;
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
-            return true;
-        }
+        private static bool Bekle(Func<bool> kosul, int ms = 60000) => Gui.Bekle(kosul, ms);
 
         private static Main MainAc()
         {
@@ -139,8 +129,9 @@ namespace Pridetec.Tests
                     metinler.AddRange(f.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance)
                         .Where(a => a.FieldType == typeof(string)).Select(a => a.GetValue(f) as string));
                     var buton = f.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == cevap.ToString());
-                    if (buton != null) buton.PerformClick();
-                    else f.DialogResult = cevap;
+                    Action kapat = () => { if (buton != null) buton.PerformClick(); else f.DialogResult = cevap; };
+                    // Başka iş parçacığının açtığı pencere (ürünün arka plan işinin mesajı) kendi iş parçacığında kapanır.
+                    if (f.InvokeRequired) f.BeginInvoke(kapat); else kapat();
                 }
             };
             timer.Start();
@@ -219,12 +210,12 @@ namespace Pridetec.Tests
                 var debouncer = Gui.Alan<Britevan.Pridetec.Utilities.Debouncer>(ekran, "_searchDebouncer");
                 Gui.Alan<ComboBoxEdit>(ekran, "cbStokTablo").Text = "STOKLAR";
                 debouncer.Invoke();
-                Bekle(() => false, 500);
+                Bekle(() => false, 400);
                 Gui.Alan<ComboBoxEdit>(ekran, "cbStokKodu").Text = "KOD";
                 debouncer.Invoke();
-                Bekle(() => false, 500);
+                Bekle(() => false, 400);
                 Assert.Null(Ayar("connect-target-stock-settings"));
-                Assert.True(Bekle(() => Ayar("connect-target-stock-settings") != null, 2000));
+                Assert.True(Bekle(() => Ayar("connect-target-stock-settings") != null));
                 var ayar = Newtonsoft.Json.JsonConvert.DeserializeObject<TargetDbStokSettingDto>(Ayar("connect-target-stock-settings"));
                 Assert.Equal("STOKLAR", ayar.StokTablo);
                 Assert.Equal("KOD", ayar.StokKodu);
@@ -669,7 +660,7 @@ namespace Pridetec.Tests
                 Assert.False(Gui.Alan<DateEdit>(ekran, "deTarih1").Enabled);
                 Adimlar(() => Gui.Alan<SimpleButton>(ekran, "btnExcelAktar").PerformClick(), f => DosyaSec(f, excel));
                 Assert.True(Bekle(() => Application.OpenForms.Cast<Form>().Any(f => f.Modal && f.Text == "Bilgi")));
-                Cevapla(DialogResult.OK, () => { });
+                Cevapla(DialogResult.OK, () => Bekle(() => !Application.OpenForms.Cast<Form>().Any(f => f.Modal && f.Text == "Bilgi")));
             });
             Assert.Equal(new[] { "A Ltd", "B A.Ş." }, new SQLiteDatabase().GetDataTable("select TITLE from EFaturaMukellef order by IDENTIFIER").Rows.Cast<DataRow>().Select(r => (string)r[0]));
             var stg = new SQLiteDatabase().GetDataTable("select ACCOUNT, ENTERED_DR, ENTERED_CR, GL_CONCATENATED_SEGMENTS from XXGL_NETC_EXPORT_STG order by JE_LINE_NUM");

@@ -81,12 +81,7 @@ namespace Pridetec.Tests
 
         public static void Bekle(Func<bool> kosul)
         {
-            for (int i = 0; i < 200 && !kosul(); i++)
-            {
-                Application.DoEvents();
-                Thread.Sleep(25);
-            }
-            Assert.True(kosul());
+            Assert.True(Gui.Bekle(kosul));
         }
     }
 

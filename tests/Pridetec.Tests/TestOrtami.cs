@@ -1,4 +1,6 @@
 using System;
+using System.Collections;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -57,28 +59,79 @@ namespace Pridetec.Tests
     /// <summary>Pencere testleri için yardımcılar (Xvfb altında çalışır).</summary>
     public static class Gui
     {
+        /// <summary>Pencere testlerinin süreç boyunca yaşayan STA iş parçacığı ve ona verilen işler.</summary>
+        private sealed class ArayuzIsParcacigi
+        {
+            public readonly BlockingCollection<Action> Isler = new BlockingCollection<Action>();
+
+            public ArayuzIsParcacigi()
+            {
+                var t = new Thread(() =>
+                {
+                    var baglam = new Control();
+                    baglam.CreateControl();
+                    typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", BindingFlags.NonPublic | BindingFlags.Static)?.SetValue(null, baglam);
+                    foreach (var gorev in Isler.GetConsumingEnumerable()) gorev();
+                }) { IsBackground = true };
+                t.SetApartmentState(ApartmentState.STA);
+                t.Start();
+            }
+        }
+
+        private static ArayuzIsParcacigi arayuz;
+
         /// <summary>
-        /// Eylemi bir STA iş parçacığında çalıştırır; hatayı çağırana taşır. Mono'nun WindowsFormsSynchronizationContext'i
-        /// her şeyi süreçte ilk pencere açan iş parçacığındaki tek bir kontrole gönderir; o iş parçacığı önceki testle
-        /// bittiğinden arka plan işlerinin (BackgroundWorker) sonuçları bu testin pencerelerine gelsin diye kontrol buradakiyle
-        /// değiştirilir. Takılan bir test sessizce beklemez, zaman aşımıyla başarısız olur.
+        /// Eylemi pencere testlerinin tek, süreç boyunca yaşayan STA iş parçacığında çalıştırır; hatayı çağırana taşır.
+        /// Bütün pencereler aynı iş parçacığında yaşar: Mono'da X olaylarını ikinci bir iş parçacığı da okursa ScrollWindow
+        /// beklediği olayı kaçırıp sonsuza dek bekleyebilir. Her testten sonra açık kalan pencereler kapatılır, çalışan
+        /// zamanlayıcılar durdurulur (sonraki teste taşmasınlar). Mono'nun WindowsFormsSynchronizationContext'i arka plan
+        /// işlerinin (BackgroundWorker) sonuçlarını süreçte ilk yaratılan tek bir kontrole gönderir; o kontrol bu iş
+        /// parçacığınınkiyle değiştirilir. Takılan bir test sessizce beklemez, zaman aşımıyla başarısız olur; sonraki test
+        /// yeni bir iş parçacığında çalışır.
         /// </summary>
         public static void Sta(Action eylem)
         {
+            var ui = arayuz ?? (arayuz = new ArayuzIsParcacigi());
             Exception hata = null;
-            var t = new Thread(() =>
+            var bitti = new ManualResetEventSlim();
+            ui.Isler.Add(() =>
             {
-                var baglam = new Control();
-                baglam.CreateControl();
-                typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", BindingFlags.NonPublic | BindingFlags.Static)?.SetValue(null, baglam);
                 try { eylem(); }
                 catch (Exception ex) { hata = ex; }
-                finally { foreach (var f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose(); }
-            }) { IsBackground = true };
-            t.SetApartmentState(ApartmentState.STA);
-            t.Start();
-            if (!t.Join(TimeSpan.FromMinutes(3))) throw new TimeoutException("Pencere testi 3 dakikada bitmedi.");
+                finally { Temizle(); bitti.Set(); }
+            });
+            if (!bitti.Wait(TimeSpan.FromMinutes(3)))
+            {
+                ui.Isler.CompleteAdding();
+                arayuz = null;
+                throw new TimeoutException("Pencere testi 3 dakikada bitmedi.");
+            }
             if (hata != null) throw new Exception(hata.Message, hata);
+        }
+
+        /// <summary>Testin açık bıraktığı pencereleri kapatır (başka iş parçacığınınkini kendi iş parçacığında), zamanlayıcılarını durdurur.</summary>
+        private static void Temizle()
+        {
+            foreach (var f in Application.OpenForms.Cast<Form>().ToList())
+                if (f.InvokeRequired) f.BeginInvoke(new Action(f.Close));
+                else f.Dispose();
+            var kuyruklar = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUIX11")?.GetField("MessageQueues", BindingFlags.NonPublic | BindingFlags.Static)?.GetValue(null) as Hashtable;
+            var kuyruk = kuyruklar?[Thread.CurrentThread];
+            if (kuyruk?.GetType().GetField("timer_list", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(kuyruk) is ArrayList zamanlayicilar)
+                foreach (var z in zamanlayicilar.ToArray().OfType<System.Windows.Forms.Timer>()) z.Stop();
+        }
+
+        /// <summary>Koşul sağlanana (ya da süre dolana) kadar pencere olaylarını işletir; koşulun sağlanıp sağlanmadığını döner.</summary>
+        public static bool Bekle(Func<bool> kosul, int ms = 60000)
+        {
+            var son = DateTime.Now.AddMilliseconds(ms);
+            while (!kosul())
+            {
+                if (DateTime.Now > son) return false;
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            return true;
         }
 
         public static T Alan<T>(object nesne, string ad)
