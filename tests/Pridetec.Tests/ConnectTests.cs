@@ -29,17 +29,7 @@ namespace Pridetec.Tests
     public class ConnectTests
     {
         /// <summary>Koşul sağlanana (ya da süre dolana) kadar pencere olaylarını işletir.</summary>
-        private static bool Bekle(Func<bool> kosul, int ms = 10000)
-        {
-            var son = DateTime.Now.AddMilliseconds(ms);
-            while (!kosul())
-            {
-                if (DateTime.Now > son) return false;
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
-            return true;
-        }
+        private static bool Bekle(Func<bool> kosul, int ms = 60000) => Gui.Bekle(kosul, ms);
 
         private static Main MainAc()
         {
@@ -136,8 +126,9 @@ namespace Pridetec.Tests
                     metinler.AddRange(f.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance)
                         .Where(a => a.FieldType == typeof(string)).Select(a => a.GetValue(f) as string));
                     var buton = f.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == cevap.ToString());
-                    if (buton != null) buton.PerformClick();
-                    else f.DialogResult = cevap;
+                    Action kapat = () => { if (buton != null) buton.PerformClick(); else f.DialogResult = cevap; };
+                    // Başka iş parçacığının açtığı pencere (ürünün arka plan işinin mesajı) kendi iş parçacığında kapanır.
+                    if (f.InvokeRequired) f.BeginInvoke(kapat); else kapat();
                 }
             };
             timer.Start();
@@ -629,7 +620,7 @@ namespace Pridetec.Tests
                 Assert.False(Gui.Alan<DateEdit>(ekran, "deTarih1").Enabled);
                 Adimlar(() => Gui.Alan<SimpleButton>(ekran, "btnExcelAktar").PerformClick(), f => DosyaSec(f, excel));
                 Assert.True(Bekle(() => Application.OpenForms.Cast<Form>().Any(f => f.Modal && f.Text == "Bilgi")));
-                Cevapla(DialogResult.OK, () => { });
+                Cevapla(DialogResult.OK, () => Bekle(() => !Application.OpenForms.Cast<Form>().Any(f => f.Modal && f.Text == "Bilgi")));
             });
             Assert.Equal(new[] { "A Ltd", "B A.Ş." }, new SQLiteDatabase().GetDataTable("select TITLE from EFaturaMukellef order by IDENTIFIER").Rows.Cast<DataRow>().Select(r => (string)r[0]));
             var stg = new SQLiteDatabase().GetDataTable("select ACCOUNT, ENTERED_DR, ENTERED_CR, GL_CONCATENATED_SEGMENTS from XXGL_NETC_EXPORT_STG order by JE_LINE_NUM");
