@@ -39,6 +39,12 @@ namespace Britevan.Pridetec
         private static string MobilDev => Properties.Settings.Default.MobilDevServisi;
         private static string FigenSoft => Properties.Settings.Default.FigenSoftServisi;
 
+        /// <summary>Opens a MobilDev session with the account's key and secret; its access token, or null.</summary>
+        public static string MobilDevOturum(string apiKey, string apiSecret) => (string)IzinIstegi(MobilDev, "/token", "", new { apiKey, apiSecret })?["access_token"];
+
+        /// <summary>The account's consent forms (collector ids) at MobilDev.</summary>
+        public static string[] MobilDevCollectors(string token) => IzinIstegi(MobilDev, "/collectors", token, null)?.ToObject<string[]>() ?? new string[0];
+
         /// <summary>The phone's consents at MobilDev; null if there is no record.</summary>
         public static MobilDevIvtCheck GetMobilDevIvtCheck(string token, string gsm)
         {

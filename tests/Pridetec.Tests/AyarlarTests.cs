@@ -30,7 +30,7 @@ namespace Pridetec.Tests
     {
         private static void Ekle(string tablo, Hashtable veri) => new SQLiteDatabase().Insert(tablo, veri);
 
-        private static Parametre ParametreAc(Main main)
+        internal static Parametre ParametreAc(Main main)
         {
             Gui.Alan<BarButtonItem>(main, "barBtnParametre").PerformClick();
             return main.MdiChildren.OfType<Parametre>().Last();
@@ -39,7 +39,7 @@ namespace Pridetec.Tests
         private static T A<T>(object form, string ad) => Gui.Alan<T>(form, ad);
 
         /// <summary>Sekmeyi öne getirir (gizli sekmedeki buton tıklanamaz).</summary>
-        private static void Sekme(Parametre frm, string ad) => A<XtraTabControl>(frm, "xtraTabControl1").SelectedTabPage = A<XtraTabPage>(frm, ad);
+        internal static void Sekme(Parametre frm, string ad) => A<XtraTabControl>(frm, "xtraTabControl1").SelectedTabPage = A<XtraTabPage>(frm, ad);
 
         /// <summary>Açılan ilk yeni pencerede eylemi bir zamanlayıcıyla çalıştırır (kalıcı pencereleri sürmek için).</summary>
         private static void PencereAcilinca(Func<Form, bool> eylem, params Form[] bilinen)
@@ -286,13 +286,8 @@ namespace Pridetec.Tests
             });
         }
 
-        /// <summary>
-        /// Ayarlar Program.Main'in ilk açılış adımından (Upgrade, Save) sonra yeniden okunduğu gibiyken servis adresleri
-        /// varsayılanındadır; e-Fatura mükellef güncellemesi numarası olan carileri o adresteki mükellef servisine
-        /// (stubs/EFaturaMukellefKontrol) sorar, mükellefleri listeye yazar.
-        /// </summary>
-        [Fact]
-        public void MukellefGuncellemesiCarileriSorarMukellefleriListeyeYazar()
+        /// <summary>Ayarlar, yeni bir user.config'te Program.Main'in ilk açılış adımından (Upgrade, Save) sonra yeniden okunduğu gibi.</summary>
+        internal static Britevan.Pridetec.Properties.Settings IlkAcilisAyarlari()
         {
             var ayar = Britevan.Pridetec.Properties.Settings.Default;
             _ = ayar.UpgradeRequired; // Mono user.config'in yolunu ilk okumada belirler
@@ -307,6 +302,27 @@ namespace Pridetec.Tests
                 ayar.Save();
             }
             ayar.Reload(); // sonraki açılış user.config'ten okur
+            return ayar;
+        }
+
+        /// <summary>stubs/'taki bir stand-in'i ayrı süreç olarak başlatır; dinlemeye başlayınca yazdığı satırı bekler.</summary>
+        internal static Process ServisBaslat(string ad, string argumanlar)
+        {
+            string exe = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/" + ad + "/bin/Debug/" + ad + ".exe"));
+            var servis = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + argumanlar) { UseShellExecute = false, RedirectStandardOutput = true });
+            Assert.NotNull(servis.StandardOutput.ReadLine());
+            return servis;
+        }
+
+        /// <summary>
+        /// Ayarlar Program.Main'in ilk açılış adımından (Upgrade, Save) sonra yeniden okunduğu gibiyken servis adresleri
+        /// varsayılanındadır; e-Fatura mükellef güncellemesi numarası olan carileri o adresteki mükellef servisine
+        /// (stubs/EFaturaMukellefKontrol) sorar, mükellefleri listeye yazar.
+        /// </summary>
+        [Fact]
+        public void MukellefGuncellemesiCarileriSorarMukellefleriListeyeYazar()
+        {
+            var ayar = IlkAcilisAyarlari();
             Assert.Equal(new[] { "http://localhost:41971/", "http://localhost:41972/", "http://localhost:41973/" }, new[] { ayar.EFaturaMukellefServisi, ayar.MobilDevServisi, ayar.FigenSoftServisi });
 
             TestVeritabani.Hazirla();
@@ -315,11 +331,9 @@ namespace Pridetec.Tests
             Ekle("CariKarti", new Hashtable { ["@CariKodu"] = "C3" });
             string kayitlar = Path.Combine(Path.GetTempPath(), "mukellef-" + Guid.NewGuid().ToString("N") + ".json");
             File.WriteAllText(kayitlar, "[{\"no\":\"1111111111\",\"unvan\":\"A Ltd\",\"alias\":\"urn:mail:defaultpk@a\",\"tip\":\"OZEL\"}]");
-            string exe = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/EFaturaMukellefKontrol/bin/Debug/EFaturaMukellefKontrol.exe"));
-            var servis = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + ayar.EFaturaMukellefServisi + " \"" + kayitlar + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
+            var servis = ServisBaslat("EFaturaMukellefKontrol", ayar.EFaturaMukellefServisi + " \"" + kayitlar + "\"");
             try
             {
-                Assert.NotNull(servis.StandardOutput.ReadLine()); // dinlemeye başlayınca yazar
                 Gui.Sta(() =>
                 {
                     var frm = new Parametre();

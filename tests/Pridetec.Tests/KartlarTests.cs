@@ -262,6 +262,69 @@ namespace Pridetec.Tests
             });
         }
 
+        /// <summary>
+        /// İzin (IVT) kontrolü, ayarlar ilk açılıştaki gibiyken: MobilDev Parametre'den seçilir (anahtar ve gizli anahtar girilince
+        /// izin formları servisten gelir), hızlı cari girişi izinleri servise kaydedip telefona giden kodla doğrular; Sabit Kartlar /
+        /// Kişiler > Cari Kartı'nda aynı telefonun Kontrol'ü izin kutularını servisteki (stubs/MobilDev) kayıttan doldurur.
+        /// </summary>
+        [Fact]
+        public void CariKarti_izin_kontrolu_kutulari_MobilDev_kaydindan_doldurur()
+        {
+            var ayar = AyarlarTests.IlkAcilisAyarlari();
+            TestVeritabani.Hazirla();
+            new Britevan.Pridetec.Ayarlar.ParametreIslemleri().Kaydet("Satis", new Britevan.Pridetec.Ayarlar.SatisParametre { MuhtelifFatCariGiris = true, MuhtelifFatCariKaydetSecenek = true, MuhtelifFatOtoCariKod = true, MuhtelifFatOtoCariKodSeri = "M" });
+            var servis = AyarlarTests.ServisBaslat("MobilDev", ayar.MobilDevServisi + " FORM1");
+            try
+            {
+                Gui.Sta(() =>
+                {
+                    var main = new Main();
+                    main.Show();
+                    var par = AyarlarTests.ParametreAc(main);
+                    Gui.Alan<CheckEdit>(par, "ceKVKKUygulansin").Checked = true;
+                    Gui.ModalYakala(() => Tikla(par, "btnGenelParametre"), main, par);
+                    AyarlarTests.Sekme(par, "tabMagazacilikParametre");
+                    Gui.Alan<ComboBoxEdit>(par, "cbIvtFirma").SelectedIndex = 0; // Mobildev
+                    Yaz(par, "txtMobildevApiKey", "anahtar");
+                    Yaz(par, "txtMobildevApiSecret", "gizli");
+                    Cagir(par, "txtMobildevApiSecret_Validated", par, EventArgs.Empty); // kutudan çıkılınca
+                    var formlar = (ComboBox)Gui.Alan<Control>(par, "lueMobildevCollectorId").Controls[0];
+                    formlar.SelectedIndex = formlar.FindStringExact("FORM1");
+                    Gui.ModalYakala(() => Tikla(par, "btnMagazacilikKaydet"), main, par);
+                    par.Close();
+
+                    Gui.Alan<BarButtonItem>(main, "barBtnSatisFaturasi").PerformClick();
+                    var fatura = main.MdiChildren.OfType<Britevan.Pridetec.SatisIslemleri.SatisFaturasi>().Single();
+                    string sms = null;
+                    Modallar(() => Gui.Alan<ComboBoxEdit>(fatura, "cbTip").EditValue = "Muhtelif", fatura, f =>
+                    {
+                        foreach (var (alan, deger) in new[] { ("txtCariAdi", "Ali Veli"), ("txtCariIlce", "Kadıköy"), ("txtCariIl", "İstanbul"), ("txtCariAdres", "Moda Cd. 1"), ("txtCariTel", "5321234567"), ("txtEmail", "ali@example.com") })
+                            Yaz(f, alan, deger);
+                        Gui.Alan<CheckEdit>(f, "ceEttkArama").Checked = false;
+                        f.BeginInvoke((Action)(() => Tikla(f, "btnKaydet"))); // Mono'nun zamanlayıcısı iç içe çalışmaz: doğrulama penceresi bu adım bitince gelir
+                    }, f =>
+                    {
+                        sms = servis.StandardOutput.ReadLine(); // telefona giden doğrulama kodu
+                        ((Britevan.Pridetec.SatisIslemleri.InputDialog)f).txtInput.Text = sms.Substring(sms.LastIndexOf(' ') + 1);
+                        f.DialogResult = DialogResult.OK;
+                    });
+                    Assert.Contains("5321234567", sms);
+
+                    Gui.Alan<BarButtonItem>(main, "barBtnKisilerCariKarti").PerformClick();
+                    var kart = main.MdiChildren.OfType<CariKarti>().Single();
+                    Yaz(kart, "txtCariTel", "0532 123 45 67");
+                    Cagir(kart, "lIvtKontrol_Click", kart, EventArgs.Empty);
+                    Assert.Equal(new[] { true, true, true, false, true }, new[] { "ceKvkk", "ceEttk", "ceEttkSms", "ceEttkArama", "ceEttkEposta" }.Select(c => Gui.Alan<CheckEdit>(kart, c).Checked));
+                    Assert.Equal("ali@example.com", Gui.Alan<Control>(kart, "txtEmail").Text);
+                });
+            }
+            finally
+            {
+                servis.Kill();
+                servis.WaitForExit(5000);
+            }
+        }
+
         [Fact]
         public void Cari_ve_stok_islemleri_sube_kisitina_kod_ve_barkoda_uyar()
         {

@@ -140,9 +140,11 @@ namespace Britevan.Pridetec.Ayarlar
             cb.EditValue = secili;
         }
 
-        /// <summary>The MobilDev account asks the service for its session and collector list; that service is not in this installation.</summary>
+        /// <summary>With the MobilDev key and secret, opens a session (its token is saved with the tab) and lists the account's consent forms.</summary>
         private void txtMobildevApiSecret_Validated(object sender, EventArgs e)
         {
+            _magazacilikParametreleri.MobilDevAccessToken = Helper.MobilDevOturum(txtMobildevApiKey.Text, txtMobildevApiSecret.Text) ?? "";
+            lueMobildevCollectorId.Properties.DataSource = Helper.MobilDevCollectors(_magazacilikParametreleri.MobilDevAccessToken).Select(c => new { CollectorId = c }).ToArray();
         }
 
         #endregion
