@@ -208,6 +208,8 @@ namespace Britevan.Pridetec.Connect.XmlIslemleri
             {
                 components.Dispose();
             }
+            // The debouncer's timer would otherwise still call Kaydet on the closed form.
+            if (disposing) _searchDebouncer.Dispose();
             base.Dispose(disposing);
         }
     }
