@@ -98,7 +98,9 @@ namespace Pridetec.Tests
             {
                 try { eylem(); }
                 catch (Exception ex) { hata = ex; }
-                finally { Temizle(); bitti.Set(); }
+                try { Temizle(); }
+                catch (Exception ex) { hata = hata ?? ex; }
+                bitti.Set();
             });
             if (!bitti.Wait(TimeSpan.FromMinutes(3)))
             {
