@@ -63,18 +63,22 @@ namespace Pridetec.Tests
         private sealed class ArayuzIsParcacigi
         {
             public readonly BlockingCollection<Action> Isler = new BlockingCollection<Action>();
+            private Control baglam;
 
             public ArayuzIsParcacigi()
             {
-                var t = new Thread(() =>
-                {
-                    var baglam = new Control();
-                    baglam.CreateControl();
-                    typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", BindingFlags.NonPublic | BindingFlags.Static)?.SetValue(null, baglam);
-                    foreach (var gorev in Isler.GetConsumingEnumerable()) gorev();
-                }) { IsBackground = true };
+                var t = new Thread(() => { foreach (var gorev in Isler.GetConsumingEnumerable()) gorev(); }) { IsBackground = true };
                 t.SetApartmentState(ApartmentState.STA);
                 t.Start();
+            }
+
+            /// <summary>İlk işte (hatası teste düşsün diye) senkronizasyon bağlamının kontrolünü bu iş parçacığında kurar.</summary>
+            public void BaglamiKur()
+            {
+                if (baglam != null) return;
+                baglam = new Control();
+                baglam.CreateControl();
+                typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", BindingFlags.NonPublic | BindingFlags.Static)?.SetValue(null, baglam);
             }
         }
 
@@ -96,7 +100,11 @@ namespace Pridetec.Tests
             var bitti = new ManualResetEventSlim();
             ui.Isler.Add(() =>
             {
-                try { eylem(); }
+                try
+                {
+                    ui.BaglamiKur();
+                    eylem();
+                }
                 catch (Exception ex) { hata = ex; }
                 try { Temizle(); }
                 catch (Exception ex) { hata = hata ?? ex; }
