@@ -27,7 +27,8 @@ namespace InposService.Tests
             var t = new Thread(() => Program.Main(new[] { Port.ToString() })) { IsBackground = true };
             t.SetApartmentState(ApartmentState.STA);
             t.Start();
-            for (int i = 0; i < 100; i++)
+            // Under load the start may take long: wait while the service thread lives.
+            for (int i = 0; i < 1200 && t.IsAlive; i++)
             {
                 try { using (new TcpClient("127.0.0.1", Port)) return; }
                 catch (SocketException) { Thread.Sleep(100); }

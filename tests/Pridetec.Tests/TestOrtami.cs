@@ -129,6 +129,10 @@ namespace Pridetec.Tests
             var kuyruk = kuyruklar?[Thread.CurrentThread];
             if (kuyruk?.GetType().GetField("timer_list", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(kuyruk) is ArrayList zamanlayicilar)
                 foreach (var z in zamanlayicilar.ToArray().OfType<System.Windows.Forms.Timer>()) z.Stop();
+            // Kapanan pencerelerin yazı tipleri bu iş parçacığı beklerken sonlandırılır: libgdiplus, sonlandırıcı
+            // iş parçacığı yazı tipi silerken bu iş parçacığı çizerse yığınını bozabilir (test süreci çöker).
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
         }
 
         /// <summary>Koşul sağlanana (ya da süre dolana) kadar pencere olaylarını işletir; koşulun sağlanıp sağlanmadığını döner.</summary>
