@@ -140,7 +140,8 @@ namespace Pridetec.Tests
                 var gp = new ParametreIslemleri().GenelParametreOku();
                 Assert.True(gp.TwoFactorCode);
                 Assert.Equal("Dat", gp.TwoFactorIslem);
-                string uri = new ZXing.BarcodeReader().Decode(qr).Text;
+                // Resim yalnız koddan ibarettir, öyle okunur (varsayılan arama rastgele anahtarların yaklaşık 75'te birini okuyamıyordu).
+                string uri = new ZXing.BarcodeReader { Options = { PureBarcode = true } }.Decode(qr).Text;
                 Assert.StartsWith("otpauth://totp/", uri);
                 Assert.Contains("secret=" + Base32Encoding.ToString(Encoding.UTF8.GetBytes(gp.TwoFactorPass)).TrimEnd('='), uri);
 
