@@ -566,7 +566,8 @@ namespace Pridetec.Tests
 
         /// <summary>
         /// "Oracle Aktar": e-fatura mükellef listesi (| ayraçlı, başlıklı, satıra bölünmüş kayıtlı) alınır, muhasebe fişi
-        /// satırları hesap eşleştirmesiyle Oracle GL ara tablosuna aktarılır (ikinci aktarım aynı fişi yazmaz) ve ara tablo
+        /// satırları hesap eşleştirmesiyle Oracle GL ara tablosuna aktarılır (başka şirketin aynı numaralı satırı onu
+        /// engellemez, ikinci aktarım aynı fişi yazmaz) ve ara tablo
         /// xlsx'e yazılır.
         /// </summary>
         [Fact]
@@ -590,6 +591,7 @@ namespace Pridetec.Tests
             foreach (var (hesap, ba, tutar) in new[] { ("120.01.001", "B", 1180m), ("600.01", "A", 1000m), ("391.01", "A", 180m) })
                 db.Insert("MuhasebeFisDetay", new Hashtable(fis) { ["@SiraNo"] = ++sira, ["@HesapKodu"] = hesap, ["@BorcAlacak"] = ba, ["@Tutar"] = tutar, ["@EvrakNo"] = "F-1", ["@Aciklama"] = "Satış faturası" });
             db.Insert("HesapPlani", new Hashtable { ["@SirketKodu"] = 1, ["@SubeKodu"] = 1, ["@HesapKodu"] = "600.01", ["@HesapAdi"] = "Yurt İçi Satışlar" });
+            db.Insert("XXGL_NETC_EXPORT_STG", new Hashtable { ["@NET1_Transaction_ID"] = "1", ["@COMPANY"] = "02", ["@SUBCOMPANY"] = "00", ["@ACCOUNTING_DATE"] = DateTime.Today }, false);
             Gui.Sta(() =>
             {
                 var ekran = EkranAc<BrimerixOracleEntegrasyon>(MainAc(), "barBtnOracleAktar");
@@ -623,13 +625,13 @@ namespace Pridetec.Tests
                 Cevapla(DialogResult.OK, () => Bekle(() => !Application.OpenForms.Cast<Form>().Any(f => f.Modal && f.Text == "Bilgi")));
             });
             Assert.Equal(new[] { "A Ltd", "B A.Ş." }, new SQLiteDatabase().GetDataTable("select TITLE from EFaturaMukellef order by IDENTIFIER").Rows.Cast<DataRow>().Select(r => (string)r[0]));
-            var stg = new SQLiteDatabase().GetDataTable("select ACCOUNT, ENTERED_DR, ENTERED_CR, GL_CONCATENATED_SEGMENTS from XXGL_NETC_EXPORT_STG order by JE_LINE_NUM");
+            var stg = new SQLiteDatabase().GetDataTable("select ACCOUNT, ENTERED_DR, ENTERED_CR, GL_CONCATENATED_SEGMENTS from XXGL_NETC_EXPORT_STG where COMPANY = '01' order by JE_LINE_NUM");
             Assert.Equal(new[] { "1200100", "6000100", "391.01" }, stg.Rows.Cast<DataRow>().Select(r => (string)r["ACCOUNT"]));
             Assert.Equal("01.00.10.6000100.C60.P1", stg.Rows[1]["GL_CONCATENATED_SEGMENTS"]);
             Assert.Equal(1180m, Convert.ToDecimal(stg.Rows[0]["ENTERED_DR"]));
             Assert.Equal(180m, Convert.ToDecimal(stg.Rows[2]["ENTERED_CR"]));
             using (var kitap = new ClosedXML.Excel.XLWorkbook(excel))
-                Assert.Equal(4, kitap.Worksheet(1).RowsUsed().Count());
+                Assert.Equal(5, kitap.Worksheet(1).RowsUsed().Count());
         }
     }
 }

@@ -128,7 +128,10 @@ namespace Pridetec.Tests
             Assert.Equal(91m, Convert.ToDecimal(Sorgu("select Tutar from HizliSatisTahsilat where OdemeTipi = 'NAKİT'").Rows[0][0]));
         }
 
-        /// <summary>Ödeme ekranında "Basım" açıkken kaydedilen satış dizaynıyla basılır (önizlenir), kapalıyken basılmaz.</summary>
+        /// <summary>
+        /// Ödeme ekranında "Basım" açıkken kaydedilen satış dizaynıyla basılır (önizlenir), kapalıyken basılmaz; Parametre'nin
+        /// "Basım yapılsın seçeneği işaretsiz gelsin" seçeneği işaretliyken satış basılmadan (dizayn yokken de uyarısız) kaydedilir.
+        /// </summary>
         [Fact]
         public void BasimAcikkenSatisBasilirKapalikenBasilmaz()
         {
@@ -149,8 +152,20 @@ namespace Pridetec.Tests
                     Assert.Equal(basim ? once + 1 : once, onizlemeler().Length);
                 }
                 Assert.Contains("STK1", BelgeVerisi.SayfaMetni(onizlemeler().Single()).Split('\n'));
+
+                var p = new ParametreIslemleri();
+                var satis = p.SatisParametreOku();
+                satis.BasimYapilsin = true;
+                p.Kaydet("Satis", satis);
+                new SQLiteDatabase().ExecuteNonQuery("delete from Dizayn");
+                Gui.Alan<TextEdit>(hs, "txtStokKodu").Text = "STK1";
+                Tikla(hs, "btnEkle");
+                string mesaj = null;
+                Modalda<HizliSatisOdeme>(() => Tikla(hs, "btnOdeme"), f => mesaj = Gui.ModalYakala(() => Tikla(f, "btnNakit"), f));
+                Assert.Equal("", mesaj);
+                Assert.Single(onizlemeler());
             });
-            Assert.Equal(2, Sorgu("select Id from Fatura").Rows.Count);
+            Assert.Equal(3, Sorgu("select Id from Fatura").Rows.Count);
         }
 
         /// <summary>

@@ -1,6 +1,6 @@
 /*
  * Oracle GL transfer: from the voucher lines of the session's company, branch and period, copies the vouchers not yet
- * written (NET1_Transaction_ID = ReferansNo) to the staging table (the draft table when ceDraft is ticked); with
+ * written (NET1_Transaction_ID = ReferansNo on a line of the same COMPANY, SUBCOMPANY and accounting year) to the staging table (the draft table when ceDraft is ticked); with
  * aktarimTarih only that day's. The account goes to the Oracle account of the longest matching account code prefix, or
  * keeps its own code; the other segments come from the match, or from the default settings when empty. The copied lines show in gridControl2.
  */
@@ -29,14 +29,21 @@ namespace Britevan.Pridetec.OzelUygulama
                 }
                 string tablo = ceDraft.Checked ? "XXGL_NETC_EXPORT_STG_DRAFT" : "XXGL_NETC_EXPORT_STG";
                 Veritabani db = Helper.MerkezVeritabani();
-                var ht = new Hashtable { ["@SirketKodu"] = Security.SirketKodu, ["@SubeKodu"] = Security.SubeKodu, ["@Donem"] = Security.Donem };
+                var ht = new Hashtable
+                {
+                    ["@SirketKodu"] = Security.SirketKodu, ["@SubeKodu"] = Security.SubeKodu, ["@Donem"] = Security.Donem,
+                    ["@Company"] = _defaultMapping.Company ?? "", ["@SubCompany"] = _defaultMapping.SubCompany ?? "",
+                    ["@DonemBasi"] = new DateTime(Security.Donem, 1, 1), ["@DonemSonu"] = new DateTime(Security.Donem + 1, 1, 1)
+                };
                 string sql = @"select f.ReferansNo, f.YevmiyeNo, f.Tarih, d.HesapKodu, p.HesapAdi, d.EvrakTarihi, d.EvrakNo, d.Aciklama, d.BorcAlacak, d.Tutar
                                from MuhasebeFis f with(nolock)
                                inner join MuhasebeFisDetay d with(nolock) on f.SirketKodu = d.SirketKodu and f.SubeKodu = d.SubeKodu
                                     and f.Donem = d.Donem and f.ReferansNo = d.ReferansNo
                                left join HesapPlani p with(nolock) on p.SirketKodu = d.SirketKodu and p.SubeKodu = d.SubeKodu and p.HesapKodu = d.HesapKodu
                                where f.SirketKodu = @SirketKodu and f.SubeKodu = @SubeKodu and f.Donem = @Donem
-                               and not exists (select 1 from " + tablo + " s where s.NET1_Transaction_ID = f.ReferansNo)";
+                               and not exists (select 1 from " + tablo + @" s where s.NET1_Transaction_ID = f.ReferansNo
+                                    and isnull(s.COMPANY, '') = @Company and isnull(s.SUBCOMPANY, '') = @SubCompany
+                                    and s.ACCOUNTING_DATE >= @DonemBasi and s.ACCOUNTING_DATE < @DonemSonu)";
                 if (aktarimTarih.HasValue)
                 {
                     sql += " and f.Tarih = @Tarih";

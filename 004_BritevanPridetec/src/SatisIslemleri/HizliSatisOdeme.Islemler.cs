@@ -339,6 +339,7 @@ namespace Britevan.Pridetec.SatisIslemleri
             _fisSeri = satis.FisSeri;
             _siparisSeri = satis.SiparisSeri;
             _tumuSecili = satis.HizliSatisOdemeTumuSecili;
+            ceBasim.Checked = !satis.BasimYapilsin;
 
             btnNakit.Enabled = satis.NakitSatisYapilsin;
             btnKrediKarti.Enabled = satis.KrediKartiSatisiYapilsin;
