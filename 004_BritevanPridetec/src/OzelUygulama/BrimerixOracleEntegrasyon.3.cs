@@ -1,7 +1,8 @@
 /*
  * Oracle GL transfer: from the voucher lines of the session's company, branch and period, copies the vouchers not yet
  * written (NET1_Transaction_ID = ReferansNo on a line of the same COMPANY, SUBCOMPANY and accounting year) to the
- * staging table (the draft table when ceDraft is ticked); with aktarimTarih only that day's. The account goes to the Oracle account of the longest matching account code prefix, or
+ * staging table (the draft table when ceDraft is ticked); with aktarimTarih only that day's. The account goes to the
+ * Oracle account of the longest matching account code prefix, or
  * keeps its own code; the other segments come from the match, or from the default settings when empty. The copied lines show in gridControl2.
  */
 using System;
