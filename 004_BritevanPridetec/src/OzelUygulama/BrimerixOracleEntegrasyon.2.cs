@@ -436,10 +436,14 @@ namespace Britevan.Pridetec.OzelUygulama
                     outputTable = dbType == Helper.CenterDbDype.SQLite ? sqLiteDatabase.GetDataTable(sql) : msSqLiteDatabase.GetDataTable(sql);
                 }
 
-                gridControl1.DataSource = outputTable;
-                // Writes the bound table as an xlsx workbook to the path chosen in the save
-                // dialog.
-                gridControl1.ExportToXlsx(saveFileDialog1.FileName);
+                // Binding and export run on the grid's UI thread, which paints it meanwhile.
+                gridControl1.Invoke(new Action(() =>
+                {
+                    gridControl1.DataSource = outputTable;
+                    // Writes the bound table as an xlsx workbook to the path chosen in the save
+                    // dialog.
+                    gridControl1.ExportToXlsx(saveFileDialog1.FileName);
+                }));
                 XtraMessageBox.Show("Aktarım işlemi bitti.","Bilgi",MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             catch (Exception ex)
