@@ -126,7 +126,7 @@ namespace Britevan.TokenBridge
                 // This keeps at most the last 500 entries. For example, 1203 entries start at
                 // index 703, and 120 entries start at 0 and show all of them.
                 int baslangic = Math.Max(0, satirlar.Length - 500);
-                string gosterilecek = string.Join(Environment.NewLine, satirlar, baslangic, satirlar.Length - baslangic);
+                string gosterilecek = string.Join("\n", satirlar, baslangic, satirlar.Length - baslangic);
                 // Text is set only when something changed, so an idle tick does not reset the view
                 // and scroll it to the end every two seconds.
                 if (_rtb.Text != gosterilecek)
