@@ -189,10 +189,11 @@ namespace Britevan.TokenBridge
 
             public void Start()
             {
-                // Calling Start again does nothing, so a repeated Initialize reuses the same STA
-                // thread. Under Mono no STA thread is started and calls run on the caller's thread:
-                // a second message loop there takes the X events of the main thread's windows, and
-                // the status window then waits for them forever while it scrolls.
+                // Calling Start again after a successful start does nothing, so a repeated
+                // Initialize reuses the same STA thread. Under Mono no STA thread is started and
+                // calls run on the caller's thread: a second message loop there takes the X events
+                // of the main thread's windows, and the status window then waits for them forever
+                // while it scrolls.
                 if (_thread != null || Type.GetType("Mono.Runtime") != null) return;
                 _thread = new Thread(Run);
                 _thread.IsBackground = true;
@@ -200,7 +201,12 @@ namespace Britevan.TokenBridge
                 _thread.SetApartmentState(ApartmentState.STA);
                 _thread.Start();
                 _ready.Wait();
-                if (_startError != null) throw _startError;
+                if (_startError != null)
+                {
+                    Exception err = _startError;
+                    _startError = null; _marshaler = null; _thread = null; _ready.Reset();
+                    throw err;
+                }
             }
 
             private void Run()
