@@ -107,10 +107,10 @@ namespace Britevan.Pridetec.AcikHesapUygulamasi
                 }
 
                 // The remainder, rounded to two decimals, goes to the installment numbered in
-                // seYuvarlamaTaksiti. That number is used as a 1-based index into _taksits, so it
-                // must lie between 1 and the count just generated. For 250 over 4 rows of 62, the
+                // seYuvarlamaTaksiti. That number is used as a 1-based index into _taksits and is
+                // kept between 1 and the count just generated. For 250 over 4 rows of 62, the
                 // remainder 2.00 makes that row 64.
-                _taksits[Convert.ToInt32(seYuvarlamaTaksiti.Value) - 1].TaksitTutari += Math.Round(yuvarlamaFarkiHesabi, 2);
+                _taksits[Math.Min(Math.Max(Convert.ToInt32(seYuvarlamaTaksiti.Value), 1), _taksits.Count) - 1].TaksitTutari += Math.Round(yuvarlamaFarkiHesabi, 2);
                 gcTaksit.DataSource = _taksits;
                 gvTaksit.BestFitColumns();
             }
@@ -192,8 +192,8 @@ namespace Britevan.Pridetec.AcikHesapUygulamasi
                 }
 
                 // Same 1-based remainder placement as in the monthly branch, with the same range
-                // requirement.
-                _taksits[Convert.ToInt32(seYuvarlamaTaksiti.Value) - 1].TaksitTutari += Math.Round(yuvarlamaFarkiHesabi, 2);
+                // limit.
+                _taksits[Math.Min(Math.Max(Convert.ToInt32(seYuvarlamaTaksiti.Value), 1), _taksits.Count) - 1].TaksitTutari += Math.Round(yuvarlamaFarkiHesabi, 2);
                 gcTaksit.DataSource = _taksits;
                 gvTaksit.BestFitColumns();
             }
@@ -270,7 +270,7 @@ namespace Britevan.Pridetec.AcikHesapUygulamasi
         /// </summary>
         private void seTaksitTutari_Validated(object sender, EventArgs e)
         {
-            if (ceTaksitTutariTaksitOlustur.Checked)
+            if (ceTaksitTutariTaksitOlustur.Checked && seTaksitTutari.Value != 0)
             {
                 seTaksitSayisi.Value = Convert.ToInt32(seToplamKalanTutar.Value / seTaksitTutari.Value);
             }
@@ -441,7 +441,7 @@ namespace Britevan.Pridetec.AcikHesapUygulamasi
 
                     // The tax number takes precedence over the identity number for the e-invoice
                     // check, as in the two Validated handlers at the end; with neither, the tag
-                    // keeps its previous visibility.
+                    // is hidden.
                     if (!string.IsNullOrEmpty(txtVergiNo.Text))
                     {
                         EFaturaMukellefKontrol(txtVergiNo.Text);
@@ -449,6 +449,10 @@ namespace Britevan.Pridetec.AcikHesapUygulamasi
                     else if (!string.IsNullOrEmpty(txtTcKimlikNo.Text))
                     {
                         EFaturaMukellefKontrol(txtTcKimlikNo.Text);
+                    }
+                    else
+                    {
+                        labelEfaturatag.Visible = false;
                     }
 
                     // Salesperson validation and the description lookup run only for a non-empty
