@@ -438,9 +438,11 @@ namespace Britevan.Pridetec.AcikHesapUygulamasi
         /// </summary>
         private void lblHaricTutulacakSubeler_Click(object sender, EventArgs e)
         {
-            HaricTutulacakSube haricTutulacakSube = new HaricTutulacakSube(beSirket.Text, beSube.Text, haricTutulacakSubeDTOs);
-            var result = haricTutulacakSube.ShowDialog();
-            if (result == DialogResult.OK) { haricTutulacakSubeDTOs = haricTutulacakSube._haricTutulacakSubeDTOs; }
+            using (HaricTutulacakSube haricTutulacakSube = new HaricTutulacakSube(beSirket.Text, beSube.Text, haricTutulacakSubeDTOs))
+            {
+                var result = haricTutulacakSube.ShowDialog();
+                if (result == DialogResult.OK) { haricTutulacakSubeDTOs = haricTutulacakSube._haricTutulacakSubeDTOs; }
+            }
         }
 
         /// <summary>
