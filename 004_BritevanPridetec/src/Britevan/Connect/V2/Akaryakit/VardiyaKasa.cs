@@ -115,6 +115,8 @@ namespace Britevan.Connect.V2.Akaryakit
             if (!basarili)
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show(mesaj, "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                e.Valid = false;
+                return;
             }
             else
             {
@@ -123,8 +125,8 @@ namespace Britevan.Connect.V2.Akaryakit
                 VardiyaKasaListesi();
             }
 
-            // Example: a base of 130 with entries now totalling 50 shows 80; this runs whether or
-            // not the save succeeded.
+            // Example: a base of 130 with entries now totalling 50 shows 80; this runs only when
+            // the save succeeded.
             seKasaFarki.Value = KasaFarki - vardiyaKasaKayitlari.Sum(s => s.TUTAR).Value;
         }
 
@@ -202,6 +204,7 @@ namespace Britevan.Connect.V2.Akaryakit
                         if (basarili)
                         {
                             gridViewKasa.DeleteRow(e.RowHandle);
+                            seKasaFarki.Value = KasaFarki - vardiyaKasaKayitlari.Sum(s => s.TUTAR).Value;
                         }
                         else
                         {
