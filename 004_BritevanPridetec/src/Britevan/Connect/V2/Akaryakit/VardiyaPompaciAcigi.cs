@@ -79,7 +79,11 @@ namespace Britevan.Connect.V2.Akaryakit
             // A missing or non-numeric ID leaves Id at 0.
             int.TryParse(Convert.ToString(gridViewPompaci.GetRowCellValue(e.RowHandle, "ID")), out int Id);
             string cariKodu = Convert.ToString(gridViewPompaci.GetRowCellValue(e.RowHandle, "CARI_KODU"));
-            decimal tutar = decimal.Parse(gridViewPompaci.GetRowCellValue(e.RowHandle, "TUTAR").ToString());
+            if (!decimal.TryParse(Convert.ToString(gridViewPompaci.GetRowCellValue(e.RowHandle, "TUTAR")), out decimal tutar))
+            {
+                e.Valid = false;
+                return;
+            }
 
             // Eğer satır geçerliyse işleme devam et
             if (!gridViewPompaci.HasColumnErrors)
@@ -92,13 +96,15 @@ namespace Britevan.Connect.V2.Akaryakit
                 if (!IslemSonuc)
                 {
                     XtraMessageBox.Show(Hata, "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    e.Valid = false;
+                    return;
                 }
             }
             else
             {
                 e.Valid = false; // Satırın doğrulanmamasını sağlar
             }
-            // Recomputed whether or not the save ran. With a base of -60, editing the total to 70
+            // Recomputed unless the save reported failure. With a base of -60, editing the total to 70
             // shows -130.
             seKasaFarki.Value = KasaFarki - pompaciAcigiListesi.Sum(s => s.TUTAR).Value;
 
