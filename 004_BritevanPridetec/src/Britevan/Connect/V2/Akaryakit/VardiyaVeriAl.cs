@@ -85,7 +85,7 @@ namespace Britevan.Connect.V2.Akaryakit
             }
             else
             {
-                DialogResult = DialogResult.Cancel;
+                DialogResult = DialogResult.None;
                 XtraMessageBox.Show(Hata, "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
