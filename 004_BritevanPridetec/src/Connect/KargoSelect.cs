@@ -45,8 +45,8 @@ namespace Britevan.Pridetec.Connect
             // Cleared first so that a choice left over from an earlier call is not returned when
             // the window is closed without a click.
             SelectedKargo = null;
-            var fr = new KargoSelect();
-            fr.ShowDialog();
+            using (var fr = new KargoSelect())
+                fr.ShowDialog();
             // Null here means the window closed with no button clicked.
             return SelectedKargo;
         }
