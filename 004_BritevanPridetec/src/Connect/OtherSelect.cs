@@ -40,8 +40,8 @@ namespace Britevan.Pridetec.Connect
             // Reset before showing the window, otherwise closing it without a click would return
             // the previous call's choice.
             SelectedOther = null;
-            var fr = new OtherSelect();
-            fr.ShowDialog();
+            using (var fr = new OtherSelect())
+                fr.ShowDialog();
             return SelectedOther;
         }
 
