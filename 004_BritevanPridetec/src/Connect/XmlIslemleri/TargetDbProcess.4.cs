@@ -299,8 +299,9 @@ namespace Britevan.Pridetec.Connect.XmlIslemleri
             catch (Exception ex)
             {
                 // An exception during the test is reported through Msg.Err and then swallowed.
-                // Execution continues to the save check, which still uses the field's current
-                // value.
+                // The field is cleared so the save check below does not run on an earlier
+                // result.
+                targetDbConnection = false;
                 Msg.Err("İşlem tamamlanamadı.", ex, "TargetDbProcess");
             }
 
