@@ -303,7 +303,7 @@ namespace Britevan.Pridetec.Connect.XmlIslemleri
                 Hashtable where = new Hashtable { { "@SettingKey", settingKey } };
                 string query = "select [SettingValue] from ConnectSettings with(nolock) where [SettingKey] = @SettingKey";
                 dt = db.GetDataTable(query, where);
-                // The list is replaced only when a saved row exists. It is wrapped in a
+                // A store with no saved row starts with an empty list. The list is wrapped in a
                 // BindingList so that grid edits, adds and deletes act on the same object that
                 // KategoriSettingKaydet serializes.
                 if (dt.Rows.Count > 0)
@@ -311,6 +311,8 @@ namespace Britevan.Pridetec.Connect.XmlIslemleri
                     DataRow dr = dt.Rows[0];
                     kategoriEslesmesis = new BindingList<KategoriEslesmesiDTO>(JsonConvert.DeserializeObject<List<KategoriEslesmesiDTO>>(Convert.ToString(dr["SettingValue"])));
                 }
+                else
+                    kategoriEslesmesis = new BindingList<KategoriEslesmesiDTO>();
 
                 gridControl1.DataSource = kategoriEslesmesis;
                 gridView1.BestFitColumns();
@@ -438,13 +440,12 @@ namespace Britevan.Pridetec.Connect.XmlIslemleri
         /// </summary>
         private async void btnTest_Click(object sender, EventArgs e)
         {
-            await Task.Run(() =>
             {
                 _totalNewStockSeconds = 0;
                 timerNewStock.Stop();
                 this.ceNewStock.Text = "Otomatik çalışsın | 00:00";
                 SyncNewStock.RunWorkerAsync();
-            });
+            }
         }
 
         /// <summary>
@@ -498,13 +499,12 @@ namespace Britevan.Pridetec.Connect.XmlIslemleri
         /// </summary>
         private async void btnUpdateStock_Click(object sender, EventArgs e)
         {
-            await Task.Run(() =>
             {
                 _totalUpdateStockSeconds = 0;
                 timerUpdateStock.Stop();
                 this.ceUpdateStock.Text = "Otomatik çalışsın | 00:00";
                 SyncUpdateStock.RunWorkerAsync();
-            });
+            }
         }
 
         /// <summary>
@@ -551,44 +551,41 @@ namespace Britevan.Pridetec.Connect.XmlIslemleri
         /// </summary>
         private async void simpleButton1_Click(object sender, EventArgs e)
         {
-            await Task.Run(() =>
             {
                 _totalQuantityStockSeconds = 0;
                 timerQuantityStock.Stop();
                 this.ceUpdateQuantity.Text = "Otomatik çalışsın | 00:00";
                 SyncQuantityStock.RunWorkerAsync();
-            });
+            }
         }
 
         /// <summary>
-        /// Unlike the other status callbacks, this one is async void and hands the Invoke to
-        /// Task.Run. The caller therefore returns before the label has changed.
+        /// Unlike the other status callbacks, this one is async void and posts the update with
+        /// BeginInvoke. The caller therefore returns before the label has changed.
         /// </summary>
         private async void TargetDbCores_quantityStockStatus(string text)
         {
-            await Task.Run(() =>
            {
-               this.lblQuantityStatus.Invoke(new Action(() =>
+               this.lblQuantityStatus.BeginInvoke(new Action(() =>
                {
                    this.lblQuantityStatus.Text = text;
                }));
-           });
+           }
         }
 
         /// <summary>
-        /// Also queued through Task.Run, so the progress bar update happens after the caller has
+        /// Also posted with BeginInvoke, so the progress bar update happens after the caller has
         /// already returned.
         /// </summary>
         private async void TargetDbCores_quantityStockProgressbar(int value, int maxValue)
         {
-            await Task.Run(() =>
             {
-                this.pbcQuantity.Invoke(new Action(() =>
+                this.pbcQuantity.BeginInvoke(new Action(() =>
                 {
                     pbcQuantity.Properties.Maximum = maxValue;
                     pbcQuantity.EditValue = value;
                 }));
-            });
+            }
         }
 
         /// <summary>
@@ -765,14 +762,13 @@ namespace Britevan.Pridetec.Connect.XmlIslemleri
         /// </summary>
         private async void btnSiparisAktar_Click(object sender, EventArgs e)
         {
-            await Task.Run(() =>
             {
                 _totalSiparisSeconds = 0;
                 timerSiparis.Stop();
                 this.ceSiparisOto.Text = "Otomatik çalışsın | 00:00";
 
                 SyncSiparis.RunWorkerAsync();
-            });
+            }
         }
 
         /// <summary>
