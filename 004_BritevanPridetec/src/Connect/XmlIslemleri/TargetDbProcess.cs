@@ -93,8 +93,9 @@ namespace Britevan.Pridetec.Connect.XmlIslemleri
             // enables it before anyone may cancel it.
             Sync.WorkerSupportsCancellation = true;
             // Discovery starts inside the constructor, after InitializeComponent, because the
-            // DoWork and completion handlers touch pbcSunucuSearch and cbMSSQLSunucu, which must
+            // constructor and completion handler touch pbcSunucuSearch and cbMSSQLSunucu, which must
             // already exist.
+            pbcSunucuSearch.Visible = true;
             Sync.RunWorkerAsync();
 
             SyncSiparis.DoWork += SyncSiparis_DoWork;
@@ -138,13 +139,16 @@ namespace Britevan.Pridetec.Connect.XmlIslemleri
                 return;
             }
 
-            btnQuantityStock.Enabled = false;
+            btnQuantityStock.Invoke((Action)(() => btnQuantityStock.Enabled = false));
             // This thread is not marked IsBackground, unlike the other three transfers, so a
             // running quantity transfer keeps the process alive until SetQuantityProducts returns.
             Thread t = new Thread(new ThreadStart(() =>
             {
                 // Handlers are attached on the new thread just before SetQuantityProducts is
                 // called, so they are in place before the run can raise any event.
+                targetDbCores.quantityStockRun -= TargetDbCores_quantityStockRun;
+                targetDbCores.quantityStockProgressbar -= TargetDbCores_quantityStockProgressbar;
+                targetDbCores.quantityStockStatus -= TargetDbCores_quantityStockStatus;
                 targetDbCores.quantityStockRun += TargetDbCores_quantityStockRun;
                 targetDbCores.quantityStockProgressbar += TargetDbCores_quantityStockProgressbar;
                 targetDbCores.quantityStockStatus += TargetDbCores_quantityStockStatus;
@@ -175,9 +179,12 @@ namespace Britevan.Pridetec.Connect.XmlIslemleri
                 return;
             }
 
-            btnUpdateStock.Enabled = false;
+            btnUpdateStock.Invoke((Action)(() => btnUpdateStock.Enabled = false));
             // Handlers are attached before the thread starts so the first progress or status event
             // of the run is not missed.
+            targetDbCores.updateStockRun -= TargetDbCores_updateStockRun;
+            targetDbCores.updateStockProgressbar -= TargetDbCores_updateStockProgressbar;
+            targetDbCores.updateStockStatus -= TargetDbCores_updateStockStatus;
             targetDbCores.updateStockRun += TargetDbCores_updateStockRun;
             targetDbCores.updateStockProgressbar += TargetDbCores_updateStockProgressbar;
             targetDbCores.updateStockStatus += TargetDbCores_updateStockStatus;
@@ -210,9 +217,12 @@ namespace Britevan.Pridetec.Connect.XmlIslemleri
                 return;
             }
 
-            btnNewStock.Enabled = false;
+            btnNewStock.Invoke((Action)(() => btnNewStock.Enabled = false));
             // These three events carry run state, progress bar value and status text for this
             // transfer back to the form's handlers.
+            targetDbCores.newStockRun -= TargetDbCores_newStockRun;
+            targetDbCores.newStockProgressbar -= TargetDbCores_newStockProgressbar;
+            targetDbCores.newStockStatus -= TargetDbCores_newStockStatus;
             targetDbCores.newStockRun += TargetDbCores_newStockRun;
             targetDbCores.newStockProgressbar += TargetDbCores_newStockProgressbar;
             targetDbCores.newStockStatus += TargetDbCores_newStockStatus;
@@ -245,7 +255,10 @@ namespace Britevan.Pridetec.Connect.XmlIslemleri
                 return;
             }
 
-            btnSiparisAktar.Enabled = false;
+            btnSiparisAktar.Invoke((Action)(() => btnSiparisAktar.Enabled = false));
+            targetDbCores.siparisRun -= TargetDbCores_siparisRun;
+            targetDbCores.siparisProgressbar -= TargetDbCores_siparisProgressbar;
+            targetDbCores.siparisStatus -= TargetDbCores_siparisStatus;
             targetDbCores.siparisRun += TargetDbCores_siparisRun;
             targetDbCores.siparisProgressbar += TargetDbCores_siparisProgressbar;
             targetDbCores.siparisStatus += TargetDbCores_siparisStatus;
@@ -263,7 +276,6 @@ namespace Britevan.Pridetec.Connect.XmlIslemleri
         /// </summary>
         private void Sync_DoWork(object sender, DoWorkEventArgs e)
         {
-            pbcSunucuSearch.Visible = true;
             var worker = sender as BackgroundWorker;
             if (worker.CancellationPending)
             {
