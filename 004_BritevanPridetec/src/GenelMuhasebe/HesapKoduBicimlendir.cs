@@ -8,6 +8,7 @@
  */
 using Britevan.Pridetec.Utilities;
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
@@ -99,10 +100,11 @@ namespace Britevan.Pridetec.GenelMuhasebe
                     progressBarControl1.Properties.Maximum = dt.Rows.Count;
                 });
 
-                // i is the counter and hesapKodu is the previous row's parent. Together they
-                // restart numbering whenever the parent changes, so each run of consecutive rows
-                // with the same parent is numbered from zero.
+                // i is the counter and hesapKodu is the previous row's parent. sayaclar keeps the
+                // next counter value per parent, so each parent is numbered from zero even when its
+                // rows are not consecutive.
                 int i = 0;
+                Dictionary<string, int> sayaclar = new Dictionary<string, int>();
                 string hesapKodu = "";
                 foreach (System.Data.DataRow dr in dt.Rows)
                 {
@@ -120,7 +122,7 @@ namespace Britevan.Pridetec.GenelMuhasebe
                         // anaKod is the code without its last segment, for example '120.01' for
                         // '120.01.7'.
                         string anaKod = String.Join(".", array.Skip(0).Take(array.Length - 1));
-                        if (hesapKodu != anaKod)
+                        if (!sayaclar.TryGetValue(anaKod, out i))
                         {
                             i = 0;
                         }
@@ -131,6 +133,7 @@ namespace Britevan.Pridetec.GenelMuhasebe
                             // '120.01.00000' and the next becomes '120.01.00001'.
                             son = string.Format("{0}.{1}", anaKod, i.ToString().PadLeft(Convert.ToInt32(seKarakterSayisi.Value), '0'));
                             i++;
+                            sayaclar[anaKod] = i;
                         }
                         else
                         {
@@ -177,7 +180,10 @@ namespace Britevan.Pridetec.GenelMuhasebe
                 });
             }
 
-            this.Close();
+            this.BeginInvoke((Action)delegate ()
+            {
+                this.Close();
+            });
         }
 
         #endregion
