@@ -77,15 +77,15 @@ namespace Britevan.Pridetec.GenelMuhasebe.MuhasebeBeyannameler
                 this.txtEPosta.Text = sirketBilgisi.Email;
                 // Treats Telefon as a 3-digit area code followed by a 7-digit number, so it needs
                 // at least 10 characters: "3125551234" gives area "312" and number "5551234". An
-                // empty or null Telefon leaves both boxes empty.
-                this.txtAlanKodu.Text = !string.IsNullOrEmpty(sirketBilgisi.Telefon) ? sirketBilgisi.Telefon.Substring(0, 3) : "";
-                this.txtTelefon.Text = !string.IsNullOrEmpty(sirketBilgisi.Telefon) ? sirketBilgisi.Telefon.Substring(3, 7) : "";
+                // empty, null or shorter Telefon leaves both boxes empty.
+                this.txtAlanKodu.Text = !string.IsNullOrEmpty(sirketBilgisi.Telefon) && sirketBilgisi.Telefon.Length >= 10 ? sirketBilgisi.Telefon.Substring(0, 3) : "";
+                this.txtTelefon.Text = !string.IsNullOrEmpty(sirketBilgisi.Telefon) && sirketBilgisi.Telefon.Length >= 10 ? sirketBilgisi.Telefon.Substring(3, 7) : "";
                 // The surname box takes at most the first 50 characters of FirmaAdi; a
                 // 30-character name fits entirely here.
                 this.txtSoyadi.Text = sirketBilgisi.FirmaAdi.Length > 50 ? sirketBilgisi.FirmaAdi.Substring(0, 50) : sirketBilgisi.FirmaAdi;
-                // Only names longer than 51 characters put anything in the first-name box, taking
-                // the characters from index 51 to the end.
-                this.txtAdi.Text = sirketBilgisi.FirmaAdi.Length > 51 ? sirketBilgisi.FirmaAdi.Substring(51, sirketBilgisi.FirmaAdi.Length - 51) : "";
+                // Only names longer than 50 characters put anything in the first-name box, taking
+                // the characters from index 50 to the end.
+                this.txtAdi.Text = sirketBilgisi.FirmaAdi.Length > 50 ? sirketBilgisi.FirmaAdi.Substring(50, sirketBilgisi.FirmaAdi.Length - 50) : "";
                 // The office code is spread one character per box; a code shorter than five
                 // characters fills none of them, and characters after the fifth are ignored. For
                 // example, "12345" puts "1" through "5" in boxes 1 to 5.
