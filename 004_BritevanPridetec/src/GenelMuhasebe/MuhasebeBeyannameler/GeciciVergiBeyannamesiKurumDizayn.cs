@@ -76,14 +76,14 @@ namespace Britevan.Pridetec.GenelMuhasebe.MuhasebeBeyannameler
                 txtEPosta.Text = sirket.Email;
                 // The stored phone is split by position: the first three characters are the area
                 // code and the next seven the number. For example, "2125551234" gives "212" here
-                // and "5551234" on the next line. An empty phone leaves both boxes blank.
-                txtAlanKodu.Text = !string.IsNullOrEmpty(sirket.Telefon) ? sirket.Telefon.Substring(0, 3) : "";
-                txtTelefon.Text = !string.IsNullOrEmpty(sirket.Telefon) ? sirket.Telefon.Substring(3, 7) : "";
+                // and "5551234" on the next line. An empty or shorter phone leaves both boxes blank.
+                txtAlanKodu.Text = !string.IsNullOrEmpty(sirket.Telefon) && sirket.Telefon.Length >= 10 ? sirket.Telefon.Substring(0, 3) : "";
+                txtTelefon.Text = !string.IsNullOrEmpty(sirket.Telefon) && sirket.Telefon.Length >= 10 ? sirket.Telefon.Substring(3, 7) : "";
                 // The company name is split across two boxes. With a 60-character name, characters
-                // 0 to 49 go into txtSoyadi and characters 51 to 59 into txtAdi. A name of 51
+                // 0 to 49 go into txtSoyadi and characters 50 to 59 into txtAdi. A name of 50
                 // characters or fewer leaves txtAdi empty.
                 txtSoyadi.Text = sirket.FirmaAdi.Length > 50 ? sirket.FirmaAdi.Substring(0, 50) : sirket.FirmaAdi;
-                txtAdi.Text = sirket.FirmaAdi.Length > 51 ? sirket.FirmaAdi.Substring(51, sirket.FirmaAdi.Length - 51) : "";
+                txtAdi.Text = sirket.FirmaAdi.Length > 50 ? sirket.FirmaAdi.Substring(50, sirket.FirmaAdi.Length - 50) : "";
 
                 // The tax office code is printed one character per box.
                 if (!string.IsNullOrEmpty(sirket.VergiDairesiKodu))
