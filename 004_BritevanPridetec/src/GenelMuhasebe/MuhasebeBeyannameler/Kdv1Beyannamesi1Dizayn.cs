@@ -100,19 +100,18 @@ namespace Britevan.Pridetec.GenelMuhasebe.MuhasebeBeyannameler
                 // tax number is null or empty.
                 txtVergiNumarasi.Text = !string.IsNullOrEmpty(st.VergiNumarasi) ? st.VergiNumarasi : st.TcKimlikNo;
                 txtEPosta.Text = st.Email;
-                // Takes the first three characters as the area code. A non-empty phone string
-                // shorter than three characters throws here.
-                txtAlanKodu.Text = !string.IsNullOrEmpty(st.Telefon) ? st.Telefon.Substring(0, 3) : "";
-                // Takes the seven characters after the area code, so a non-empty phone must hold
-                // at least ten characters. For example, "2161234567" gives "216" and "1234567",
-                // and any characters past the tenth are not printed.
-                txtTelefon.Text = !string.IsNullOrEmpty(st.Telefon) ? st.Telefon.Substring(3, 7) : "";
+                // Takes the first three characters as the area code. A phone string shorter than
+                // ten characters leaves both boxes empty.
+                txtAlanKodu.Text = !string.IsNullOrEmpty(st.Telefon) && st.Telefon.Length >= 10 ? st.Telefon.Substring(0, 3) : "";
+                // Takes the seven characters after the area code. For example, "2161234567"
+                // gives "216" and "1234567", and any characters past the tenth are not printed.
+                txtTelefon.Text = !string.IsNullOrEmpty(st.Telefon) && st.Telefon.Length >= 10 ? st.Telefon.Substring(3, 7) : "";
                 // FirmaAdi must not be null here. Names up to 50 characters go whole into this
                 // box, and longer names are cut to their first 50 characters.
                 txtSoyadi.Text = st.FirmaAdi.Length > 50 ? st.FirmaAdi.Substring(0, 50) : st.FirmaAdi;
-                // Only names longer than 51 characters put anything here: the text from index 51
+                // Only names longer than 50 characters put anything here: the text from index 50
                 // to the end.
-                txtAdi.Text = st.FirmaAdi.Length > 51 ? st.FirmaAdi.Substring(51, st.FirmaAdi.Length - 51) : "";
+                txtAdi.Text = st.FirmaAdi.Length > 50 ? st.FirmaAdi.Substring(50, st.FirmaAdi.Length - 50) : "";
                 if (!string.IsNullOrEmpty(st.VergiDairesiKodu))
                 {
                     // Each of the first five characters goes into its own box, and characters
