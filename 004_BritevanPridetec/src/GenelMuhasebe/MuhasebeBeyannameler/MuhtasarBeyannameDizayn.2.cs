@@ -96,12 +96,12 @@ namespace Britevan.Pridetec.GenelMuhasebe.MuhasebeBeyannameler
                 // when VergiNumarasi is null or empty.
                 txtVergiNumarasi.Text = !string.IsNullOrEmpty(sirket.VergiNumarasi) ? sirket.VergiNumarasi : sirket.TcKimlikNo;
                 txtEPosta.Text = sirket.Email;
-                // When Telefon is non-empty, it is expected to hold at least ten characters. The
-                // first three go to the area code box and the next seven go to the number box; for
+                // When Telefon holds at least ten characters, the first three go to the area code
+                // box and the next seven go to the number box; for
                 // "0123456789" that gives "012" and "3456789". Any characters after the tenth are
-                // not printed.
-                txtAlanKodu.Text = !string.IsNullOrEmpty(sirket.Telefon) ? sirket.Telefon.Substring(0, 3) : "";
-                txtTelefon.Text = !string.IsNullOrEmpty(sirket.Telefon) ? sirket.Telefon.Substring(3, 7) : "";
+                // not printed, and a shorter Telefon leaves both boxes empty.
+                txtAlanKodu.Text = !string.IsNullOrEmpty(sirket.Telefon) && sirket.Telefon.Length >= 10 ? sirket.Telefon.Substring(0, 3) : "";
+                txtTelefon.Text = !string.IsNullOrEmpty(sirket.Telefon) && sirket.Telefon.Length >= 10 ? sirket.Telefon.Substring(3, 7) : "";
                 // FirmaAdi must be non-null here. Names up to 50 characters go entirely into
                 // txtSoyadi and leave txtAdi empty. A 70-character name puts characters 1 to 50 in
                 // txtSoyadi and the remaining 20 in txtAdi.
