@@ -528,6 +528,7 @@ namespace Britevan.Pridetec.GenelMuhasebe
             this.colSatisDetayIskonto5.Caption = "İsk-5 Oran";
             this.colSatisDetayIskonto5.DisplayFormat.FormatString = "n2";
             this.colSatisDetayIskonto5.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.colSatisDetayIskonto5.FieldName = "Iskonto5";
             this.colSatisDetayIskonto5.Name = "colSatisDetayIskonto5";
             this.tabEntegrasyonAlisFaturasi.Controls.Add(this.progressBarControl2);
             this.tabEntegrasyonAlisFaturasi.Controls.Add(this.splitContainerControl2);
