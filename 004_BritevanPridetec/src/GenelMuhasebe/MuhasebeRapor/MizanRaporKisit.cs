@@ -41,10 +41,10 @@ namespace Britevan.Pridetec.GenelMuhasebe.MuhasebeRapor
 
         private void MizanRaporKisit_Load(object sender, EventArgs e)
         {
-            // Full-year range for the Donem year, built by parsing day.month.year text; the month
+            // Full-year range for the Donem year, built from year, month and day values; the month
             // step below can narrow it.
-            deTarih1.DateTime = Convert.ToDateTime(string.Format("01.01.{0}", Security.Donem));
-            deTarih2.DateTime = Convert.ToDateTime(string.Format("31.12.{0}", Security.Donem));
+            deTarih1.DateTime = new DateTime(Security.Donem, 1, 1);
+            deTarih2.DateTime = new DateTime(Security.Donem, 12, 31);
 
             // Mizan Ayı için ilk değer olarak FİİLİ AYI ATA
             var fiiliAy = DateTime.Now.Month; // 1=Ocak, ..., 6=Haziran gibi
