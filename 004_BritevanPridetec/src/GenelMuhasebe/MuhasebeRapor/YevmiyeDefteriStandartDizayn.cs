@@ -390,7 +390,7 @@ namespace Britevan.Pridetec.GenelMuhasebe.MuhasebeRapor
                             grupHesapKodu = hesapKodu;
                         }
 
-                        // GrupTotal sums Detay over the same entry's lines whose code starts with
+                        // GrupTotal sums Detay over the same entry's same-side lines whose code starts with
                         // the group code. Borc and Alacak add up that side's amounts over all of
                         // the entry's lines under the same main account, and only when this line
                         // has that side, so every row for one main account and side carries the
@@ -411,7 +411,7 @@ namespace Britevan.Pridetec.GenelMuhasebe.MuhasebeRapor
                             HesapAdi = MuhasebeIslemleri.HesapAdiBul(hesapKodu),
                             Aciklama = item.Aciklama,
                             Detay = item.Detay,
-                            GrupTotal = defterList.Where(q => q.YevmiyeNo.Equals(item.YevmiyeNo) && q.HesapKodu.StartsWith(grupHesapKodu)).Sum(s => s.Detay),
+                            GrupTotal = defterList.Where(q => q.YevmiyeNo.Equals(item.YevmiyeNo) && q.BA == item.BA && q.HesapKodu.StartsWith(grupHesapKodu)).Sum(s => s.Detay),
                             Borc = item.Borc > 0 ? defterList.Where(q => q.YevmiyeNo.Equals(item.YevmiyeNo) && q.HesapKodu.StartsWith(item.AnaHesapKodu)).Sum(s => s.Borc) : 0,
                             Alacak = item.Alacak > 0 ? defterList.Where(q => q.YevmiyeNo.Equals(item.YevmiyeNo) && q.HesapKodu.StartsWith(item.AnaHesapKodu)).Sum(s => s.Alacak) : 0,
                             BA = item.BA,
@@ -644,7 +644,7 @@ namespace Britevan.Pridetec.GenelMuhasebe.MuhasebeRapor
             XRTable table = (XRTable)sender;
             if (e.PageIndex == 0)
             {
-                table.Visible = false;
+                e.Cancel = true;
             }
             lastPageIndex = e.PageIndex;
         }
@@ -762,11 +762,12 @@ namespace Britevan.Pridetec.GenelMuhasebe.MuhasebeRapor
 
         /// <summary>
         /// When repeats are not wanted, blanks the detail account code if it equals the text stored
-        /// by the previous call. The value stored is the text after this blanking.
+        /// by the previous call. The value stored is the text before this blanking.
         /// </summary>
         private void xrTableCell12_PrintOnPage(object sender, PrintOnPageEventArgs e)
         {
             XRTableCell cell = (XRTableCell)sender;
+            string hesapKodu = cell.Text;
 
             if (_raporKisit.TekrarlananHesapYaz == false)
             {
@@ -776,7 +777,7 @@ namespace Britevan.Pridetec.GenelMuhasebe.MuhasebeRapor
                 }
             }
 
-            lastHesapKodu = cell.Text;
+            lastHesapKodu = hesapKodu;
         }
 
         /// <summary>
@@ -785,6 +786,7 @@ namespace Britevan.Pridetec.GenelMuhasebe.MuhasebeRapor
         private void xrTableCell13_PrintOnPage(object sender, PrintOnPageEventArgs e)
         {
             XRTableCell cell = (XRTableCell)sender;
+            string hesapAdi = cell.Text;
 
             if (_raporKisit.TekrarlananHesapYaz == false)
             {
@@ -794,7 +796,7 @@ namespace Britevan.Pridetec.GenelMuhasebe.MuhasebeRapor
                 }
             }
 
-            lastHesapAdi = cell.Text;
+            lastHesapAdi = hesapAdi;
         }
 
         /// <summary>
