@@ -84,6 +84,7 @@ namespace Britevan.Pridetec
                 {
                     sonuc = true;
                 }
+                frm.Dispose();
             }
             return sonuc;
         }
