@@ -52,8 +52,10 @@ namespace Britevan.Pridetec
         }
         public static void CustomNotFound(string caption, string message, MessageBoxIcon messageBoxIcon)
         {
-            NotFound f = new NotFound(caption, message, messageBoxIcon);
-            f.ShowDialog();
+            using (NotFound f = new NotFound(caption, message, messageBoxIcon))
+            {
+                f.ShowDialog();
+            }
         }
         protected override void Dispose(bool disposing)
         {
