@@ -132,10 +132,11 @@ namespace Britevan.Pridetec
                         try
                         {
                             string versionUrl = $"http://manager.example/Setup/center-new-version.php?v={updateVersion}";
-                            var wc = new WebClient();
-                            var stream = wc.OpenRead(versionUrl);
-                            var reader = new StreamReader(stream);
-                            string result2 = reader.ReadToEnd();
+                            string result2;
+                            using (var wc = new WebClient())
+                            using (var stream = wc.OpenRead(versionUrl))
+                            using (var reader = new StreamReader(stream))
+                                result2 = reader.ReadToEnd();
 
 
                             updateVersiyon = result2 == "UPDATE";
