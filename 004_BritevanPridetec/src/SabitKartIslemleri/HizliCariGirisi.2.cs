@@ -71,7 +71,7 @@ namespace Britevan.Pridetec.SabitKartIslemleri
             }
             // This block checks that a ticked channel has a matching contact. Any of KVKK, call or
             // SMS needs a phone number, and e-mail consent needs an e-mail address.
-            if (_magazacilikParametre!=null)
+            if (_magazacilikParametre!=null && _genelParametreler!=null)
             {
                 if (_genelParametreler.KVKKUygulansin && (ceKvkk.Checked || ceEttkArama.Checked || ceEttkSms.Checked) && string.IsNullOrEmpty(txtCariTel.Text))
                 {
@@ -722,7 +722,7 @@ namespace Britevan.Pridetec.SabitKartIslemleri
         /// </summary>
         private void txtKVKKBelgeNo_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            BarkodOku barkodOku = new BarkodOku();
+            using (BarkodOku barkodOku = new BarkodOku())
             barkodOku.ShowDialog();
         }
 
@@ -744,7 +744,7 @@ namespace Britevan.Pridetec.SabitKartIslemleri
         /// </summary>
         private void btnIysSozlesme_Click_1(object sender, System.EventArgs e)
         {
-            var _form = new KvkkSozlesmeYukle(_genelParametreler);
+            using (var _form = new KvkkSozlesmeYukle(_genelParametreler))
             if (_form.ShowDialog() == DialogResult.OK)
             {
                 _iys.SozlesmeNumarasi = _form.SozlesmeNo;
