@@ -161,6 +161,7 @@ namespace Britevan.Pridetec.SabitKartIslemleri
                     txtCariVno.Text = Convert.ToString(row["VergiNumarasi"]);
                     txtTcKimlikNo.Text = Convert.ToString(row["TcKimlikNo"]);
                     txtCariFaks.Text = Convert.ToString(row["Faks"]);
+                    txtEmail.Text = Convert.ToString(row["Email"]);
                     txtPostaKodu.Text = Convert.ToString(row["PostaKodu"]);
                     // Null or empty maps to 0, and any number outside 0..2 also falls back to
                     // index 0, for example 5 gives 0 and 2 stays 2; non-numeric text makes
@@ -197,7 +198,7 @@ namespace Britevan.Pridetec.SabitKartIslemleri
                     else if (cariTipi == "T") rbToptanci.Checked = true;
 
                     // The tax number takes priority over the national ID, only one check runs, and
-                    // EFaturaMukellefKontrol is not called when both are empty.
+                    // EFaturaMukellefKontrol is not called when both are empty; the tag is hidden then.
                     if (!string.IsNullOrEmpty(txtCariVno.Text))
                     {
                         EFaturaMukellefKontrol(txtCariVno.Text);
@@ -205,6 +206,10 @@ namespace Britevan.Pridetec.SabitKartIslemleri
                     else if (!string.IsNullOrEmpty(txtTcKimlikNo.Text))
                     {
                         EFaturaMukellefKontrol(txtTcKimlikNo.Text);
+                    }
+                    else
+                    {
+                        labelEfaturatag.Visible = false;
                     }
 
                     // A fresh parameter table is built for the consent query, keyed on the code
@@ -357,7 +362,7 @@ namespace Britevan.Pridetec.SabitKartIslemleri
             // All five boxes are checked only when _magazacilikParametre is present,
             // KVKKUygulansin is true, and at least one of the two parameter strings tested is
             // non-empty; otherwise they stay unchecked.
-            if (_magazacilikParametre != null)
+            if (_magazacilikParametre != null && _genelParametreler != null)
             {
                 if (_genelParametreler.KVKKUygulansin
                     && (!string.IsNullOrEmpty(_magazacilikParametre.MobilDevCollectorId) || !string.IsNullOrEmpty(_magazacilikParametre.FigenSoftApiKey)))
