@@ -140,8 +140,7 @@ namespace Britevan.Pridetec.SabitKartIslemleri
             }
             else
             {
-                // Overwrites any typed or generated code, so re-checking the box leaves this fixed
-                // string as the prefix for the next generation until it is cleared.
+                // Overwrites any typed or generated code.
                 beCariKodu.Text = "000000000000000";
                 beCariKodu.Properties.Buttons[1].Enabled = false;
             }
@@ -487,6 +486,13 @@ namespace Britevan.Pridetec.SabitKartIslemleri
                         dt = sqlite.GetDataTable(query, ht);
                     else
                         dt = mssql.GetDataTable(query, ht);
+                    // No code starts with the box text, such as an unsaved proposal or the fixed
+                    // placeholder: the search runs again on the series alone.
+                    if (dt.Rows.Count == 0 && prefix != seriKodu)
+                    {
+                        ht["@Prefix"] = seriKodu + "%";
+                        dt = dbType == Helper.CenterDbDype.SQLite ? sqlite.GetDataTable(query, ht) : mssql.GetDataTable(query, ht);
+                    }
 
 
                     if (dt.Rows.Count > 0)
