@@ -364,6 +364,7 @@ namespace Britevan.Pridetec.SabitKartIslemleri
                     // The document is written on a separate thread, which receives the locals
                     // captured above as arguments.
                     Thread thread = new Thread(() => BelgeOlusturTh(belgeVarmi, belgeTipi, belgeNo, tarih, cariKodu, projeKodu, plasiyerKodu));
+                    belgeOlusuyor = true;
                     thread.Start();
                 }
 
@@ -395,11 +396,12 @@ namespace Britevan.Pridetec.SabitKartIslemleri
 
                 if (belgeOlusturuluyor)
                 {
-                    // Spins on belgeOlusuyor, which BelgeOlusturTh sets at its start and clears at
-                    // its end; the UI thread stays busy in this loop and does not repaint while it
+                    // Spins on belgeOlusuyor, which is set before the thread starts and cleared at
+                    // the end of BelgeOlusturTh; the UI thread stays busy in this loop and does not repaint while it
                     // waits.
                     while (belgeOlusuyor)
                     {
+                        Thread.MemoryBarrier();
 
                     }
                     Close();
@@ -645,8 +647,8 @@ namespace Britevan.Pridetec.SabitKartIslemleri
                         sePayda2.Value = result.Payda2;
                         seSatisKdvOrani.Value = result.SatisKdv;
                         seAlisKdvOrani.Value = result.AlisKdv;
-                        seToptanAlisKdvOrani.Value = result.SatisKdvTop;
-                        seToptanSatisKdvOrani.Value = result.AlisKdvTop;
+                        seToptanAlisKdvOrani.Value = result.AlisKdvTop;
+                        seToptanSatisKdvOrani.Value = result.SatisKdvTop;
                         seSatisFiyat1.Value = result.SatisFiyat1;
                         seSatisFiyat2.Value = result.SatisFiyat2;
                         seSatisFiyat3.Value = result.SatisFiyat3;
