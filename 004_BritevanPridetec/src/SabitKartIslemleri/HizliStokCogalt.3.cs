@@ -86,10 +86,11 @@ namespace Britevan.Pridetec.SabitKartIslemleri
             // Each returned entry is split below on '^' into one segment per list box, and each
             // segment on '|', where only the part before the first '|' is kept as the code.
             secimler = SecenekOlustur(mevcutBoxControls, new List<string>());
-            // Shared across all combinations. It is seeded from the database only for the first
-            // new card and then incremented, so new cards in one run get consecutive suffixes even
-            // though nothing is saved in between.
+            // Counters are kept per code prefix. Each is seeded from the database for the first
+            // new card with that prefix and then incremented, so new cards in one run get
+            // consecutive suffixes even though nothing is saved in between.
             int lastID = 0;
+            Dictionary<string, int> sonIDler = new Dictionary<string, int>();
             List<StokKartiDTO> stokKartDTOList = new List<StokKartiDTO>();
 
 
@@ -457,12 +458,12 @@ namespace Britevan.Pridetec.SabitKartIslemleri
                     // Eğer split sonucu "" döndüyse ilk 3 harfi ile başlat.
                     if (string.IsNullOrEmpty(splitStokKoduKod))
                     {
-                        // Fallback prefix from the first three characters of the raw template
-                        // text, used when no part produced any text.
-                        splitStokKoduKod = beStokKodu.Text.Substring(0, 3);
+                        // Fallback prefix from up to the first three characters of the raw
+                        // template text, used when no part produced any text.
+                        splitStokKoduKod = beStokKodu.Text.Substring(0, Math.Min(3, beStokKodu.Text.Length));
                     }
 
-                    if (string.IsNullOrEmpty(splitStokAdiAd))
+                    if (string.IsNullOrWhiteSpace(splitStokAdiAd))
                     {
                         XtraMessageBox.Show("Stok Adı Girilmemiş!", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         // Returning here leaves the handler before any binding, so cards already
@@ -475,10 +476,11 @@ namespace Britevan.Pridetec.SabitKartIslemleri
                     var deger = StokIslemler.SonStokKodu(splitStokKoduKod ?? "");
                     // Example: a returned "A01K10007" minus "A01K1" leaves "0007", which gives 7.
                     // The next line makes it 8, and with basamak 4 the code becomes "A01K10008".
-                    // Later combinations keep incrementing this same counter whatever their
-                    // prefix.
-                    if (lastID == 0) lastID = Convert.ToInt32(deger.Replace(splitStokKoduKod ?? "", ""));
+                    // Later combinations with the same prefix keep incrementing that prefix's
+                    // counter.
+                    if (!sonIDler.TryGetValue(splitStokKoduKod, out lastID)) lastID = Convert.ToInt32(deger.Replace(splitStokKoduKod ?? "", ""));
                     lastID++;
+                    sonIDler[splitStokKoduKod] = lastID;
                     // When basamak is 0, no number is appended and the code is the prefix alone,
                     // so combinations with the same prefix get the same code.
                     stokKartDTO.StokKodu = basamak != 0 ? splitStokKoduKod.Trim() + lastID.ToString().PadLeft(basamak, '0') : splitStokKoduKod.Trim() ?? "";
