@@ -330,8 +330,9 @@ namespace Britevan.Pridetec.SabitKartIslemleri
                     fkalem.PlasiyerKodu = fatUst.PlasiyerKodu;
                     fkalem.BelgeTip = "F";
                     fkalem.Tip = "H";
-                    // Every line's Aciklama is set to the account name.
-                    fkalem.Aciklama = dto.CariIsim;
+                    // Every line's Aciklama is set to the account name, or left empty when no
+                    // account is found.
+                    fkalem.Aciklama = (dto != null) ? dto.CariIsim : string.Empty;
                     fkalem.OlcuBirim = list.BirimIndex;
                     fkalem.Birim2 = list.Birim2;
                     fkalem.Birim3 = list.Birim3;
