@@ -156,7 +156,7 @@ namespace Britevan.Pridetec.SabitKartIslemleri
         /// </summary>
         private void beSecenekDeger_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (!String.IsNullOrEmpty(beSecenekDeger.Text))
+            if (!String.IsNullOrEmpty(beSecenekDeger.Text) && !flpPanel.Controls.ContainsKey("gc" + beSecenekDeger.Text))
             {
                 SecenekKontrolEkle(beSecenekDeger.Text);
                 beSecenekDeger.Text = string.Empty;
@@ -269,7 +269,7 @@ namespace Britevan.Pridetec.SabitKartIslemleri
                 Point point = listBox.PointToClient(new Point(e.X, e.Y));
                 int dropIndex = listBox.IndexFromPoint(point);
                 if (dropIndex == -1)
-                    dropIndex = listBox.Items.Count - 1;
+                    dropIndex = Math.Max(listBox.Items.Count - 1, 0);
 
                 object draggedItem = e.Data.GetData(typeof(string));
                 listBox.Items.Remove(draggedItem);
@@ -398,7 +398,7 @@ namespace Britevan.Pridetec.SabitKartIslemleri
                                 break;
                         }
 
-                        if (!listBoxControl.Items.Contains(grupKodu + "|" + grupKoduAciklama))
+                        if (!string.IsNullOrEmpty(grupKodu) && !listBoxControl.Items.Contains(grupKodu + "|" + grupKoduAciklama))
                         {
                             listBoxControl.Items.Add(grupKodu + "|" + grupKoduAciklama);
                         }
@@ -445,7 +445,7 @@ namespace Britevan.Pridetec.SabitKartIslemleri
             // Index 0 is the Up button set in SecenekKontrolEkle.
             if (e.Button.Index == 0)
             {
-                if (!String.IsNullOrEmpty(cbSecenek.Text))
+                if (!String.IsNullOrEmpty(cbSecenek.Text) && (cbSecenek.Text == "GrupKodu" || cbSecenek.Text == "Kod1" || cbSecenek.Text == "Kod2" || cbSecenek.Text == "Kod3" || cbSecenek.Text == "Kod4" || cbSecenek.Text == "Kod5"))
                 {
                     // A typed code needs a description from its table to be added; an empty
                     // description shows the error box instead.
@@ -520,7 +520,7 @@ namespace Britevan.Pridetec.SabitKartIslemleri
                                 break;
                         }
 
-                        if(!listBoxControl.Items.Contains(grupKodu + "|" + grupKoduAciklama))
+                        if(!string.IsNullOrEmpty(grupKodu) && !listBoxControl.Items.Contains(grupKodu + "|" + grupKoduAciklama))
                         {
                             listBoxControl.Items.Add(grupKodu + "|" + grupKoduAciklama);
                         }
@@ -528,8 +528,8 @@ namespace Britevan.Pridetec.SabitKartIslemleri
                 }
                 else
                 {
-                    // With no target field chosen, the typed text is added as a plain value unless
-                    // it is already in the list.
+                    // With no target field chosen or an AlfaSaha field, the typed text is added as
+                    // a plain value unless it is already in the list.
                     if (!String.IsNullOrEmpty(bEdit.Text))
                     {
                         if (!listBoxControl.Items.Contains(bEdit.Text))
@@ -556,7 +556,7 @@ namespace Britevan.Pridetec.SabitKartIslemleri
         {
             if (e.KeyCode == Keys.Return)
             {
-                if (!String.IsNullOrEmpty(beSecenekDeger.Text))
+                if (!String.IsNullOrEmpty(beSecenekDeger.Text) && !flpPanel.Controls.ContainsKey("gc" + beSecenekDeger.Text))
                 {
                     SecenekKontrolEkle(beSecenekDeger.Text);
                     beSecenekDeger.Text = string.Empty;
