@@ -147,18 +147,18 @@ namespace Britevan.Pridetec.SatisIslemleri
                 // the derived rate is 20 / 200 * 100 = 10.
                 if (genelIskonto1Oran > 0)
                     genelIskonto1Tutar = (genelToplam) * genelIskonto1Oran / 100;
-                else if (genelIskonto1Tutar > 0)
+                else if (genelIskonto1Tutar > 0 && genelToplam != 0)
                     genelIskonto1Oran = ((genelToplam) - (genelToplam - genelIskonto1Tutar)) / (genelToplam) * 100;
 
                 // Second level uses the base minus the first amount: (200 - 20) at 5% gives 9.
                 if (genelIskonto2Oran > 0)
                     genelIskonto2Tutar = (genelToplam - genelIskonto1Tutar) * genelIskonto2Oran / 100;
-                else if (genelIskonto2Tutar > 0)
+                else if (genelIskonto2Tutar > 0 && genelToplam - genelIskonto1Tutar != 0)
                     genelIskonto2Oran = ((genelToplam - genelIskonto1Tutar) - (genelToplam - genelIskonto1Tutar - genelIskonto2Tutar)) / (genelToplam - genelIskonto1Tutar) * 100;
 
                 if (genelIskonto3Oran > 0)
                     genelIskonto3Tutar = (genelToplam - genelIskonto1Tutar - genelIskonto2Tutar) * genelIskonto3Oran / 100;
-                else if (genelIskonto3Tutar > 0)
+                else if (genelIskonto3Tutar > 0 && genelToplam - genelIskonto1Tutar - genelIskonto2Tutar != 0)
                     genelIskonto3Oran = ((genelToplam - genelIskonto1Tutar - genelIskonto2Tutar) - (genelToplam - genelIskonto1Tutar - genelIskonto2Tutar - genelIskonto3Tutar)) / (genelToplam - genelIskonto1Tutar - genelIskonto2Tutar) * 100;
 
                 // Document total after all three general discounts, taken from the VAT-inclusive
@@ -192,17 +192,17 @@ namespace Britevan.Pridetec.SatisIslemleri
                 brutToplam += malFazlasiIskonto;
                 if (genelIskonto1Oran > 0)
                     genelIskonto1Tutar = (noKdvToplam) * genelIskonto1Oran / 100;
-                else if (genelIskonto1Tutar > 0)
+                else if (genelIskonto1Tutar > 0 && noKdvToplam != 0)
                     genelIskonto1Oran = ((noKdvToplam) - (noKdvToplam - genelIskonto1Tutar)) / (noKdvToplam) * 100;
 
                 if (genelIskonto2Oran > 0)
                     genelIskonto2Tutar = (noKdvToplam - genelIskonto1Tutar) * genelIskonto2Oran / 100;
-                else if (genelIskonto2Tutar > 0)
+                else if (genelIskonto2Tutar > 0 && noKdvToplam - genelIskonto1Tutar != 0)
                     genelIskonto2Oran = ((noKdvToplam - genelIskonto1Tutar) - (noKdvToplam - genelIskonto1Tutar - genelIskonto2Tutar)) / (noKdvToplam - genelIskonto1Tutar) * 100;
 
                 if (genelIskonto3Oran > 0)
                     genelIskonto3Tutar = (noKdvToplam - genelIskonto1Tutar - genelIskonto2Tutar) * genelIskonto3Oran / 100;
-                else if (genelIskonto3Tutar > 0)
+                else if (genelIskonto3Tutar > 0 && noKdvToplam - genelIskonto1Tutar - genelIskonto2Tutar != 0)
                     genelIskonto3Oran = ((noKdvToplam - genelIskonto1Tutar - genelIskonto2Tutar) - (noKdvToplam - genelIskonto1Tutar - genelIskonto2Tutar - genelIskonto3Tutar)) / (noKdvToplam - genelIskonto1Tutar - genelIskonto2Tutar) * 100;
 
                 decimal kalemKdvToplam = noKdvToplam - genelIskonto1Tutar - genelIskonto2Tutar - genelIskonto3Tutar;
@@ -242,6 +242,11 @@ namespace Britevan.Pridetec.SatisIslemleri
             seKdv3Oran.Value = 0;
             seKdv4Oran.Value = 0;
             seKdv5Oran.Value = 0;
+            seKdv1Tutar.Value = 0;
+            seKdv2Tutar.Value = 0;
+            seKdv3Tutar.Value = 0;
+            seKdv4Tutar.Value = 0;
+            seKdv5Tutar.Value = 0;
             foreach (var kdv in kalemKdvs)
             {
                 var key = kdv.Key;
@@ -746,7 +751,7 @@ namespace Britevan.Pridetec.SatisIslemleri
             switch (cb.SelectedIndex)
             {
                 case 0:
-                    gridViewFaturaKalem.SetFocusedRowCellValue("Fiyat", miktar * fiyat);
+                    gridViewFaturaKalem.SetFocusedRowCellValue("Fiyat", fiyat);
                     break;
 
                 case 1:
