@@ -166,6 +166,7 @@ namespace Britevan.Pridetec.SatisIslemleri
                 int index = gridViewFaturaKalem.GetDataSourceRowIndex(e.RowHandle);
 
                 decimal miktar2 = Convert.ToDecimal(gridViewFaturaKalem.GetRowCellValue(e.RowHandle, "Miktar"));
+                int birlesenSatir = -1;
 
                 // Only the first row with the same stock code is examined. If its price matches,
                 // the new quantity is added into it and the new row is discarded; if the price
@@ -185,6 +186,7 @@ namespace Britevan.Pridetec.SatisIslemleri
 
                             gridViewFaturaKalem.SetRowCellValue(i, "Miktar", miktar3 + miktar);
                             gridViewFaturaKalem.SetRowCellValue(i, "Tutar", (miktar3 + miktar) * Math.Round(fiyat2, _genelParametre.FiyatOndalik, MidpointRounding.AwayFromZero));
+                            birlesenSatir = i;
 
                             index = gridViewFaturaKalem.GetDataSourceRowIndex(i);
                             miktar2 = miktar3 + miktar;
@@ -210,6 +212,11 @@ namespace Britevan.Pridetec.SatisIslemleri
                         if (_satisParametre.EksiBakiyedeIslemDurdurulsun)
                         {
                             DevExpress.XtraEditors.XtraMessageBox.Show(mesaj, "Bilgilendirme", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                            if (birlesenSatir >= 0)
+                            {
+                                gridViewFaturaKalem.SetRowCellValue(birlesenSatir, "Miktar", miktar2 - miktar);
+                                gridViewFaturaKalem.SetRowCellValue(birlesenSatir, "Tutar", (miktar2 - miktar) * Math.Round(fiyat, _genelParametre.FiyatOndalik, MidpointRounding.AwayFromZero));
+                            }
                             gridViewFaturaKalem.CancelUpdateCurrentRow();
                             gridViewFaturaKalem.RefreshData();
                             return;
@@ -246,7 +253,7 @@ namespace Britevan.Pridetec.SatisIslemleri
                                 int puan = Convert.ToInt32(gridViewFaturaKalem.GetRowCellValue(i, "Puan"));
 
                                 gridViewFaturaKalem.SetRowCellValue(i, "Miktar", miktar3 - miktar);
-                                gridViewFaturaKalem.SetRowCellValue(i, "Tutar", (miktar3 - miktar) * fiyat2);
+                                gridViewFaturaKalem.SetRowCellValue(i, "Tutar", (miktar3 - miktar) * Math.Round(fiyat2, _genelParametre.FiyatOndalik, MidpointRounding.AwayFromZero));
 
                                 index = gridViewFaturaKalem.GetDataSourceRowIndex(i);
                                 miktar2 = miktar3 + miktar;
@@ -445,7 +452,8 @@ namespace Britevan.Pridetec.SatisIslemleri
 
                 int depoKodu = Convert.ToInt32(gridViewFaturaKalem.GetFocusedRowCellValue("DepoKodu"));
 
-                decimal miktar = Convert.ToDecimal(gridViewFaturaKalem.ActiveEditor.Text);
+                decimal miktar = 0;
+                decimal.TryParse(gridViewFaturaKalem.ActiveEditor.Text, out miktar);
 
                 // The balance is compared with the whole new quantity, not the change, so a
                 // balance of 5 and a new quantity of 8 report -3.
