@@ -140,6 +140,10 @@ namespace Britevan.Pridetec.ServisUygulamasi
                     {
                         EFaturaMukellefKontrol(txtTcKimlikNo.Text);
                     }
+                    else
+                    {
+                        labelEfaturatag.Visible = false;
+                    }
 
                     if (!string.IsNullOrEmpty(bePlasiyerKodu.Text))
                     {
@@ -563,6 +567,7 @@ namespace Britevan.Pridetec.ServisUygulamasi
                 haricTutulacakSubeDTOs = haricTutulacakSube._haricTutulacakSubeDTOs;
             }
 
+            haricTutulacakSube.Dispose();
         }
 
         /// <summary>
