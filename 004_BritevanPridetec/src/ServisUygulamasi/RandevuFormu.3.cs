@@ -28,6 +28,8 @@ namespace Britevan.Pridetec.ServisUygulamasi
 {
     public partial class RandevuFormu : Form
     {
+        private bool _randevuKayitHatasi;
+
         #region Kullanici Fonksiyonlari
         /// <summary>
         /// Inserts a new CariKarti row keyed by beCariKodu.Text, then adds one
@@ -363,7 +365,7 @@ namespace Britevan.Pridetec.ServisUygulamasi
         /// Checks run in this order: validation errors, then the status 4 date rule, then an
         /// optional account save, then the permission check for update or insert. Any failed check
         /// returns with the form still open; this.Close runs only after RandevuDuzenle or
-        /// RandevuKaydet returns.
+        /// RandevuKaydet returns without an error.
         /// </summary>
         private void btnRandevuKaydet_Click(object sender, EventArgs e)
         {
@@ -389,6 +391,7 @@ namespace Britevan.Pridetec.ServisUygulamasi
                 if (_yeniCari) btnKaydet_Click(sender, e);
 
                 _yeniCari = false;
+                _randevuKayitHatasi = false;
 
 
                 // Existence is decided by _randevuId, but RandevuDuzenle matches its update on
@@ -438,6 +441,7 @@ namespace Britevan.Pridetec.ServisUygulamasi
                     RandevuKaydet();
                 }
 
+                if (_randevuKayitHatasi) return;
                 this.Close();
             }
             catch (Exception ex)
@@ -449,8 +453,8 @@ namespace Britevan.Pridetec.ServisUygulamasi
         /// Inserts a Randevu row and retries on any exception, at most five attempts in all. After
         /// attempts one to four fail, _faturaIslemleri.YeniNumara is asked for a number for
         /// RandevuBelgesi based on the current one and the loop starts again. When the fifth
-        /// attempt fails, i reaches 5, the error is shown and the loop breaks. The notice step
-        /// after the loop always runs once the loop ends.
+        /// attempt fails, i reaches 5, the error is shown and the method returns. The notice step
+        /// after the loop runs only after a successful insert.
         /// </summary>
         void RandevuKaydet()
         {
@@ -513,6 +517,8 @@ namespace Britevan.Pridetec.ServisUygulamasi
                         continue;
                     }
                     Msg.Err("İşlem tamamlanamadı.", ex, "RandevuFormu");
+                    _randevuKayitHatasi = true;
+                    return;
                 }
                 break;
             }
@@ -585,6 +591,7 @@ namespace Britevan.Pridetec.ServisUygulamasi
             catch (Exception ex)
             {
                 Msg.Err("İşlem tamamlanamadı.", ex, "RandevuFormu");
+                _randevuKayitHatasi = true;
             }
 
         }
