@@ -41,8 +41,8 @@ public partial class RandevuFormu : Form
     /// </summary>
     private KullaniciYetkiDTO _kullaniciRandevuYetki;
     /// <summary>
-    /// Assigned in RandevuFormu_Load. beProje_Validated reads ProjeKoduBosGecilsin from it, so that
-    /// handler depends on Load having set this field.
+    /// Assigned in the update constructor and in RandevuFormu_Load. beProje_Validated reads
+    /// ProjeKoduBosGecilsin from it, so that handler depends on this field having been set.
     /// </summary>
     private GenelParametreler _genelParametreler;
     /// <summary>
@@ -179,6 +179,7 @@ public partial class RandevuFormu : Form
         this.InitializeComponent();
         Text = "Randevu Güncelleme Girişi";
         beRandevuNo.Text = belgeNo;
+        _genelParametreler = _parametreIslemleri.GenelParametreOku();
         // The Validated handler is called directly because setting Text in code does not raise it.
         // It runs before Load, so Load later sees a non-empty number and skips its new-appointment
         // branch.
@@ -312,18 +313,23 @@ public partial class RandevuFormu : Form
                 beCariKodu.Text = Convert.ToString(row["CariKodu"]);
                 txtRandevuAciklama.Text = Convert.ToString(row["Aciklama"]);
                 // Convert.ToString turns a database null into an empty string, so a missing
-                // cancellation date leaves deIptalTarihi as it was.
+                // cancellation date empties deIptalTarihi.
                 if (!string.IsNullOrEmpty(Convert.ToString(row["IptalTarihi"])))
                 {
                     deIptalTarihi.DateTime = Convert.ToDateTime(row["IptalTarihi"]);
                 }
+                else
+                {
+                    deIptalTarihi.EditValue = null;
+                }
 
                 // Running the Validated handlers fills each description box from the loaded codes.
-                // The Plasiyer and Proje handlers run only when the row holds a code for them.
+                // The Plasiyer and Proje handlers run only when the row holds a code for them. The
+                // customer check runs first because it clears every error on the provider.
+                beCariKodu_Validated(sender, e);
                 beUzman_Validated(sender, e);
                 beKurum_Validated(sender, e);
                 beHizmet_Validated(sender, e);
-                beCariKodu_Validated(sender, e);
                 if (!string.IsNullOrEmpty(bePlasiyer.Text)) bePlasiyer_Validated(sender, e);
                 if (!string.IsNullOrEmpty(beProje.Text)) beProje_Validated(sender, e);
                 #endregion
@@ -383,9 +389,7 @@ public partial class RandevuFormu : Form
 
     private void beUzman_Validated(object sender, EventArgs e)
     {
-        // ClearErrors removes every error on dxErrorProvider1, not only this editor's, before the
-        // check.
-        dxErrorProvider1.ClearErrors();
+        dxErrorProvider1.SetError(beUzman, string.Empty);
         try
         {
             int id;
@@ -438,7 +442,7 @@ public partial class RandevuFormu : Form
 
     private void beKurum_Validated(object sender, EventArgs e)
     {
-        dxErrorProvider1.ClearErrors();
+        dxErrorProvider1.SetError(beKurum, string.Empty);
         try
         {
             int id;
@@ -504,7 +508,7 @@ public partial class RandevuFormu : Form
 
     private void beHizmet_Validated(object sender, EventArgs e)
     {
-        dxErrorProvider1.ClearErrors();
+        dxErrorProvider1.SetError(beHizmet, string.Empty);
         // The returned name doubles as the existence check: a null or empty name is treated as a
         // wrong code.
         txtHizmet.Text = StokIslemler.StokAdiBul(beHizmet.Text);
@@ -541,7 +545,7 @@ public partial class RandevuFormu : Form
     {
         // No ClearErrors runs before the check. A code that fails sets the error and takes focus
         // but leaves txtPlasiyer with its previous text; a code that passes fills the description
-        // and then clears all errors.
+        // and then clears this editor's error.
         bool kodVarMi = CariIslemler.PlasiyerKoduKontrol(bePlasiyer.Text);
         if (!kodVarMi)
         {
@@ -551,7 +555,7 @@ public partial class RandevuFormu : Form
         else
         {
             txtPlasiyer.Text = CariIslemler.PlasiyerAciklama(bePlasiyer.Text);
-            dxErrorProvider1.ClearErrors();
+            dxErrorProvider1.SetError(bePlasiyer, string.Empty);
         }
     }
 
@@ -595,7 +599,7 @@ public partial class RandevuFormu : Form
             else
             {
                 txtProje.Text = CariIslemler.ProjeAciklama(beProje.Text);
-                dxErrorProvider1.ClearErrors();
+                dxErrorProvider1.SetError(beProje, string.Empty);
             }
         }
     }
