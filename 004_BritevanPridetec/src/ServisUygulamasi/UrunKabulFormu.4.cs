@@ -113,7 +113,11 @@ namespace Britevan.Pridetec.ServisUygulamasi
                         // The picker returns the chosen Id as text, which is converted to int and
                         // matched against the already loaded design list.
                         string DizaynId = Rehber.GenelRehber("Dizayn Seç", sqlDizayn, "Id");
+                        if (string.IsNullOrEmpty(DizaynId))
+                            return;
                         dto = List.FirstOrDefault(q => q.Id == Convert.ToInt32(DizaynId));
+                        if (dto == null)
+                            return;
                     }
 
                     // The copy count goes into the report constructor, then the saved layout is
@@ -150,10 +154,10 @@ namespace Britevan.Pridetec.ServisUygulamasi
             try
             {
                 TeslimAlanKisi kisi = new TeslimAlanKisi();
-                // The dialog's result is not checked, so validation depends only on the two text
-                // boxes. Closing the dialog with either box empty ends the delivery with an error
-                // message.
-                kisi.ShowDialog();
+                // Cancelling the dialog ends the delivery without changes. Closing the dialog with
+                // either box empty ends the delivery with an error message.
+                if (kisi.ShowDialog() == DialogResult.Cancel)
+                    return;
                 if (string.IsNullOrEmpty(kisi.txtAdiSoyadi.Text))
                 {
                     XtraMessageBox.Show("Teslim alan kişinin adı ve soyadını girmelisiniz.", "Teslim", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -231,6 +235,7 @@ namespace Britevan.Pridetec.ServisUygulamasi
             // The edited RTF is written back whatever way the dialog was closed. It changes only
             // the in-memory line object, not the database.
             servisBelgeKalemleris[_gvSatis_FocusedRowHandle].DetayOnarimBilgisi = frmDetay.RtfText;
+            frmDetay.Dispose();
         }
 
         private void repBeArizaBilgisi_ButtonClick(object sender, ButtonPressedEventArgs e)
@@ -240,6 +245,7 @@ namespace Britevan.Pridetec.ServisUygulamasi
             frmDetay.ShowDialog();
             // Same as the repair-info editor, but for the detailed fault text of the focused line.
             servisBelgeKalemleris[_gvSatis_FocusedRowHandle].DetayCihazArizaBilgisi = frmDetay.RtfText;
+            frmDetay.Dispose();
         }
         private void btnSatisYap_Click(object sender, EventArgs e)
         {
