@@ -762,6 +762,7 @@ namespace Britevan.Pridetec.ServisUygulamasi
                 haricTutulacakSubeDTOs = haricTutulacakSube._haricTutulacakSubeDTOs;
             }
 
+            haricTutulacakSube.Dispose();
         }
 
         /// <summary>
