@@ -750,6 +750,7 @@ namespace Britevan.Pridetec.GenelMuhasebe
             this.colDatDetayIskonto5.Caption = "İsk-5 Oran";
             this.colDatDetayIskonto5.DisplayFormat.FormatString = "n2";
             this.colDatDetayIskonto5.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.colDatDetayIskonto5.FieldName = "Iskonto5";
             this.colDatDetayIskonto5.Name = "colDatDetayIskonto5";
             tabEntegrasyonCekSenet.Controls.Add(this.xtraTabControl2);
             tabEntegrasyonCekSenet.Name = "tabEntegrasyonCekSenet";
