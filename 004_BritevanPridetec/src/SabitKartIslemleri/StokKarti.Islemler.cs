@@ -616,6 +616,7 @@ namespace Britevan.Pridetec.SabitKartIslemleri
             var frm = new HaricTutulacakSube(beSirket.Text, beSube.Text, _haricTutulacakSubeler);
             frm.ShowDialog(this);
             _haricTutulacakSubeler = frm._haricTutulacakSubeDTOs ?? new List<HaricTutulacakSubeDTO>();
+            frm.Dispose();
         }
 
         #endregion
