@@ -51,6 +51,7 @@ namespace Britevan.Pridetec.SatisIslemleri
             {
                 int index = V.GetDataSourceRowIndex(e.RowHandle);
                 decimal toplam = miktar;
+                int birlesenSatir = -1;
                 for (int i = 0; i < V.RowCount; i++)
                 {
                     if (Convert.ToString(V.GetRowCellValue(i, "StokKodu")) != stokKodu) continue;
@@ -62,12 +63,22 @@ namespace Britevan.Pridetec.SatisIslemleri
                         DovizSatiriHesapla(i);
                         index = V.GetDataSourceRowIndex(i);
                         toplam = eski + miktar;
+                        birlesenSatir = i;
                         V.CancelUpdateCurrentRow();
                         V.RefreshData();
                     }
                     break;
                 }
-                if (!EksiBakiyeUygun(stokKodu, depoKodu, toplam)) return;
+                if (!EksiBakiyeUygun(stokKodu, depoKodu, toplam))
+                {
+                    if (birlesenSatir >= 0)
+                    {
+                        V.SetRowCellValue(birlesenSatir, "Miktar", toplam - miktar);
+                        V.SetRowCellValue(birlesenSatir, "Tutar", (toplam - miktar) * FiyatYuvarla(fiyat));
+                        DovizSatiriHesapla(birlesenSatir);
+                    }
+                    return;
+                }
                 if (!Siparis && index >= 0 && index < faturaKalemList.Count)
                 {
                     var mevcut = faturaKalemList[index].StokSeris?.ToList() ?? new List<StokSeri>();
