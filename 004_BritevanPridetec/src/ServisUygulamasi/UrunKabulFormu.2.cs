@@ -242,6 +242,10 @@ namespace Britevan.Pridetec.ServisUygulamasi
                     {
                         EFaturaMukellefKontrol(txtTcKimlikNo.Text);
                     }
+                    else
+                    {
+                        labelEfaturatag.Visible = false;
+                    }
 
                     if (!string.IsNullOrEmpty(bePlasiyerKodu.Text))
                     {
