@@ -330,6 +330,35 @@ namespace Pridetec.Tests
             });
         }
 
+        /// <summary>Eksi bakiyede durdururken önceki satıra eklenen yeni satır geri alınınca önceki satır eski miktarına döner.</summary>
+        [Fact]
+        public void EksiBakiyeyeDusenEklemeOncekiSatiraYazilmaz()
+        {
+            BelgeVerisi.Hazirla(p => { p.MalCikisindaEksiBakiyeGosterilsin = true; p.EksiBakiyedeIslemDurdurulsun = true; });
+            Gui.Sta(() =>
+            {
+                var main = new Main();
+                main.Show();
+                var f = BelgeVerisi.Ac<SatisFaturasi>(main, "barBtnSatisFaturasi");
+                BelgeEkrani b = BelgeVerisi.Belge(f);
+                Assert.True(b.KalemEkle("STK1", 3, 0, -1, 1));
+                GridView v = b.gridViewFaturaKalem;
+                string mesaj = BelgeVerisi.Yanitla(() =>
+                {
+                    v.AddNewRow();
+                    v.FocusedColumn = b.colStokKodu;
+                    v.ShowEditor();
+                    v.ActiveEditor.Text = "STK1";
+                    v.PostEditor();
+                    b.txtFaturaAciklama.Focus();
+                    Gui.Bekle(() => b.faturaKalemList.Count == 1);
+                }, DialogResult.OK);
+                Assert.Contains("Stok Kodu: STK1\n-4 Eksi bakiye", mesaj);
+                Assert.Equal(3m, b.faturaKalemList.Single().Miktar);
+                Assert.Equal(30m, b.faturaKalemList.Single().Tutar);
+            });
+        }
+
         /// <summary>Muhtelif olmayan belge carisiz kaydedilmez: "'Cari Kodu' boş geçilemez!..." denir, kayıt olmaz.</summary>
         [Fact]
         public void CarisizBelgeKaydedilmez()
@@ -374,6 +403,56 @@ namespace Pridetec.Tests
                 Assert.Contains("başarıyla kaydedilmiştir", BelgeVerisi.Yanitla(() => BelgeVerisi.Olay(dat, "btnBelgeKaydet_Click"), DialogResult.No));
                 Assert.Equal(0m, StokIslemler.StokBakiye("STK1", 1, DateTime.Now, false));
                 Assert.Equal(5m, StokIslemler.StokBakiye("STK1", 2, DateTime.Now, false));
+            });
+        }
+
+        /// <summary>Transferde eksi bakiyede durdururken önceki satıra eklenen yeni satır geri alınınca önceki satır eski miktarına döner.</summary>
+        [Fact]
+        public void DepolarArasiTransferdeEksiBakiyeyeDusenEklemeGeriAlinir()
+        {
+            BelgeVerisi.Hazirla(p => { p.MalCikisindaEksiBakiyeGosterilsin = true; p.EksiBakiyedeIslemDurdurulsun = true; p.DepolarArasiTransferFiyati = 0; });
+            Gui.Sta(() =>
+            {
+                var main = new Main();
+                main.Show();
+                var dat = BelgeVerisi.Ac<DepolarArasiTransfer>(main, "barBtnDat");
+                dat.faturaKalemList.Add(new HizliSatisUrunSatisList { StokKodu = "STK1", StokAdi = "Kalem", Miktar = 3, Fiyat = 10, BirimFiyat = 10, Tutar = 30, Kdv = 20, DepoKodu = 1 });
+                GridView v = Gui.Alan<GridView>(dat, "gridViewFaturaKalem");
+                string mesaj = BelgeVerisi.Yanitla(() =>
+                {
+                    v.AddNewRow();
+                    v.FocusedColumn = Gui.Alan<DevExpress.XtraGrid.Columns.GridColumn>(dat, "colStokKodu");
+                    v.ShowEditor();
+                    v.ActiveEditor.Text = "STK1";
+                    v.PostEditor();
+                    Gui.Alan<TextEdit>(dat, "txtFaturaAciklama").Focus();
+                    Gui.Bekle(() => dat.faturaKalemList.Count == 1);
+                }, DialogResult.OK);
+                Assert.Contains("Stok Kodu: STK1\n-4 Eksi bakiye", mesaj);
+                Assert.Equal(3m, dat.faturaKalemList.Single().Miktar);
+                Assert.Equal(30m, dat.faturaKalemList.Single().Tutar);
+            });
+        }
+
+        /// <summary>Kalemsiz transferde girilen genel iskonto tutarı, KDV dahil de hariç de, hesabı bozmaz.</summary>
+        [Fact]
+        public void DepolarArasiTransferKalemsizGenelIskontoTutari()
+        {
+            BelgeVerisi.Hazirla();
+            Gui.Sta(() =>
+            {
+                var main = new Main();
+                main.Show();
+                var dat = BelgeVerisi.Ac<DepolarArasiTransfer>(main, "barBtnDat");
+                var kdvDahil = Gui.Alan<CheckEdit>(dat, "ceKdvDahil");
+                foreach (bool dahil in new[] { true, false })
+                {
+                    kdvDahil.Checked = dahil;
+                    Gui.Alan<SpinEdit>(dat, "seGenelIskonto1Tutar").Value = 5;
+                    BelgeVerisi.Olay(dat, "seGenelIskonto1Tutar_Validated");
+                    Assert.Equal(5m, Gui.Alan<SpinEdit>(dat, "seGenelIskonto1Tutar").Value);
+                    Assert.Equal(0m, Gui.Alan<SpinEdit>(dat, "seGenelIskonto1Oran").Value);
+                }
             });
         }
     }

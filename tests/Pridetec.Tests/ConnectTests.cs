@@ -218,6 +218,27 @@ namespace Pridetec.Tests
             });
         }
 
+        /// <summary>Kategori sekmesinde kayıtlı eşleşmesi olmayan mağazaya geçilince önceki mağazanın eşleşmeleri gösterilmez.</summary>
+        [Fact]
+        public void KayitsizMagazayaGecinceKategoriEslesmesiBosGelir()
+        {
+            using var sunucu = SqlServer();
+            var db = new MsSQLDatabase();
+            db.Insert("ConnectApi", new Hashtable { ["@Platform"] = 1, ["@DukkanAdi"] = "Trendyol Mağaza" });
+            db.Insert("ConnectApi", new Hashtable { ["@Platform"] = 4, ["@DukkanAdi"] = "N11 Mağaza" });
+            db.Insert("ConnectSettings", new Hashtable { ["@SettingKey"] = "connect-target-category-settings-1", ["@SettingValue"] = "[{\"KategoriName\":\"Giyim\",\"KanalKategori\":\"411\"}]" });
+            Gui.Sta(() =>
+            {
+                var ekran = HedefliEkran(sunucu);
+                var magaza = Gui.Alan<LookUpEdit>(ekran, "cbKategoriPlatform");
+                var eslesmeler = Gui.Alan<DevExpress.XtraGrid.GridControl>(ekran, "gridControl1");
+                magaza.EditValue = 1;
+                Assert.Single((IList)eslesmeler.DataSource);
+                magaza.EditValue = 2;
+                Assert.Empty((IList)eslesmeler.DataSource);
+            });
+        }
+
         /// <summary>
         /// Değişiklikten hemen sonra kapatılan pencere, bekleyen kaydı kapanmadan yapar (kapanırken doğrulanan bağlantı
         /// kutusu ayarları yeniden okusa da).
@@ -482,7 +503,7 @@ namespace Pridetec.Tests
 
         /// <summary>
         /// "Yeni Vardiya": günün vardiya dosyası listelenip alınır, kasa kaydı ve pompacı açığı girilir; kasa farkı her
-        /// girişte kalan tutarı gösterir.
+        /// girişte ve silinen kasa kaydından sonra kalan tutarı gösterir.
         /// </summary>
         [Fact]
         public void VardiyaAlinirKasaVePompaciAcigiGirilir()
@@ -493,6 +514,7 @@ namespace Pridetec.Tests
             int listelenen = -1;
             string mesaj = null;
             var farklar = new List<decimal>();
+            decimal silinince = -1;
             Gui.Sta(() =>
             {
                 var main = MainAc();
@@ -513,11 +535,16 @@ namespace Pridetec.Tests
                     f =>
                     {
                         var fark = Gui.Alan<SpinEdit>(f, "seKasaFarki");
+                        var gv = Gui.Alan<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridViewKasa");
                         farklar.Add(fark.Value);
-                        SatirYaz(Gui.Alan<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridViewKasa"), -1, ("KASA_KODU", "K01"), ("TUTAR", 900m));
+                        SatirYaz(gv, -1, ("KASA_KODU", "K01"), ("TUTAR", 900m));
                         farklar.Add(fark.Value);
+                        SatirYaz(gv, -1, ("KASA_KODU", "K01"), ("TUTAR", 50m));
+                        HucreTikla(gv, 1, "Sil");
+                        silinince = fark.Value;
                         Gui.Alan<SimpleButton>(f, "btnTamam").PerformClick();
                     },
+                    f => Buton(f, "Yes"),
                     f =>
                     {
                         var fark = Gui.Alan<SpinEdit>(f, "seKasaFarki");
@@ -530,6 +557,7 @@ namespace Pridetec.Tests
             Assert.Equal(1, listelenen);
             Assert.Equal("Vardiya alım başarılı.", mesaj);
             Assert.Equal(new[] { 1000m, 100m, 100m, 40m }, farklar);
+            Assert.Equal(100m, silinince);
             Assert.Equal("V20250305-1.txt", Sorgu("select Dosya from AkaryakitIstVar").Rows.Cast<DataRow>().Single()[0]);
             var kasa = Sorgu("select KASA_ADI, TUTAR from YY_TBLISTKASA where KASA_KODU = 'K01'").Rows.Cast<DataRow>().Single();
             Assert.Equal(("Merkez Kasa", 900m), ((string)kasa[0], Convert.ToDecimal(kasa[1])));

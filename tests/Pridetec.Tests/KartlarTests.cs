@@ -159,6 +159,21 @@ namespace Pridetec.Tests
             });
         }
 
+        /// <summary>Hızlı cari girişi: var olan bir cari okununca e-postası da kutusuna gelir.</summary>
+        [Fact]
+        public void HizliCariGirisi_okunan_carinin_epostasini_gosterir()
+        {
+            TestVeritabani.Hazirla();
+            Db().Insert("CariKarti", new Hashtable { ["@CariKodu"] = "C1", ["@CariIsim"] = "Ali Veli", ["@Email"] = "ali@example.com", ["@SirketKodu"] = -1, ["@SubeKodu"] = -1, ["@Aktif"] = true });
+            Gui.Sta(() =>
+            {
+                var frm = new HizliCariGirisi();
+                frm.Show();
+                frm.CariOku("C1");
+                Assert.Equal("ali@example.com", Gui.Alan<Control>(frm, "txtEmail").Text);
+            });
+        }
+
         /// <summary>Hızlı stok çoğaltma (stok kartının menüsünün açtığı gibi): iki seçenek listesinin bütün birleşimleri kart olur, şablon saklanır, var olan kod tekrar eklenmez.</summary>
         [Fact]
         public void HizliStokCogalt_iki_secenek_listesinden_kartlar()
@@ -205,6 +220,61 @@ namespace Pridetec.Tests
                 Assert.Equal(("AD", 100m), (yeni["OlcuBirim1"], Convert.ToDecimal(yeni["SatisFiyat1"])));
                 Assert.Equal("KIRMIZI", Sorgu("SELECT KullaniciTanimliAlfaSaha1 FROM StokKartiEk WHERE StokKodu = @Kod", "TS-KIRMIZI-L").Rows[0][0]);
                 Assert.Contains("AlfaSaha2|Beden", Convert.ToString(Sorgu("SELECT SablonValue FROM HizliStokSablon WHERE SablonKey = @Kod", "Tişört").Rows[0][0]));
+            });
+        }
+
+        /// <summary>Hızlı stok çoğaltma: kod şablonu seçenekle başlayıp sayıyla bitince her önek kendi son kodundan sayar.</summary>
+        [Fact]
+        public void HizliStokCogalt_her_onek_kendi_son_kodundan_sayar()
+        {
+            TestVeritabani.Hazirla();
+            Db().Insert("StokKarti", new Hashtable { ["@StokKodu"] = "MAV002", ["@StokAdi"] = "Eski", ["@SirketKodu"] = -1, ["@SubeKodu"] = -1, ["@Aktif"] = true });
+            Gui.Sta(() =>
+            {
+                var frm = new HizliStokCogalt();
+                frm.Show();
+                Yaz(frm, "beStokKodu", "AlfaSaha1+000");
+                Yaz(frm, "txtStokAdi", "Tişört+AlfaSaha1");
+                Tikla(frm, "btnSablonIleri");
+                var secenek = Gui.Alan<ButtonEdit>(frm, "beSecenekDeger");
+                secenek.Text = "Renk";
+                secenek.PerformClick(secenek.Properties.Buttons[0]);
+                var kutu = Gui.Alan<FlowLayoutPanel>(frm, "flpPanel").Controls["gcRenk"].Controls["flpRenk"];
+                kutu.Controls["cbRenk"].Text = "AlfaSaha1";
+                var be = (ButtonEdit)kutu.Controls["beRenk"];
+                foreach (var d in new[] { "KRM", "MAV" })
+                {
+                    be.Text = d;
+                    Cagir(frm, "ButtonEdit_KeyDown", be, new KeyEventArgs(Keys.Return));
+                }
+                Tikla(frm, "simpleButton1");
+                var sonuc = Gui.Alan<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gridView1");
+                Assert.Equal(new[] { "KRM001", "MAV003" }, Enumerable.Range(0, 2).Select(i => Convert.ToString(sonuc.GetRowCellValue(i, "StokKodu"))));
+            });
+        }
+
+        /// <summary>Hızlı stok çoğaltma şablonu: saklanan toptan alış ve satış KDV oranları şablon seçilince kendi kutularına gelir.</summary>
+        [Fact]
+        public void HizliStokCogalt_sablon_toptan_kdv_oranlarini_geri_yukler()
+        {
+            TestVeritabani.Hazirla();
+            Gui.Sta(() =>
+            {
+                var frm = new HizliStokCogalt();
+                frm.Show();
+                Yaz(frm, "seToptanAlisKdvOrani", 1);
+                Yaz(frm, "seToptanSatisKdvOrani", 10);
+                Tikla(frm, "btnSablonIleri");
+                Tikla(frm, "simpleButton1");
+                Modallar(() => Tikla(frm, "btnOlustur"), frm,
+                    f => { ((Britevan.Pridetec.SatisIslemleri.InputDialog)f).txtInput.Text = "Toptan"; f.DialogResult = DialogResult.OK; },
+                    f => f.DialogResult = DialogResult.Cancel);
+                frm.Close();
+
+                frm = new HizliStokCogalt();
+                frm.Show();
+                Gui.Alan<ComboBoxEdit>(frm, "cbSablon").EditValue = "Toptan";
+                Assert.Equal((1m, 10m), (Gui.Alan<SpinEdit>(frm, "seToptanAlisKdvOrani").Value, Gui.Alan<SpinEdit>(frm, "seToptanSatisKdvOrani").Value));
             });
         }
 

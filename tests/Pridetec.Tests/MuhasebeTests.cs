@@ -165,6 +165,29 @@ namespace Pridetec.Tests
             Assert.Equal("120.01.007", MuhasebeOrtami.DetayKodlari()[0]);
         }
 
+
+        /// <summary>Otomatik numarada her ana kodun sayacı ayrı yürür; kodları araya karışmış ana kodlar aynı numarayı iki kez almaz.</summary>
+        [Fact]
+        public void HesapKoduBicimlendirOtomatikNumaraAnaKodBasinaSayar()
+        {
+            TestVeritabani.Hazirla();
+            MuhasebeOrtami.HesapPlaniKur();
+            foreach (string kod in new[] { "120.01.7", "120.02.3", "120.01.12" })
+                MuhasebeOrtami.Db.Insert("HesapPlani", new Hashtable { ["@SirketKodu"] = 1, ["@SubeKodu"] = 1, ["@HesapKodu"] = kod, ["@HesapAdi"] = "Alt " + kod });
+            Gui.Sta(() =>
+            {
+                var frm = new HesapKoduBicimlendir();
+                frm.Show();
+                Gui.Kontrol(frm, "txtHesapKodu").Text = "120";
+                ((SpinEdit)Gui.Kontrol(frm, "seKarakterSayisi")).Value = 2;
+                ((CheckEdit)Gui.Kontrol(frm, "ceOto")).Checked = true;
+                ((SimpleButton)Gui.Kontrol(frm, "btnTamam")).PerformClick();
+                MuhasebeOrtami.Bekle(() => frm.IsDisposed || !frm.Visible);
+            });
+            Assert.Equal(new[] { "120.01.00", "120.01.01" }, MuhasebeOrtami.HesapKodlari().Where(k => k.StartsWith("120.01.")));
+            Assert.Equal(new[] { "120.02.00" }, MuhasebeOrtami.HesapKodlari().Where(k => k.StartsWith("120.02.")));
+        }
+
         /// <summary>Ba-Bs tanımları kaydedilir ve pencere yeniden açılınca okunur.</summary>
         [Fact]
         public void BaBsTanimlariKaydedilirVeOkunur()
@@ -235,6 +258,20 @@ namespace Pridetec.Tests
                 Assert.Equal("Alıcılar", r["AnaHesapAdi"]);
                 Assert.Equal(1000m, dt.Rows.Cast<DataRow>().Single(x => (string)x["HesapKodu"] == "600")["Alacak"]);
             });
+        }
+
+
+        /// <summary>Grup satırının toplamı yalnız kendi tarafının (borç ya da alacak) tutarıdır.</summary>
+        [Fact]
+        public void YevmiyeDefteriGrupToplaminiTarafaGoreAlir()
+        {
+            TestVeritabani.Hazirla();
+            MuhasebeOrtami.HesapPlaniKur();
+            MuhasebeOrtami.Fis(3, MuhasebeOrtami.B("120.01", 100), MuhasebeOrtami.A("120.01", 30), MuhasebeOrtami.A("600.01", 70));
+            var rapor = new YevmiyeDefteriStandartDizayn(new YevmiyeDefterKisitDTO { Tarih1 = new DateTime(Security.Donem, 1, 1), Tarih2 = new DateTime(Security.Donem, 12, 31) });
+            var satirlar = ((DataTable)rapor.DataSource).Rows.Cast<DataRow>().Where(x => (string)x["HesapKodu"] == "120.01").ToList();
+            Assert.Equal(100m, satirlar.Single(x => (string)x["BA"] == "B")["GrupTotal"]);
+            Assert.Equal(30m, satirlar.Single(x => (string)x["BA"] == "A")["GrupTotal"]);
         }
 
         /// <summary>Fiş boş ya da planda olmayan hesap kodunu ve denk olmayan tutarları reddeder; hiçbir şey yazılmaz.</summary>
@@ -343,6 +380,21 @@ namespace Pridetec.Tests
             var form = new Britevan.Pridetec.GenelMuhasebe.MuhasebeBeyannameler.GeciciVergiBeyannamesiDizayn(2, liste);
             Assert.Equal("", Kutu(form, "txtBireyselEmeklilikKatkiPayi"));
             Assert.Equal(700m.ToString("n2"), Kutu(form, "txtBireyselKatilimYatirimcisi"));
+        }
+
+
+        /// <summary>Geçici vergi başlığı: on haneden kısa telefon kutuları boş bırakır, 50 karakterden uzun ünvan iki kutuya eksiksiz bölünür.</summary>
+        [Fact]
+        public void GeciciVergiBeyannamesiKisaTelefonVeUzunUnvanlaDolar()
+        {
+            TestVeritabani.Hazirla();
+            MuhasebeOrtami.HesapPlaniKur();
+            string unvan = "Anadolu Gıda Tarım Hayvancılık Sanayi ve Ticaret Limited Şirketi";
+            MuhasebeOrtami.Db.Update("Sirket", new Hashtable { ["@Telefon"] = "5551234", ["@FirmaAdi"] = unvan }, new Hashtable { ["@SirketKodu"] = 1 });
+            var form = new Britevan.Pridetec.GenelMuhasebe.MuhasebeBeyannameler.GeciciVergiBeyannamesiDizayn(1, Britevan.Pridetec.GenelMuhasebe.MuhasebeBeyannameler.BeyannameHesaplama.GeciciVergi(Security.Donem, 1));
+            Assert.Equal("", Kutu(form, "txtAlanKodu"));
+            Assert.Equal("", Kutu(form, "txtTelefon"));
+            Assert.Equal(unvan, Kutu(form, "txtSoyadi") + Kutu(form, "txtAdi"));
         }
 
         /// <summary>Kurumlar geçici vergisi: %25 vergi ve geçmiş yıl zararı mahsubu kendi kutusuna yazılır.</summary>

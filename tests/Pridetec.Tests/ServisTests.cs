@@ -131,6 +131,40 @@ namespace Pridetec.Tests
             });
         }
 
+        /// <summary>Teslim alan kişi penceresi adı ve telefonu yazılmışken vazgeçilirse belge teslim edilmiş sayılmaz.</summary>
+        [Fact]
+        public void UrunKabulTeslimindenVazgecilir()
+        {
+            TestVeritabani.Hazirla();
+            CariEkle("M001", "Ayşe Yılmaz");
+            Gui.Sta(() =>
+            {
+                var main = new Main();
+                main.Show();
+                var frm = Ekran<UrunKabulFormu>(main, "barBtnServisListesi");
+                Gui.Kontrol(frm, "beCariKodu").Text = "M001";
+                Cagir(frm, "beCariKodu_Validated");
+                var kalemler = new BindingList<ServisBelgeKalemleriDTO> { new ServisBelgeKalemleriDTO { UrunModeli = "Telefon X", CihazArizaBilgisi = "Ekran kırık", Durumu = "Beklemede" } };
+                frm.GetType().GetField("servisBelgeKalemleris", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(frm, kalemler);
+                Gui.Alan<DevExpress.XtraGrid.GridControl>(frm, "gcUrunBilgisi").DataSource = kalemler;
+                Assert.Contains("Belge başarıyla kaydedilmiştir.", ModalIsle(((SimpleButton)Gui.Kontrol(frm, "btnFormKaydet")).PerformClick, f => { }, main));
+
+                string mesaj = ModalIsle(((SimpleButton)Gui.Kontrol(frm, "btnTeslimEt")).PerformClick, f =>
+                {
+                    if (f is TeslimAlanKisi kisi)
+                    {
+                        kisi.txtAdiSoyadi.Text = "Ali Yılmaz";
+                        kisi.txtTelefon.Text = "5329876543";
+                        kisi.DialogResult = DialogResult.Cancel;
+                    }
+                }, main);
+                Assert.DoesNotContain("teslim edildi", mesaj);
+                var sql = new SQLiteDatabase();
+                Assert.NotEqual("Teslim Edildi", sql.GetDataTable("select Durumu from ServisBelgeleri").Rows[0][0]);
+                Assert.Equal(0, sql.GetDataTable("select * from ServisBelgeKalemleri where TeslimAlanKisi = 'Ali Yılmaz'").Rows.Count);
+            });
+        }
+
         /// <summary>
         /// Randevu Listesi butonu randevu formunu açar: müşteriye randevu SQL Server'a (burada SQL Server stand-in'i) kaydedilir,
         /// randevu rehberinden seçilip durumu değiştirilir ve numarasıyla yeni durumuyla okunur; iptal durumu iptal tarihi ister.
@@ -223,7 +257,8 @@ namespace Pridetec.Tests
 
         /// <summary>
         /// Açık hesap sözleşmesi: aylık plan taksit sayısını ilk ürünün azami taksitiyle sınırlar, vadeleri ayın seçilen gününe
-        /// (kısa ayda son güne) koyar ve yuvarlama farkını seçilen taksite ekler; haftalık plan haftada birdir.
+        /// (kısa ayda son güne) koyar ve yuvarlama farkını seçilen taksite (plandan büyükse sonuncusuna) ekler; haftalık plan
+        /// haftada birdir. Sıfır taksit tutarı taksit sayısını değiştirmez.
         /// </summary>
         [Fact]
         public void TaksitPlaniSayiTarihVeYuvarlama()
@@ -253,6 +288,19 @@ namespace Pridetec.Tests
                 frm = Sozlesme(1000m, 2, 12);
                 TaksitOlustur(frm, "Aylık", "1", 6, 1);
                 Assert.Equal(new[] { 500m, 500m }, frm._taksits.Select(t => t.TaksitTutari));
+
+                frm.Close();
+                frm = Sozlesme(1000m, 3, 12);
+                Gui.Alan<DevExpress.XtraTab.XtraTabControl>(frm, "tabSecenekler").SelectedTabPage = Gui.Alan<DevExpress.XtraTab.XtraTabPage>(frm, "tabPageTaksit");
+                Cagir(frm, "seTaksitSayisi_Validated");
+                ((SpinEdit)Gui.Kontrol(frm, "seYuvarlamaTaksiti")).Value = 12;
+                ((SimpleButton)Gui.Kontrol(frm, "btnTaksitOlustur")).PerformClick();
+                Assert.Equal(new[] { 333m, 333m, 334m }, frm._taksits.Select(t => t.TaksitTutari));
+
+                ((CheckEdit)Gui.Kontrol(frm, "ceTaksitTutariTaksitOlustur")).Checked = true;
+                ((SpinEdit)Gui.Kontrol(frm, "seTaksitTutari")).Value = 0;
+                Cagir(frm, "seTaksitTutari_Validated");
+                Assert.Equal(12, ((SpinEdit)Gui.Kontrol(frm, "seTaksitSayisi")).Value);
             });
         }
 
