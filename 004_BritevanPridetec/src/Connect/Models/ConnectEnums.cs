@@ -1,4 +1,4 @@
-// Fixed lists of the Connect module. TargetDbProcess.4 uses them as a namespace (using ...Models.ConnectEnums),
+// Fixed lists of the Connect module. TargetDbProcess.PlatformAyarlari uses them as a namespace (using ...Models.ConnectEnums),
 // the other files as a type (ConnectEnums.KargoEnum): a global alias of the same name serves both.
 global using ConnectEnums = Britevan.Pridetec.Connect.Models.ConnectEnums;
 
