@@ -100,12 +100,10 @@ namespace Britevan.Pridetec.GenelMuhasebe
                     progressBarControl1.Properties.Maximum = dt.Rows.Count;
                 });
 
-                // i is the counter and hesapKodu is the previous row's parent. sayaclar keeps the
-                // next counter value per parent, so each parent is numbered from zero even when its
-                // rows are not consecutive.
+                // i is the counter. sayaclar keeps the next counter value per parent, so each
+                // parent is numbered from zero even when its rows are not consecutive.
                 int i = 0;
                 Dictionary<string, int> sayaclar = new Dictionary<string, int>();
-                string hesapKodu = "";
                 foreach (System.Data.DataRow dr in dt.Rows)
                 {
                     string kod = Convert.ToString(dr["HesapKodu"]);
@@ -142,8 +140,6 @@ namespace Britevan.Pridetec.GenelMuhasebe
                             // width stays as it is.
                             son = string.Format("{0}.{1}", anaKod, kodu.PadLeft(Convert.ToInt32(seKarakterSayisi.Value), '0'));
                         }
-
-                        hesapKodu = anaKod;
 
                         // Codes that already have the target form are skipped, so no rename is
                         // issued for them.
