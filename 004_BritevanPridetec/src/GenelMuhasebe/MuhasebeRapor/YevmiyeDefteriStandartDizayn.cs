@@ -641,7 +641,6 @@ namespace Britevan.Pridetec.GenelMuhasebe.MuhasebeRapor
         /// </summary>
         private void xrTableDevreden_PrintOnPage(object sender, PrintOnPageEventArgs e)
         {
-            XRTable table = (XRTable)sender;
             if (e.PageIndex == 0)
             {
                 e.Cancel = true;
