@@ -18,7 +18,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Linq;
-using System.Threading.Tasks;
 using System.Windows.Forms;
 
 namespace Britevan.Pridetec.Connect.XmlIslemleri
@@ -438,14 +437,12 @@ namespace Britevan.Pridetec.Connect.XmlIslemleri
         /// Starts a manual new-stock run. The countdown is zeroed and its timer stopped, and the
         /// label shows 00:00 while the SyncNewStock worker does the work.
         /// </summary>
-        private async void btnTest_Click(object sender, EventArgs e)
+        private void btnTest_Click(object sender, EventArgs e)
         {
-            {
-                _totalNewStockSeconds = 0;
-                timerNewStock.Stop();
-                this.ceNewStock.Text = "Otomatik çalışsın | 00:00";
-                SyncNewStock.RunWorkerAsync();
-            }
+            _totalNewStockSeconds = 0;
+            timerNewStock.Stop();
+            this.ceNewStock.Text = "Otomatik çalışsın | 00:00";
+            SyncNewStock.RunWorkerAsync();
         }
 
         /// <summary>
@@ -497,14 +494,12 @@ namespace Britevan.Pridetec.Connect.XmlIslemleri
         /// Manual stock-update run, following the same steps as the new-stock button: zero the
         /// countdown, stop the timer, reset the label, start SyncUpdateStock.
         /// </summary>
-        private async void btnUpdateStock_Click(object sender, EventArgs e)
+        private void btnUpdateStock_Click(object sender, EventArgs e)
         {
-            {
-                _totalUpdateStockSeconds = 0;
-                timerUpdateStock.Stop();
-                this.ceUpdateStock.Text = "Otomatik çalışsın | 00:00";
-                SyncUpdateStock.RunWorkerAsync();
-            }
+            _totalUpdateStockSeconds = 0;
+            timerUpdateStock.Stop();
+            this.ceUpdateStock.Text = "Otomatik çalışsın | 00:00";
+            SyncUpdateStock.RunWorkerAsync();
         }
 
         /// <summary>
@@ -549,43 +544,37 @@ namespace Britevan.Pridetec.Connect.XmlIslemleri
         /// <summary>
         /// Manual quantity run: zeroes its countdown, stops its timer and starts SyncQuantityStock.
         /// </summary>
-        private async void simpleButton1_Click(object sender, EventArgs e)
+        private void simpleButton1_Click(object sender, EventArgs e)
         {
-            {
-                _totalQuantityStockSeconds = 0;
-                timerQuantityStock.Stop();
-                this.ceUpdateQuantity.Text = "Otomatik çalışsın | 00:00";
-                SyncQuantityStock.RunWorkerAsync();
-            }
+            _totalQuantityStockSeconds = 0;
+            timerQuantityStock.Stop();
+            this.ceUpdateQuantity.Text = "Otomatik çalışsın | 00:00";
+            SyncQuantityStock.RunWorkerAsync();
         }
 
         /// <summary>
-        /// Unlike the other status callbacks, this one is async void and posts the update with
-        /// BeginInvoke. The caller therefore returns before the label has changed.
+        /// Unlike the other status callbacks, this one posts the update with BeginInvoke.
+        /// The caller therefore returns before the label has changed.
         /// </summary>
-        private async void TargetDbCores_quantityStockStatus(string text)
+        private void TargetDbCores_quantityStockStatus(string text)
         {
-           {
-               this.lblQuantityStatus.BeginInvoke(new Action(() =>
-               {
-                   this.lblQuantityStatus.Text = text;
-               }));
-           }
+            this.lblQuantityStatus.BeginInvoke(new Action(() =>
+            {
+                this.lblQuantityStatus.Text = text;
+            }));
         }
 
         /// <summary>
         /// Also posted with BeginInvoke, so the progress bar update happens after the caller has
         /// already returned.
         /// </summary>
-        private async void TargetDbCores_quantityStockProgressbar(int value, int maxValue)
+        private void TargetDbCores_quantityStockProgressbar(int value, int maxValue)
         {
+            this.pbcQuantity.BeginInvoke(new Action(() =>
             {
-                this.pbcQuantity.BeginInvoke(new Action(() =>
-                {
-                    pbcQuantity.Properties.Maximum = maxValue;
-                    pbcQuantity.EditValue = value;
-                }));
-            }
+                pbcQuantity.Properties.Maximum = maxValue;
+                pbcQuantity.EditValue = value;
+            }));
         }
 
         /// <summary>
@@ -760,15 +749,13 @@ namespace Britevan.Pridetec.Connect.XmlIslemleri
         /// Manual order import: the countdown is zeroed and the timer stopped before SyncSiparis
         /// starts.
         /// </summary>
-        private async void btnSiparisAktar_Click(object sender, EventArgs e)
+        private void btnSiparisAktar_Click(object sender, EventArgs e)
         {
-            {
-                _totalSiparisSeconds = 0;
-                timerSiparis.Stop();
-                this.ceSiparisOto.Text = "Otomatik çalışsın | 00:00";
+            _totalSiparisSeconds = 0;
+            timerSiparis.Stop();
+            this.ceSiparisOto.Text = "Otomatik çalışsın | 00:00";
 
-                SyncSiparis.RunWorkerAsync();
-            }
+            SyncSiparis.RunWorkerAsync();
         }
 
         /// <summary>
