@@ -723,7 +723,7 @@ namespace Britevan.Pridetec.SabitKartIslemleri
         private void txtKVKKBelgeNo_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
             using (BarkodOku barkodOku = new BarkodOku())
-            barkodOku.ShowDialog();
+                barkodOku.ShowDialog();
         }
 
         /// <summary>
@@ -745,15 +745,15 @@ namespace Britevan.Pridetec.SabitKartIslemleri
         private void btnIysSozlesme_Click_1(object sender, System.EventArgs e)
         {
             using (var _form = new KvkkSozlesmeYukle(_genelParametreler))
-            if (_form.ShowDialog() == DialogResult.OK)
-            {
-                _iys.SozlesmeNumarasi = _form.SozlesmeNo;
-                _iys.SozlesmeTarihi = _form.SozlesmeTarihi;
-                _iys.Sozlesme = _form.Sozlesme;
-                _iys.Aciklama = _form.Aciklama;
-                _iys.Kaynak = _form.Kaynak;
-                _iys.DosyaTipi = _form.DosyaType;
-            }
+                if (_form.ShowDialog() == DialogResult.OK)
+                {
+                    _iys.SozlesmeNumarasi = _form.SozlesmeNo;
+                    _iys.SozlesmeTarihi = _form.SozlesmeTarihi;
+                    _iys.Sozlesme = _form.Sozlesme;
+                    _iys.Aciklama = _form.Aciklama;
+                    _iys.Kaynak = _form.Kaynak;
+                    _iys.DosyaTipi = _form.DosyaType;
+                }
         }
 
         private void btnIysGecmis_Click_1(object sender, System.EventArgs e)

@@ -397,8 +397,8 @@ namespace Britevan.Pridetec.SabitKartIslemleri
                 if (belgeOlusturuluyor)
                 {
                     // Spins on belgeOlusuyor, which is set before the thread starts and cleared at
-                    // the end of BelgeOlusturTh; the UI thread stays busy in this loop and does not repaint while it
-                    // waits.
+                    // the end of BelgeOlusturTh; the UI thread stays busy in this loop and does not
+                    // repaint while it waits.
                     while (belgeOlusuyor)
                     {
                         Thread.MemoryBarrier();

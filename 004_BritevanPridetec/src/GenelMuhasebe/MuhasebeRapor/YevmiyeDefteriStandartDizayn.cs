@@ -390,13 +390,13 @@ namespace Britevan.Pridetec.GenelMuhasebe.MuhasebeRapor
                             grupHesapKodu = hesapKodu;
                         }
 
-                        // GrupTotal sums Detay over the same entry's same-side lines whose code starts with
-                        // the group code. Borc and Alacak add up that side's amounts over all of
-                        // the entry's lines under the same main account, and only when this line
-                        // has that side, so every row for one main account and side carries the
-                        // same figure, which the side/main-account header prints once. Example:
-                        // debits of 100 on 120.01.001 and 50 on 120.02.003 in one entry give both
-                        // rows Borc 150.
+                        // GrupTotal sums Detay over the same entry's same-side lines whose code
+                        // starts with the group code. Borc and Alacak add up that side's amounts
+                        // over all of the entry's lines under the same main account, and only
+                        // when this line has that side, so every row for one main account and
+                        // side carries the same figure, which the side/main-account header prints
+                        // once. Example: debits of 100 on 120.01.001 and 50 on 120.02.003 in one
+                        // entry give both rows Borc 150.
                         muavin.Add(new YevmiyeDefterDTO
                         {
                             HesapSeviye = item.HesapSeviye,
