@@ -606,16 +606,14 @@ namespace Britevan.Pridetec.SatisIslemleri.EFatura
         private string buildingNameField;
 
         /// <summary>
-        /// Text here, unlike the byte field in the agent address, so a building number such as 12A
-        /// is kept as given.
+        /// Text, as in the agent address, so a building number such as 12A is kept as given.
         /// </summary>
         private string buildingNumberField;
 
         /// <summary>
-        /// A ushort, range 0 to 65535, held as a number: the text 06100 is read as 6100 and written
-        /// back as 6100, and a zone above 65535 cannot be read.
+        /// Text, so a postal code such as 06100 keeps its leading zero on a round trip.
         /// </summary>
-        private ushort postalZoneField;
+        private string postalZoneField;
 
         private string regionField;
 
@@ -713,7 +711,7 @@ namespace Britevan.Pridetec.SatisIslemleri.EFatura
             }
         }
 
-        public ushort PostalZone
+        public string PostalZone
         {
             get
             {
@@ -1011,10 +1009,10 @@ namespace Britevan.Pridetec.SatisIslemleri.EFatura
         private string attributeField;
 
         /// <summary>
-        /// Unlike the recipient's string Value, this is a uint: only digits up to 4294967295 can be
-        /// read, leading zeros are lost on a round trip, and an unset value is written as 0.
+        /// A string like the recipient's Value, so an 11-digit identity number and leading zeros
+        /// survive a round trip.
         /// </summary>
-        private uint valueField;
+        private string valueField;
 
         public string Attribute
         {
@@ -1028,11 +1026,7 @@ namespace Britevan.Pridetec.SatisIslemleri.EFatura
             }
         }
 
-        /// <summary>
-        /// The getter and setter pass the number through unchanged; the range limit applies only
-        /// when text is parsed during deserialization.
-        /// </summary>
-        public uint Value
+        public string Value
         {
             get
             {
@@ -1126,7 +1120,7 @@ namespace Britevan.Pridetec.SatisIslemleri.EFatura
     }
 
     /// <summary>
-    /// Mirrors the recipient address field for field, except that BuildingNumber is a byte here.
+    /// Mirrors the recipient address field for field.
     /// </summary>
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -1147,16 +1141,14 @@ namespace Britevan.Pridetec.SatisIslemleri.EFatura
         private string buildingNameField;
 
         /// <summary>
-        /// A byte, range 0 to 255: a building number such as 12A or 300 makes reading the document
-        /// throw, where the recipient's string field accepts both.
+        /// Text like the recipient's, so a building number such as 12A or 300 is read as given.
         /// </summary>
-        private byte buildingNumberField;
+        private string buildingNumberField;
 
         /// <summary>
-        /// Same ushort limits as the recipient address: at most 65535, with leading zeros lost on a
-        /// round trip.
+        /// Text like the recipient's postal code, keeping leading zeros.
         /// </summary>
-        private ushort postalZoneField;
+        private string postalZoneField;
 
         private string regionField;
 
@@ -1237,7 +1229,7 @@ namespace Britevan.Pridetec.SatisIslemleri.EFatura
             }
         }
 
-        public byte BuildingNumber
+        public string BuildingNumber
         {
             get
             {
@@ -1249,7 +1241,7 @@ namespace Britevan.Pridetec.SatisIslemleri.EFatura
             }
         }
 
-        public ushort PostalZone
+        public string PostalZone
         {
             get
             {
