@@ -1,8 +1,8 @@
 /*
  * Validates and saves a quick customer-entry form. btnKaydet_Click runs its checks in a fixed
  * order and stops at the first failure, marking the editor that failed. If the checks pass, it
- * either inserts the customer through CariKaydet or only updates the pharmacy patient type. It
- * then copies the fields into _cariKartiDto and answers DialogResult.Yes. CariKaydet writes
+ * either inserts the customer through CariKaydet or only updates the pharmacy patient type. Unless
+ * the insert failed, it then copies the fields into _cariKartiDto and answers DialogResult.Yes. CariKaydet writes
  * CariKarti, then CariKartiEk and the IysLog consent history, choosing SQLite or MS SQL through
  * Helper.GetCenterDbType. The _iys contract fields are filled by the contract dialog and read by
  * both the consent checks and the history write.
@@ -234,7 +234,7 @@ namespace Britevan.Pridetec.SabitKartIslemleri
             {
                 if (ceKvkk.Checked)
                     IvtKayit();
-                CariKaydet();
+                if (!CariKaydet()) return;
             }
             else
             {
@@ -358,10 +358,10 @@ namespace Britevan.Pridetec.SabitKartIslemleri
         }
         /// <summary>
         /// Inserts a new customer into CariKarti, then writes its extra fields and consent history.
-        /// Any exception is shown through Msg.Err rather than passed to btnKaydet_Click, which
-        /// continues with the DTO afterwards.
+        /// Any exception is shown through Msg.Err rather than passed to btnKaydet_Click, and only a
+        /// successful insert returns true, so the form stays open after a failure.
         /// </summary>
-        private void CariKaydet()
+        private bool CariKaydet()
         {
             try
             {
@@ -647,10 +647,12 @@ namespace Britevan.Pridetec.SabitKartIslemleri
                     XtraMessageBox.Show("Kayıt yapılamadı. Lütfen verilerin doğruluğundan emin olun.", "Hata",
                                                            MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
+                return _sonuc > 0;
             }
             catch (Exception ex)
             {
                 Msg.Err("İşlem tamamlanamadı.", ex, "HizliCariGirisi");
+                return false;
             }
         }
 
