@@ -188,6 +188,7 @@ namespace Pridetec.Tests
                 Yaz(frm, "txtStokAdi", "Tişört+AlfaSaha1+AlfaSaha2");
                 Yaz(frm, "cbeOlcuBirimi1", "AD");
                 Yaz(frm, "seSatisFiyat1", 100);
+                Yaz(frm, "beSatisDovizTipi", "");
                 Tikla(frm, "btnSablonIleri");
                 var secenek = Gui.Alan<ButtonEdit>(frm, "beSecenekDeger");
                 var panel = Gui.Alan<FlowLayoutPanel>(frm, "flpPanel");

@@ -498,16 +498,15 @@ namespace Britevan.Pridetec.SabitKartIslemleri
                     stokKartDTO.SatisFiyat2 = seSatisFiyat2.Value;
                     stokKartDTO.SatisFiyat3 = seSatisFiyat3.Value;
                     stokKartDTO.SatisFiyat4 = seSatisFiyat4.Value;
-                    // Convert.ToInt32 on editor text throws FormatException for empty or
-                    // non-numeric text, and that aborts the handler. The same applies to the
+                    // Empty or non-numeric editor text gives 0. The same applies to the
                     // purchase currency and warehouse code below.
-                    stokKartDTO.DovizSatisTipi = Convert.ToInt32(beSatisDovizTipi.Text);
+                    stokKartDTO.DovizSatisTipi = int.TryParse(beSatisDovizTipi.Text, out int satisDovizTipi) ? satisDovizTipi : 0;
                     stokKartDTO.DovizSatisFiyat = seDovizSatisFiyati.Value;
-                    stokKartDTO.DovizAlisTipi = Convert.ToInt32(beAlisDovizTİpi.Text);
+                    stokKartDTO.DovizAlisTipi = int.TryParse(beAlisDovizTİpi.Text, out int alisDovizTipi) ? alisDovizTipi : 0;
                     stokKartDTO.DovizAlisFiyat = seDovizAlisFiyati.Value;
                     stokKartDTO.SatisKdvOran = seSatisKdvOrani.Value;
                     stokKartDTO.AlisKdvOran = seAlisKdvOrani.Value;
-                    stokKartDTO.DepoKodu = Convert.ToInt32(beDepoKodu.Text);
+                    stokKartDTO.DepoKodu = int.TryParse(beDepoKodu.Text, out int depoKodu) ? depoKodu : 0;
                     stokKartDTO.AlisFiyat1 = seAlisFiyat1.Value;
                     stokKartDTO.AlisFiyat2 = seAlisFiyat2.Value;
                     stokKartDTO.AlisFiyat3 = seAlisFiyat3.Value;

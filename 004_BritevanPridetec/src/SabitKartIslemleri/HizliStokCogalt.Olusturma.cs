@@ -59,11 +59,10 @@ namespace Britevan.Pridetec.SabitKartIslemleri
             hizliStokCogaltSablonDTO.AlisFiyat2 = seAlisFiyat2.Value;
             hizliStokCogaltSablonDTO.AlisFiyat3 = seAlisFiyat3.Value;
             hizliStokCogaltSablonDTO.AlisFiyat4 = seAlisFiyat4.Value;
-            // These text editors hold numbers, and empty or non-numeric text makes Convert.ToInt32
-            // throw FormatException before anything is saved. The Yeni reset writes "0" here,
-            // which parses.
-            hizliStokCogaltSablonDTO.AlisDovizTipi = Convert.ToInt32(beAlisDovizTİpi.Text);
-            hizliStokCogaltSablonDTO.SatisDovizTipi = Convert.ToInt32(beSatisDovizTipi.Text);
+            // These text editors hold numbers, and empty or non-numeric text is saved as 0, the
+            // value that the Yeni reset writes here.
+            hizliStokCogaltSablonDTO.AlisDovizTipi = int.TryParse(beAlisDovizTİpi.Text, out int alisDovizTipi) ? alisDovizTipi : 0;
+            hizliStokCogaltSablonDTO.SatisDovizTipi = int.TryParse(beSatisDovizTipi.Text, out int satisDovizTipi) ? satisDovizTipi : 0;
             hizliStokCogaltSablonDTO.SatisDovizFiyati = seDovizSatisFiyati.Value;
             hizliStokCogaltSablonDTO.AlisDovizFiyati = seDovizAlisFiyati.Value;
             hizliStokCogaltSablonDTO.AyniStokOzelliklerineYeniKartOlusturma = ceAyniStokKontrol.Checked;
