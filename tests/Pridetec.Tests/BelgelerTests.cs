@@ -434,7 +434,7 @@ namespace Pridetec.Tests
             });
         }
 
-        /// <summary>Kalemsiz transferde girilen genel iskonto tutarı, KDV dahil de hariç de, hesabı bozmaz.</summary>
+        /// <summary>Kalemsiz transferde girilen genel iskonto tutarı, KDV dahil de hariç de, hesabı bozmaz; miktarsız satıra tutar yazılabilir.</summary>
         [Fact]
         public void DepolarArasiTransferKalemsizGenelIskontoTutari()
         {
@@ -453,6 +453,13 @@ namespace Pridetec.Tests
                     Assert.Equal(5m, Gui.Alan<SpinEdit>(dat, "seGenelIskonto1Tutar").Value);
                     Assert.Equal(0m, Gui.Alan<SpinEdit>(dat, "seGenelIskonto1Oran").Value);
                 }
+                // Miktarı girilmemiş yeni satıra tutar yazılınca fiyat sıfıra bölünmez.
+                GridView v = Gui.Alan<GridView>(dat, "gridViewFaturaKalem");
+                v.AddNewRow();
+                v.FocusedColumn = Gui.Alan<DevExpress.XtraGrid.Columns.GridColumn>(dat, "colTutar");
+                v.ShowEditor();
+                v.ActiveEditor.Text = "120";
+                Assert.Equal(0m, Convert.ToDecimal(v.GetFocusedRowCellValue("Fiyat")));
             });
         }
     }

@@ -100,8 +100,8 @@ namespace Britevan.Pridetec.SatisIslemleri
 
         /// <summary>
         /// Works backwards from a typed amount: Fiyat becomes the amount divided by the stored
-        /// quantity, so a row with quantity 0 makes the division throw. For example, an amount of
-        /// 120 over 5 units sets Fiyat to 24.
+        /// quantity, and a row with quantity 0 is left as it is. For example, an amount of 120
+        /// over 5 units sets Fiyat to 24.
         /// </summary>
         private void riTutar_ValueChanged(object sender, EventArgs e)
         {
@@ -111,6 +111,7 @@ namespace Britevan.Pridetec.SatisIslemleri
 
             decimal miktar;
             decimal.TryParse(Convert.ToString(gridViewFaturaKalem.GetFocusedRowCellValue("Miktar")), out miktar);
+            if (miktar == 0) return;
 
             gridViewFaturaKalem.SetFocusedRowCellValue("Fiyat", tutar / miktar);
 
