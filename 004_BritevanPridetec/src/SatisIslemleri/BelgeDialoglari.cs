@@ -124,7 +124,7 @@ namespace Britevan.Pridetec.SatisIslemleri
         public bool urunEkleme;
 
         public SeriGirisi(string tablo, string stokKodu, decimal miktar, int depoKodu, SeriTipi tip, List<StokSeri> seriler)
-            : this(tablo, stokKodu, miktar, depoKodu, tip, seriler, "", false, false) { }
+            : this(tablo, stokKodu, miktar, depoKodu, tip, seriler, "", false, true) { }
 
         public SeriGirisi(string tablo, string stokKodu, decimal miktar, int depoKodu, SeriTipi tip, List<StokSeri> seriler, string seriNo, bool otomatik, bool sadeceGoster)
         {
