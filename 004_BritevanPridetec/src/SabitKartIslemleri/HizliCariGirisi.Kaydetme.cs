@@ -2,10 +2,10 @@
  * Validates and saves a quick customer-entry form. btnKaydet_Click runs its checks in a fixed
  * order and stops at the first failure, marking the editor that failed. If the checks pass, it
  * either inserts the customer through CariKaydet or only updates the pharmacy patient type. Unless
- * the insert failed, it then copies the fields into _cariKartiDto and answers DialogResult.Yes. CariKaydet writes
- * CariKarti, then CariKartiEk and the IysLog consent history, choosing SQLite or MS SQL through
- * Helper.GetCenterDbType. The _iys contract fields are filled by the contract dialog and read by
- * both the consent checks and the history write.
+ * the insert failed, it then copies the fields into _cariKartiDto and answers DialogResult.Yes.
+ * CariKaydet writes CariKarti, then CariKartiEk and the IysLog consent history, choosing SQLite or
+ * MS SQL through Helper.GetCenterDbType. The _iys contract fields are filled by the contract
+ * dialog and read by both the consent checks and the history write.
  */
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
